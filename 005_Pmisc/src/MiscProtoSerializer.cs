@@ -1,0 +1,919 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
+    static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
+
+    /// <summary>
+    /// Writes the three fields in field-number order, each only when nonzero, then any unknown
+    /// fields kept from an earlier read.
+    /// </summary>
+    static void Write(Pmisc.BirthFestivalHistory a, ProtoWriter b)
+    {
+        global::System.Type type = a.GetType();
+        // Only the exact type is accepted, and any subclass makes ThrowUnexpectedSubtype throw.
+        // Because GetType is called first, a null argument throws NullReferenceException.
+        if (type != typeof(global::Pmisc.BirthFestivalHistory))
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.BirthFestivalHistory), type);
+        }
+        long num1 = a.uid;
+        // Zero is never written, so a reader cannot tell 0 from absent. Reading into a fresh
+        // object leaves the field at its default. Reading into an existing object keeps its
+        // current value, so an object holding 5 still holds 5 after reading a message written from
+        // 0.
+        if (num1 != 0)
+        {
+            // The header byte is (1 << 3) | 0 = 0x08. The value 300 then takes two bytes, 0xAC
+            // 0x02. A negative value is sign-extended to 64 bits and takes ten bytes.
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num1, b);
+        }
+        long num2 = a.birth_festival_id;
+        if (num2 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num2, b);
+        }
+        long num3 = a.status;
+        if (num3 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num3, b);
+        }
+        // Unknown fields kept from an earlier read are written after the known ones, which is what
+        // carries newer-schema data through a round trip. The explicit cast throws
+        // InvalidCastException if the type does not implement IExtensible.
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Fields may arrive in any order. If a field number repeats, the last value read wins because
+    /// each case simply assigns.
+    /// </summary>
+    static Pmisc.BirthFestivalHistory Read(Pmisc.BirthFestivalHistory a, ProtoReader b)
+    {
+        int field;
+        // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which
+        // ends the loop.
+        while ((field = b.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    // The object is created only when the first field arrives. A passed-in
+                    // instance is therefore filled in place, and only a null one is replaced.
+                    if (a == null)
+                    {
+                        Pmisc.BirthFestivalHistory obj = new Pmisc.BirthFestivalHistory();
+                        // The new instance is registered with the reader as soon as it exists,
+                        // before any of its fields are set.
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num1 = b.ReadInt64();
+                    a.uid = num1;
+                    continue;
+                case 2:
+                    if (a == null)
+                    {
+                        Pmisc.BirthFestivalHistory obj = new Pmisc.BirthFestivalHistory();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num2 = b.ReadInt64();
+                    a.birth_festival_id = num2;
+                    continue;
+                case 3:
+                    if (a == null)
+                    {
+                        Pmisc.BirthFestivalHistory obj = new Pmisc.BirthFestivalHistory();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num3 = b.ReadInt64();
+                    a.status = num3;
+                    continue;
+                default:
+                    if (a == null)
+                    {
+                        Pmisc.BirthFestivalHistory obj = new Pmisc.BirthFestivalHistory();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+
+                    // A field number not handled above keeps its raw bytes in the object's
+                    // extension data instead of being dropped. The writer's AppendExtensionData
+                    // puts them back out.
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        }
+        // A message with no fields at all still returns a new, empty object, never null.
+        if (a == null)
+        {
+            Pmisc.BirthFestivalHistory obj = new Pmisc.BirthFestivalHistory();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+            a = obj;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Writes every entry as a nested message under field 1, then any unknown fields.
+    /// </summary>
+    static void Write(Pmisc.BirthFestivalHistoryList a, ProtoWriter b)
+    {
+        global::System.Type type = a.GetType();
+        if (type != typeof(global::Pmisc.BirthFestivalHistoryList))
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.BirthFestivalHistoryList), type);
+        }
+        List<Pmisc.BirthFestivalHistory> list = a.list;
+        // A null list and an empty list both write nothing, so a reader cannot tell them apart.
+        if (list != null)
+        {
+            List<Pmisc.BirthFestivalHistory> obj = list;
+            foreach (Pmisc.BirthFestivalHistory value in obj)
+            {
+                // Each element is its own length-delimited entry under field 1, with header (1 <<
+                // 3) | 2 = 0x0A, so the repeated field is not packed.
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+                // Elements must be non-null, since the nested Write calls GetType on each one.
+                SubItemToken token = ProtoWriter.StartSubItem(value, b);
+                Write(value, b);
+                ProtoWriter.EndSubItem(token, b);
+            }
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Reads each field-1 entry as its own nested message. Every other field number goes to
+    /// extension data.
+    /// </summary>
+    static Pmisc.BirthFestivalHistoryList Read(Pmisc.BirthFestivalHistoryList a, ProtoReader b)
+    {
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (a == null)
+                    {
+                        Pmisc.BirthFestivalHistoryList obj = new Pmisc.BirthFestivalHistoryList();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    List<Pmisc.BirthFestivalHistory> list = a.list;
+                    if (list == null)
+                    {
+                        list = new List<Pmisc.BirthFestivalHistory>();
+                    }
+                    // This holds the number of the field being read so that only entries with the
+                    // same number are taken in the inner loop.
+                    int num1 = b.FieldNumber;
+                    do
+                    {
+                        List<Pmisc.BirthFestivalHistory> obj = list;
+                        // StartSubItem reads the length prefix and limits the reader to it, so the
+                        // nested Read's loop sees 0 at the entry's end instead of running on into
+                        // the parent's fields. EndSubItem must follow before the next header is
+                        // read.
+                        SubItemToken token = ProtoReader.StartSubItem(b);
+                        // Each entry gets a brand-new element because Read is handed null, so two
+                        // entries are never merged into one object.
+                        Pmisc.BirthFestivalHistory value = Read(null, b);
+                        ProtoReader.EndSubItem(token, b);
+                        obj.Add(value);
+                    } while (b.TryReadFieldHeader(num1));
+                    continue;
+                default:
+                    if (a == null)
+                    {
+                        Pmisc.BirthFestivalHistoryList obj = new Pmisc.BirthFestivalHistoryList();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        }
+        if (a == null)
+        {
+            Pmisc.BirthFestivalHistoryList obj = new Pmisc.BirthFestivalHistoryList();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+            a = obj;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Field numbers 1 to 8 map to uid, the three member ids, the two costume ids and the two group
+    /// ids. Read below must use the same numbers, and changing one leaves data already written
+    /// landing in extension data.
+    /// </summary>
+    static void Write(Pmisc.BookManage a, ProtoWriter b)
+    {
+        global::System.Type type = a.GetType();
+        if (type != typeof(global::Pmisc.BookManage))
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.BookManage), type);
+        }
+        long num1 = a.uid;
+        if (num1 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num1, b);
+        }
+        long num2 = a.member_id_1;
+        if (num2 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num2, b);
+        }
+        long num3 = a.member_id_2;
+        if (num3 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num3, b);
+        }
+        long num4 = a.member_id_3;
+        if (num4 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num4, b);
+        }
+        long num5 = a.costume_id_1;
+        if (num5 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num5, b);
+        }
+        long num6 = a.costume_id_2;
+        if (num6 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num6, b);
+        }
+        long num7 = a.group_id_1;
+        if (num7 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num7, b);
+        }
+        long num8 = a.group_id_2;
+        if (num8 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num8, b);
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Must keep the numbers Write uses. A value whose number is not listed here lands in extension
+    /// data instead of a member.
+    /// </summary>
+    static Pmisc.BookManage Read(Pmisc.BookManage a, ProtoReader b)
+    {
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (a == null)
+                    {
+                        Pmisc.BookManage obj = new Pmisc.BookManage();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num1 = b.ReadInt64();
+                    a.uid = num1;
+                    continue;
+                case 2:
+                    if (a == null)
+                    {
+                        Pmisc.BookManage obj = new Pmisc.BookManage();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num2 = b.ReadInt64();
+                    a.member_id_1 = num2;
+                    continue;
+                case 3:
+                    if (a == null)
+                    {
+                        Pmisc.BookManage obj = new Pmisc.BookManage();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num3 = b.ReadInt64();
+                    a.member_id_2 = num3;
+                    continue;
+                case 4:
+                    if (a == null)
+                    {
+                        Pmisc.BookManage obj = new Pmisc.BookManage();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num4 = b.ReadInt64();
+                    a.member_id_3 = num4;
+                    continue;
+                case 5:
+                    if (a == null)
+                    {
+                        Pmisc.BookManage obj = new Pmisc.BookManage();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num5 = b.ReadInt64();
+                    a.costume_id_1 = num5;
+                    continue;
+                case 6:
+                    if (a == null)
+                    {
+                        Pmisc.BookManage obj = new Pmisc.BookManage();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num6 = b.ReadInt64();
+                    a.costume_id_2 = num6;
+                    continue;
+                case 7:
+                    if (a == null)
+                    {
+                        Pmisc.BookManage obj = new Pmisc.BookManage();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num7 = b.ReadInt64();
+                    a.group_id_1 = num7;
+                    continue;
+                case 8:
+                    if (a == null)
+                    {
+                        Pmisc.BookManage obj = new Pmisc.BookManage();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num8 = b.ReadInt64();
+                    a.group_id_2 = num8;
+                    continue;
+                default:
+                    if (a == null)
+                    {
+                        Pmisc.BookManage obj = new Pmisc.BookManage();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        }
+        if (a == null)
+        {
+            Pmisc.BookManage obj = new Pmisc.BookManage();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+            a = obj;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Eight int64 fields numbered 1 to 8, written in order, with zero values left out.
+    /// </summary>
+    static void Write(Pmisc.BookManageDetail a, ProtoWriter b)
+    {
+        global::System.Type type = a.GetType();
+        if (type != typeof(global::Pmisc.BookManageDetail))
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.BookManageDetail), type);
+        }
+        long num1 = a.uid;
+        if (num1 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num1, b);
+        }
+        long num2 = a.type;
+        if (num2 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num2, b);
+        }
+        long num3 = a.target_id;
+        if (num3 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num3, b);
+        }
+        long num4 = a.card_id_1;
+        if (num4 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num4, b);
+        }
+        long num5 = a.card_id_2;
+        if (num5 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num5, b);
+        }
+        long num6 = a.card_id_3;
+        if (num6 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num6, b);
+        }
+        long num7 = a.card_id_4;
+        if (num7 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num7, b);
+        }
+        long num8 = a.card_id_5;
+        if (num8 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num8, b);
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Field numbers must match Write. With a null start, an empty message gives an object whose
+    /// card ids are all at their defaults.
+    /// </summary>
+    static Pmisc.BookManageDetail Read(Pmisc.BookManageDetail a, ProtoReader b)
+    {
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (a == null)
+                    {
+                        Pmisc.BookManageDetail obj = new Pmisc.BookManageDetail();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num1 = b.ReadInt64();
+                    a.uid = num1;
+                    continue;
+                case 2:
+                    if (a == null)
+                    {
+                        Pmisc.BookManageDetail obj = new Pmisc.BookManageDetail();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num2 = b.ReadInt64();
+                    a.type = num2;
+                    continue;
+                case 3:
+                    if (a == null)
+                    {
+                        Pmisc.BookManageDetail obj = new Pmisc.BookManageDetail();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num3 = b.ReadInt64();
+                    a.target_id = num3;
+                    continue;
+                case 4:
+                    if (a == null)
+                    {
+                        Pmisc.BookManageDetail obj = new Pmisc.BookManageDetail();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num4 = b.ReadInt64();
+                    a.card_id_1 = num4;
+                    continue;
+                case 5:
+                    if (a == null)
+                    {
+                        Pmisc.BookManageDetail obj = new Pmisc.BookManageDetail();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num5 = b.ReadInt64();
+                    a.card_id_2 = num5;
+                    continue;
+                case 6:
+                    if (a == null)
+                    {
+                        Pmisc.BookManageDetail obj = new Pmisc.BookManageDetail();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num6 = b.ReadInt64();
+                    a.card_id_3 = num6;
+                    continue;
+                case 7:
+                    if (a == null)
+                    {
+                        Pmisc.BookManageDetail obj = new Pmisc.BookManageDetail();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num7 = b.ReadInt64();
+                    a.card_id_4 = num7;
+                    continue;
+                case 8:
+                    if (a == null)
+                    {
+                        Pmisc.BookManageDetail obj = new Pmisc.BookManageDetail();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num8 = b.ReadInt64();
+                    a.card_id_5 = num8;
+                    continue;
+                default:
+                    if (a == null)
+                    {
+                        Pmisc.BookManageDetail obj = new Pmisc.BookManageDetail();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        }
+        if (a == null)
+        {
+            Pmisc.BookManageDetail obj = new Pmisc.BookManageDetail();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+            a = obj;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Writes every detail as a nested message under field 1, then any unknown fields.
+    /// </summary>
+    static void Write(Pmisc.BookManageDetailList a, ProtoWriter b)
+    {
+        global::System.Type type = a.GetType();
+        if (type != typeof(global::Pmisc.BookManageDetailList))
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.BookManageDetailList), type);
+        }
+        List<Pmisc.BookManageDetail> list = a.list;
+        if (list != null)
+        {
+            List<Pmisc.BookManageDetail> obj = list;
+            foreach (Pmisc.BookManageDetail value in obj)
+            {
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+                SubItemToken token = ProtoWriter.StartSubItem(value, b);
+                Write(value, b);
+                ProtoWriter.EndSubItem(token, b);
+            }
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Reads each field-1 entry into a new detail. Every other field number goes to extension data.
+    /// </summary>
+    static Pmisc.BookManageDetailList Read(Pmisc.BookManageDetailList a, ProtoReader b)
+    {
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (a == null)
+                    {
+                        Pmisc.BookManageDetailList obj = new Pmisc.BookManageDetailList();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    List<Pmisc.BookManageDetail> list = a.list;
+                    if (list == null)
+                    {
+                        list = new List<Pmisc.BookManageDetail>();
+                    }
+                    int num1 = b.FieldNumber;
+                    do
+                    {
+                        List<Pmisc.BookManageDetail> obj = list;
+                        SubItemToken token = ProtoReader.StartSubItem(b);
+                        Pmisc.BookManageDetail value = Read(null, b);
+                        ProtoReader.EndSubItem(token, b);
+                        obj.Add(value);
+                    } while (b.TryReadFieldHeader(num1));
+                    continue;
+                default:
+                    if (a == null)
+                    {
+                        Pmisc.BookManageDetailList obj = new Pmisc.BookManageDetailList();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        }
+        if (a == null)
+        {
+            Pmisc.BookManageDetailList obj = new Pmisc.BookManageDetailList();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+            a = obj;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Writes every entry as a nested message under field 1, then any unknown fields.
+    /// </summary>
+    static void Write(Pmisc.BookManageList a, ProtoWriter b)
+    {
+        global::System.Type type = a.GetType();
+        if (type != typeof(global::Pmisc.BookManageList))
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.BookManageList), type);
+        }
+        List<Pmisc.BookManage> list = a.list;
+        if (list != null)
+        {
+            List<Pmisc.BookManage> obj = list;
+            foreach (Pmisc.BookManage value in obj)
+            {
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+                SubItemToken token = ProtoWriter.StartSubItem(value, b);
+                Write(value, b);
+                ProtoWriter.EndSubItem(token, b);
+            }
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Reads each field-1 entry into a new element. Every other field number goes to extension
+    /// data.
+    /// </summary>
+    static Pmisc.BookManageList Read(Pmisc.BookManageList a, ProtoReader b)
+    {
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (a == null)
+                    {
+                        Pmisc.BookManageList obj = new Pmisc.BookManageList();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    List<Pmisc.BookManage> list = a.list;
+                    if (list == null)
+                    {
+                        list = new List<Pmisc.BookManage>();
+                    }
+                    int num1 = b.FieldNumber;
+                    do
+                    {
+                        List<Pmisc.BookManage> obj = list;
+                        SubItemToken token = ProtoReader.StartSubItem(b);
+                        Pmisc.BookManage value = Read(null, b);
+                        ProtoReader.EndSubItem(token, b);
+                        obj.Add(value);
+                    } while (b.TryReadFieldHeader(num1));
+                    continue;
+                default:
+                    if (a == null)
+                    {
+                        Pmisc.BookManageList obj = new Pmisc.BookManageList();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        }
+        if (a == null)
+        {
+            Pmisc.BookManageList obj = new Pmisc.BookManageList();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+            a = obj;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Writes two fields. With card_id 7 and serial_number 300 the bytes are 08 07 10 AC 02, five
+    /// in all. A card_id of 0 writes only the last three.
+    /// </summary>
+    static void Write(Pmisc.CardSerialNumber a, ProtoWriter b)
+    {
+        global::System.Type type = a.GetType();
+        if (type != typeof(global::Pmisc.CardSerialNumber))
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.CardSerialNumber), type);
+        }
+        long num1 = a.card_id;
+        if (num1 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num1, b);
+        }
+        long num2 = a.serial_number;
+        if (num2 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num2, b);
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Field 1 feeds card_id and field 2 feeds serial_number. Anything else goes to extension data.
+    /// </summary>
+    static Pmisc.CardSerialNumber Read(Pmisc.CardSerialNumber a, ProtoReader b)
+    {
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (a == null)
+                    {
+                        Pmisc.CardSerialNumber obj = new Pmisc.CardSerialNumber();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num1 = b.ReadInt64();
+                    a.card_id = num1;
+                    continue;
+                case 2:
+                    if (a == null)
+                    {
+                        Pmisc.CardSerialNumber obj = new Pmisc.CardSerialNumber();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    long num2 = b.ReadInt64();
+                    a.serial_number = num2;
+                    continue;
+                default:
+                    if (a == null)
+                    {
+                        Pmisc.CardSerialNumber obj = new Pmisc.CardSerialNumber();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        }
+        if (a == null)
+        {
+            Pmisc.CardSerialNumber obj = new Pmisc.CardSerialNumber();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+            a = obj;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Writes every serial-number record as a nested message under field 1, then any unknown
+    /// fields.
+    /// </summary>
+    static void Write(Pmisc.CardSerialNumberList a, ProtoWriter b)
+    {
+        global::System.Type type = a.GetType();
+        if (type != typeof(global::Pmisc.CardSerialNumberList))
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.CardSerialNumberList), type);
+        }
+        List<Pmisc.CardSerialNumber> list = a.list;
+        if (list != null)
+        {
+            List<Pmisc.CardSerialNumber> obj = list;
+            foreach (Pmisc.CardSerialNumber value in obj)
+            {
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+                SubItemToken token = ProtoWriter.StartSubItem(value, b);
+                Write(value, b);
+                ProtoWriter.EndSubItem(token, b);
+            }
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    }
+
+    /// <summary>
+    /// Reads each field-1 entry into a new record. Every other field number goes to extension data.
+    /// </summary>
+    static Pmisc.CardSerialNumberList Read(Pmisc.CardSerialNumberList a, ProtoReader b)
+    {
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (a == null)
+                    {
+                        Pmisc.CardSerialNumberList obj = new Pmisc.CardSerialNumberList();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    List<Pmisc.CardSerialNumber> list = a.list;
+                    if (list == null)
+                    {
+                        list = new List<Pmisc.CardSerialNumber>();
+                    }
+                    int num1 = b.FieldNumber;
+                    do
+                    {
+                        List<Pmisc.CardSerialNumber> obj = list;
+                        SubItemToken token = ProtoReader.StartSubItem(b);
+                        Pmisc.CardSerialNumber value = Read(null, b);
+                        ProtoReader.EndSubItem(token, b);
+                        obj.Add(value);
+                    } while (b.TryReadFieldHeader(num1));
+                    continue;
+                default:
+                    if (a == null)
+                    {
+                        Pmisc.CardSerialNumberList obj = new Pmisc.CardSerialNumberList();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+                        a = obj;
+                    }
+                    b.AppendExtensionData(a);
+                    continue;
+            }
+        }
+        if (a == null)
+        {
+            Pmisc.CardSerialNumberList obj = new Pmisc.CardSerialNumberList();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, b);
+            a = obj;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Writes five int64 fields numbered 1 to 5, then the text at 6, each left out when zero or
+    /// empty, then any unknown fields.
+    /// </summary>
+    static void Write(Pmisc.Challenge a, ProtoWriter b)
+    {
+        global::System.Type type = a.GetType();
+        if (type != typeof(global::Pmisc.Challenge))
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.Challenge), type);
+        }
+        long num1 = a.uid;
+        if (num1 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num1, b);
+        }
+        long num2 = a.challenge_id;
+        if (num2 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num2, b);
+        }
+        long num3 = a.status;
+        if (num3 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num3, b);
+        }
+        long num4 = a.value;
+        if (num4 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num4, b);
+        }
+        long num5 = a.step;
+        if (num5 != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
+            ProtoWriter.WriteInt64(num5, b);
+        }
+        string text = a.updated_at;
+        // Both null and "" write no field, the same omission rule the numbers follow.
+        if (text != null && text != "")
+        {
+            // The header is (6 << 3) | 2 = 0x32, followed by the UTF-8 byte length and the bytes.
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, b);
+            ProtoWriter.WriteString(text, b);
+        }
+        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+    }
+}
