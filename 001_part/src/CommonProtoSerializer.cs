@@ -331,7 +331,7 @@ public sealed class CommonProtoSerializer: ProtoBuf.Meta.TypeModel {
   protected override int GetKeyImpl(System.Type a) {
     return System.Array.IndexOf(knownTypes, a);
   }
-  protected internal override void Serialize(int a, object b, ProtoBuf.ProtoWriter c) {
+  protected override void Serialize(int a, object b, ProtoBuf.ProtoWriter c) {
     switch (a) {
     case 0: Write((Pcommon.Error) b, c); break;
     case 1: Write((Pcommon.Nocontent) b, c); break;
@@ -340,7 +340,7 @@ public sealed class CommonProtoSerializer: ProtoBuf.Meta.TypeModel {
     case 4: Write((Pcommon.Resources.ResourceEntry) b, c); break;
     }
   }
-  protected internal override object Deserialize(int a, object b, ProtoBuf.ProtoReader c) {
+  protected override object Deserialize(int a, object b, ProtoBuf.ProtoReader c) {
     switch (a) {
     case 0: return Read((Pcommon.Error) b, c);
     case 1: return Read((Pcommon.Nocontent) b, c);
