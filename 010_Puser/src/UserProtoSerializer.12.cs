@@ -97,7 +97,7 @@ public sealed partial class UserProtoSerializer : TypeModel
 		{
 			// Field numbers and wire types here must match the cases in the User reader. Changing
 			// either sends the value into the wrong member or into extension data.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(uid, dest);
 		}
 		string muid = instance.muid;
@@ -147,13 +147,13 @@ public sealed partial class UserProtoSerializer : TypeModel
 		long birthday = instance.birthday;
 		if (birthday != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(birthday, dest);
 		}
 		long birthday_count = instance.birthday_count;
 		if (birthday_count != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(birthday_count, dest);
 		}
 		string birthday_last_date = instance.birthday_last_date;
@@ -165,25 +165,25 @@ public sealed partial class UserProtoSerializer : TypeModel
 		long home_background_id = instance.home_background_id;
 		if (home_background_id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(home_background_id, dest);
 		}
 		long tutorial = instance.tutorial;
 		if (tutorial != 0)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tutorial, dest);
 		}
 		long is_tutorial_finish = instance.is_tutorial_finish;
 		if (is_tutorial_finish != 0)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(is_tutorial_finish, dest);
 		}
 		long is_clear_beginner = instance.is_clear_beginner;
 		if (is_clear_beginner != 0)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(is_clear_beginner, dest);
 		}
 		long active_unit = instance.active_unit;
@@ -191,13 +191,13 @@ public sealed partial class UserProtoSerializer : TypeModel
 		{
 			// From field 16 on, the header takes two varint bytes. Example: (16 << 3) | 0 = 128,
 			// written as 80 01.
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(active_unit, dest);
 		}
 		long oshimen_id = instance.oshimen_id;
 		if (oshimen_id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(oshimen_id, dest);
 		}
 		string last_oshimen_date = instance.last_oshimen_date;
@@ -209,79 +209,79 @@ public sealed partial class UserProtoSerializer : TypeModel
 		long oshimen_change_count = instance.oshimen_change_count;
 		if (oshimen_change_count != 0)
 		{
-			ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(oshimen_change_count, dest);
 		}
 		long player_title_id = instance.player_title_id;
 		if (player_title_id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(player_title_id, dest);
 		}
 		long player_title_target_id = instance.player_title_target_id;
 		if (player_title_target_id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(player_title_target_id, dest);
 		}
 		long profile_card_id = instance.profile_card_id;
 		if (profile_card_id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(profile_card_id, dest);
 		}
 		long profile_background_id = instance.profile_background_id;
 		if (profile_background_id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(profile_background_id, dest);
 		}
 		long home_bgm = instance.home_bgm;
 		if (home_bgm != 0)
 		{
-			ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(home_bgm, dest);
 		}
 		long leaf = instance.leaf;
 		if (leaf != 0)
 		{
-			ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(leaf, dest);
 		}
 		long ruby = instance.ruby;
 		if (ruby != 0)
 		{
-			ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(ruby, dest);
 		}
 		long fragment = instance.fragment;
 		if (fragment != 0)
 		{
-			ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(fragment, dest);
 		}
 		long friend_point = instance.friend_point;
 		if (friend_point != 0)
 		{
-			ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(friend_point, dest);
 		}
 		long exp = instance.exp;
 		if (exp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(exp, dest);
 		}
 		long level = instance.level;
 		if (level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(level, dest);
 		}
 		long ap = instance.ap;
 		if (ap != 0)
 		{
-			ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(ap, dest);
 		}
 		string last_ap_date = instance.last_ap_date;
@@ -293,7 +293,7 @@ public sealed partial class UserProtoSerializer : TypeModel
 		long special_ap = instance.special_ap;
 		if (special_ap != 0)
 		{
-			ProtoWriter.WriteFieldHeader(33, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(special_ap, dest);
 		}
 		string last_special_ap_date = instance.last_special_ap_date;
@@ -305,19 +305,19 @@ public sealed partial class UserProtoSerializer : TypeModel
 		long continue_login_num = instance.continue_login_num;
 		if (continue_login_num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(35, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(continue_login_num, dest);
 		}
 		long login_num = instance.login_num;
 		if (login_num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(36, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(login_num, dest);
 		}
 		long total_login_num = instance.total_login_num;
 		if (total_login_num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(37, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(total_login_num, dest);
 		}
 		string last_login_date = instance.last_login_date;
@@ -335,13 +335,13 @@ public sealed partial class UserProtoSerializer : TypeModel
 		long challenge_update_step = instance.challenge_update_step;
 		if (challenge_update_step != 0)
 		{
-			ProtoWriter.WriteFieldHeader(40, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(challenge_update_step, dest);
 		}
 		long last_season_id = instance.last_season_id;
 		if (last_season_id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(41, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(last_season_id, dest);
 		}
 		string opened_at = instance.opened_at;
@@ -976,19 +976,19 @@ public sealed partial class UserProtoSerializer : TypeModel
 		long uid = instance.uid;
 		if (uid != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(uid, dest);
 		}
 		long rank = instance.rank;
 		if (rank != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(rank, dest);
 		}
 		long item_id = instance.item_id;
 		if (item_id != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(item_id, dest);
 		}
 		string item_id_queue = instance.item_id_queue;
@@ -1001,7 +1001,7 @@ public sealed partial class UserProtoSerializer : TypeModel
 		long add_count = instance.add_count;
 		if (add_count != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(add_count, dest);
 		}
 		string expire_date = instance.expire_date;

@@ -76,7 +76,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         {
             // The header byte is (1 << 3) | 0 = 0x08. For example, a uid of 300 is written as 08
             // AC 02, which is three bytes in all.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -85,7 +85,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         if (valueToWrite != default(long))
         {
             // The field 2 header is (2 << 3) | 0 = 0x10.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
         
@@ -323,7 +323,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         // A zero uid and an absent uid look the same to a reader.
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -331,7 +331,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.block_uid;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
         
@@ -475,7 +475,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.id;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -483,7 +483,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.uid;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -491,7 +491,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.card_id;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -499,7 +499,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.card_premium_id;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -509,7 +509,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.is_pair_card;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -517,7 +517,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.is_signed_card;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -525,7 +525,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.serial_number;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -533,7 +533,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.level;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -541,7 +541,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.active_skill_level;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -549,7 +549,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.limitbreak_rank;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -557,7 +557,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.kirameki;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -565,7 +565,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.tokimeki;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -573,7 +573,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.kiratoki;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -583,7 +583,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         {
             // From field 16 on, the header needs two bytes: (16 << 3) | 0 = 128, which is above
             // 127, the largest one-byte varint.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -591,7 +591,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.kirameki_signed;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -599,7 +599,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.tokimeki_signed;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -607,7 +607,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.kiratoki_signed;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -617,7 +617,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.picture_resource_idx1;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -625,7 +625,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.picture_resource_idx6;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -633,7 +633,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.picture_resource_idx7;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -641,7 +641,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.picture_resource_idx8;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -649,7 +649,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.interlude_voice1;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -657,7 +657,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.interlude_voice2;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -665,7 +665,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.interlude_voice3;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -673,7 +673,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.interlude_voice4;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -681,7 +681,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.interlude_voice5;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -689,7 +689,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.interlude_voice6;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -697,7 +697,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.interlude_voice7;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -705,7 +705,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.sell;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -713,7 +713,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.buy_back;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -721,7 +721,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.all_card_id;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -729,7 +729,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.member_card_id;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 
@@ -737,7 +737,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
         valueToWrite = instance.costume_card_id;
         if (valueToWrite != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(valueToWrite, dest);
         }
 

@@ -370,19 +370,19 @@ public sealed partial class UserProtoSerializer : TypeModel
         long num1 = ___s.id;
         if (num1 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num1, __w);
         }
         long num2 = ___s.uid;
         if (num2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num2, __w);
         }
         long num3 = ___s.card_id;
         if (num3 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num3, __w);
         }
         string cardUniqueId = ___s.card_unique_id;
@@ -396,127 +396,127 @@ public sealed partial class UserProtoSerializer : TypeModel
         long num4 = ___s.card_property_id;
         if (num4 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num4, __w);
         }
         long propertyId2 = ___s.card_property_id_2;
         if (propertyId2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, __w);
             ProtoWriter.WriteInt64(propertyId2, __w);
         }
         long num5 = ___s.card_premium_id;
         if (num5 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num5, __w);
         }
         long num6 = ___s.is_pair_card;
         if (num6 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num6, __w);
         }
         long num7 = ___s.is_signed_card;
         if (num7 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num7, __w);
         }
         long num8 = ___s.serial_number;
         if (num8 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num8, __w);
         }
         long num9 = ___s.exp;
         if (num9 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num9, __w);
         }
         long num10 = ___s.level;
         if (num10 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num10, __w);
         }
         long levelAwake = ___s.level_awake;
         if (levelAwake != 0L)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, __w);
             ProtoWriter.WriteInt64(levelAwake, __w);
         }
         long num11 = ___s.active_skill_exp;
         if (num11 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num11, __w);
         }
         long num12 = ___s.active_skill_level;
         if (num12 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num12, __w);
         }
         long num13 = ___s.limitbreak_rank;
         if (num13 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num13, __w);
         }
         long num14 = ___s.awake_priority;
         if (num14 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num14, __w);
         }
         long kirameki = ___s.kirameki;
         if (kirameki != 0L)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, __w);
             ProtoWriter.WriteInt64(kirameki, __w);
         }
         long tokimeki = ___s.tokimeki;
         if (tokimeki != 0L)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, __w);
             ProtoWriter.WriteInt64(tokimeki, __w);
         }
         long num15 = ___s.interlude_voice1;
         if (num15 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num15, __w);
         }
         long num16 = ___s.interlude_voice2;
         if (num16 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num16, __w);
         }
         long num17 = ___s.interlude_voice3;
         if (num17 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num17, __w);
         }
         long num18 = ___s.interlude_voice4;
         if (num18 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num18, __w);
         }
         long num19 = ___s.interlude_voice5;
         if (num19 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num19, __w);
         }
         long num20 = ___s.learn_status;
         if (num20 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(25, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num20, __w);
         }
         string learnRewardIds = ___s.learn_reward_ids;
@@ -528,7 +528,7 @@ public sealed partial class UserProtoSerializer : TypeModel
         long num21 = ___s.learn_exp;
         if (num21 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(27, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(27, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num21, __w);
         }
         string acquiredGrowthRewardSeqIds = ___s.acquired_growth_reward_seq_ids;
@@ -540,19 +540,19 @@ public sealed partial class UserProtoSerializer : TypeModel
         long num22 = ___s.protect;
         if (num22 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(29, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(29, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num22, __w);
         }
         long num23 = ___s.bgm;
         if (num23 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(30, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(30, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num23, __w);
         }
         long num24 = ___s.resource_idx;
         if (num24 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(31, WireType.Varint, __w);
+            ProtoWriter.WriteFieldHeader(31, WireType.Variant, __w);
             ProtoWriter.WriteInt64(num24, __w);
         }
         // Unknown fields collected by Read are written back after the known ones. Data in tags

@@ -109,61 +109,61 @@ public sealed partial class UserProtoSerializer : TypeModel
         {
             // WriteInt64 under Varint writes plain two's complement, not zigzag. 300 takes 2 bytes
             // (0xAC 0x02), but any negative value, such as -1, always takes 10 bytes.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt64(id, b);
         }
         long uid = a.uid;
         if (uid != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt64(uid, b);
         }
         long userCardId = a.user_card_id;
         if (userCardId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt64(userCardId, b);
         }
         long cardSpecialId = a.card_special_id;
         if (cardSpecialId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt64(cardSpecialId, b);
         }
         long specialPropertyId1 = a.card_special_property_id;
         if (specialPropertyId1 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt64(specialPropertyId1, b);
         }
         long specialPropertyId2 = a.card_special_property_id_2;
         if (specialPropertyId2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt64(specialPropertyId2, b);
         }
         long rarity = a.rarity;
         if (rarity != 0L)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
             ProtoWriter.WriteInt64(rarity, b);
         }
         long scoreAttribute = a.score_attribute;
         if (scoreAttribute != 0L)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
             ProtoWriter.WriteInt64(scoreAttribute, b);
         }
         long minScore = a.min_score;
         if (minScore != 0L)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
             ProtoWriter.WriteInt64(minScore, b);
         }
         long maxScore = a.max_score;
         if (maxScore != 0L)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
             ProtoWriter.WriteInt64(maxScore, b);
         }
         double scoreCoefficient = a.score_coefficient;
@@ -179,13 +179,13 @@ public sealed partial class UserProtoSerializer : TypeModel
         long activeSkillId = a.active_skill_id;
         if (activeSkillId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
             ProtoWriter.WriteInt64(activeSkillId, b);
         }
         long emptyPictureCount = a.empty_picture_count;
         if (emptyPictureCount != 0L)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
             ProtoWriter.WriteInt64(emptyPictureCount, b);
         }
         long pictureResourceIdx1 = a.picture_resource_idx1;
@@ -194,13 +194,13 @@ public sealed partial class UserProtoSerializer : TypeModel
             // Field numbers are the wire contract and must match the case labels in Read. They do
             // not follow the digits in the member names, so renaming a member must not renumber
             // its field.
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
             ProtoWriter.WriteInt64(pictureResourceIdx1, b);
         }
         long pictureResourceIdx6 = a.picture_resource_idx6;
         if (pictureResourceIdx6 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
             ProtoWriter.WriteInt64(pictureResourceIdx6, b);
         }
         long pictureResourceIdx7 = a.picture_resource_idx7;
@@ -208,61 +208,61 @@ public sealed partial class UserProtoSerializer : TypeModel
         {
             // From field 16 on, the tag needs two bytes: (16 << 3) | 0 = 128 encodes as 0x80 0x01.
             // Field 15 still fits one byte as 120.
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
             ProtoWriter.WriteInt64(pictureResourceIdx7, b);
         }
         long pictureResourceIdx8 = a.picture_resource_idx8;
         if (pictureResourceIdx8 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
             ProtoWriter.WriteInt64(pictureResourceIdx8, b);
         }
         long emptyVoiceCount = a.empty_voice_count;
         if (emptyVoiceCount != 0L)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, b);
             ProtoWriter.WriteInt64(emptyVoiceCount, b);
         }
         long interludeVoice1Status = a.interlude_voice1_status;
         if (interludeVoice1Status != 0L)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, b);
             ProtoWriter.WriteInt64(interludeVoice1Status, b);
         }
         long interludeVoice2Status = a.interlude_voice2_status;
         if (interludeVoice2Status != 0L)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
             ProtoWriter.WriteInt64(interludeVoice2Status, b);
         }
         long interludeVoice3Status = a.interlude_voice3_status;
         if (interludeVoice3Status != 0L)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
             ProtoWriter.WriteInt64(interludeVoice3Status, b);
         }
         long interludeVoice4Status = a.interlude_voice4_status;
         if (interludeVoice4Status != 0L)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
             ProtoWriter.WriteInt64(interludeVoice4Status, b);
         }
         long interludeVoice5Status = a.interlude_voice5_status;
         if (interludeVoice5Status != 0L)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, b);
             ProtoWriter.WriteInt64(interludeVoice5Status, b);
         }
         long interludeVoice6Status = a.interlude_voice6_status;
         if (interludeVoice6Status != 0L)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, b);
             ProtoWriter.WriteInt64(interludeVoice6Status, b);
         }
         long interludeVoice7Status = a.interlude_voice7_status;
         if (interludeVoice7Status != 0L)
         {
-            ProtoWriter.WriteFieldHeader(25, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, b);
             ProtoWriter.WriteInt64(interludeVoice7Status, b);
         }
         // Kept unknown fields go out last, after fields 1 to 25.
@@ -642,37 +642,37 @@ public sealed partial class UserProtoSerializer : TypeModel
         long id = a.id;
         if (id != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt64(id, b);
         }
         long uid = a.uid;
         if (uid != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt64(uid, b);
         }
         long userCardId = a.user_card_id;
         if (userCardId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt64(userCardId, b);
         }
         long awakeningType = a.awakening_type;
         if (awakeningType != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt64(awakeningType, b);
         }
         long passiveSkillIdNo1 = a.passive_skill_id_no1;
         if (passiveSkillIdNo1 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt64(passiveSkillIdNo1, b);
         }
         long passiveSkillIdNo2 = a.passive_skill_id_no2;
         if (passiveSkillIdNo2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt64(passiveSkillIdNo2, b);
         }
         // Kept unknown fields are appended after field 6.
@@ -864,37 +864,37 @@ public sealed partial class UserProtoSerializer : TypeModel
         long id = a.id;
         if (id != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt64(id, b);
         }
         long uid = a.uid;
         if (uid != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt64(uid, b);
         }
         long cardSpecialSlotId = a.card_special_slot_id;
         if (cardSpecialSlotId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt64(cardSpecialSlotId, b);
         }
         long awakeningType = a.awakening_type;
         if (awakeningType != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt64(awakeningType, b);
         }
         long passiveSkillIdNo1 = a.passive_skill_id_no1;
         if (passiveSkillIdNo1 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt64(passiveSkillIdNo1, b);
         }
         long passiveSkillIdNo2 = a.passive_skill_id_no2;
         if (passiveSkillIdNo2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt64(passiveSkillIdNo2, b);
         }
         // Field 7 follows the same zero-skip rule. A value of 0 is not distinguishable from an
@@ -902,7 +902,7 @@ public sealed partial class UserProtoSerializer : TypeModel
         long relotPassiveSkillId = a.relot_passive_skill_id;
         if (relotPassiveSkillId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
             ProtoWriter.WriteInt64(relotPassiveSkillId, b);
         }
         // Kept unknown fields go out after field 7.

@@ -19,7 +19,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         // Zero is the default and is skipped, so a read-back leaves free_coin at whatever the
         // target held. For a fresh object that is 0, so the value round-trips.
         if (z0 != default(long)) { // free_coin
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Int64 is written as a plain varint, not zigzag. A negative coin value always takes
             // ten bytes, while small positive values take one or two; for example, 300 takes two.
             ProtoBuf.ProtoWriter.WriteInt64(z0, dest);
@@ -27,13 +27,13 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         var z3 = obj.pay_coin;
         if (z3 != default(long)) { // pay_coin
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z3, dest);
         } else {
         }
         var z6 = obj.total_coin;
         if (z6 != default(long)) { // total_coin
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z6, dest);
         } else {
         }
@@ -114,37 +114,37 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         var z0 = obj.uid;
         if (z0 != default(long)) { // uid
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z0, dest);
         } else {
         }
         var z3 = obj.encore_id;
         if (z3 != default(long)) { // encore_id
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z3, dest);
         } else {
         }
         var z6 = obj.feature_id;
         if (z6 != default(long)) { // feature_id
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z6, dest);
         } else {
         }
         var z9 = obj.status;
         if (z9 != default(long)) { // status
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z9, dest);
         } else {
         }
         var z12 = obj.score;
         if (z12 != default(long)) { // score
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z12, dest);
         } else {
         }
         var z15 = obj.rank;
         if (z15 != default(long)) { // rank
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z15, dest);
         } else {
         }
@@ -329,13 +329,13 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         var z0 = obj.uid;
         if (z0 != default(long)) { // uid
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z0, dest);
         } else {
         }
         var z3 = obj.feature_id;
         if (z3 != default(long)) { // feature_id
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z3, dest);
         } else {
         }
@@ -349,73 +349,73 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         var z6 = obj.status;
         if (z6 != default(long)) { // status
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z6, dest);
         } else {
         }
         var z9 = obj.retry_count;
         if (z9 != default(long)) { // retry_count
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z9, dest);
         } else {
         }
         var z12 = obj.appear_stage_id;
         if (z12 != default(long)) { // appear_stage_id
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z12, dest);
         } else {
         }
         var z15 = obj.encore_stage_id;
         if (z15 != default(long)) { // encore_stage_id
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z15, dest);
         } else {
         }
         var z18 = obj.streak;
         if (z18 != default(long)) { // streak
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z18, dest);
         } else {
         }
         var z21 = obj.encore_type;
         if (z21 != default(long)) { // encore_type
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z21, dest);
         } else {
         }
         var z24 = obj.round_id;
         if (z24 != default(long)) { // round_id
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z24, dest);
         } else {
         }
         var z27 = obj.score;
         if (z27 != default(long)) { // score
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z27, dest);
         } else {
         }
         var z30 = obj.helper_uid;
         if (z30 != default(long)) { // helper_uid
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z30, dest);
         } else {
         }
         var z33 = obj.helper_use;
         if (z33 != default(long)) { // helper_use
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z33, dest);
         } else {
         }
         var z36 = obj.unit_skill_use;
         if (z36 != default(long)) { // unit_skill_use
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z36, dest);
         } else {
         }
         var z39 = obj.boost_item_use_cnt;
         if (z39 != default(long)) { // boost_item_use_cnt
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z39, dest);
         } else {
         }
@@ -719,7 +719,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         // A zero ep is omitted. Since the default is also zero, this does not change the read-back
         // value.
         if (z0 != default(long)) { // ep
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z0, dest);
         } else {
         }
@@ -804,14 +804,14 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         var z0 = obj.item_id;
         if (z0 != default(long)) { // item_id
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z0, dest);
         } else {
         }
         var z3 = obj.quantity;
         // A zero quantity is not written. On read it comes back as the default 0.
         if (z3 != default(long)) { // quantity
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z3, dest);
         } else {
         }
@@ -873,7 +873,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         var z0 = obj.id;
         if (z0 != default(long)) { // id
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z0, dest);
         } else {
         }
@@ -886,7 +886,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         var z3 = obj.uid;
         if (z3 != default(long)) { // uid
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(z3, dest);
         } else {
         }

@@ -16,7 +16,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           // freshly built object holds it, so zero and "not set" look the same on the wire.
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // This is plain varint, not zigzag, so any negative long takes ten bytes. 300 takes
             // two bytes, AC 02. The header in front of it for field 1 is the single byte 08.
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
@@ -101,7 +101,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.try_type;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -110,7 +110,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           // false is left out in the same way zero is for the numeric fields.
           if(val != default(bool))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
           }
       }
@@ -149,7 +149,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.uid;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -157,7 +157,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.chapter_id;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -167,7 +167,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.day;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -175,7 +175,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.ordinal;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -183,7 +183,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.status;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -299,7 +299,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.uid;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -315,7 +315,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.status;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -323,7 +323,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.retry_count;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -331,7 +331,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.continue_count;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -339,7 +339,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.stage_group_id;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -347,7 +347,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.day;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -355,7 +355,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.ordinal;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -363,7 +363,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.stage_id;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -371,7 +371,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.round_id;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -379,7 +379,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.score;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -387,7 +387,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.remain_second;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -395,7 +395,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.remain_count;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -403,7 +403,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.helper_uid;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -411,7 +411,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.helper_use;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -419,7 +419,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.unit_skill_use;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -565,7 +565,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.uid;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -573,7 +573,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.quest_id;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -581,7 +581,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.day;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -589,7 +589,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.current_reset;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }
@@ -597,7 +597,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           long val = obj.other_reset;
           if(val != default(long))
           {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
           }
       }

@@ -19,109 +19,109 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if(__uid != default(long)) {
             // The header is (field number << 3) | wire type. For field 1 with Varint (0), that
             // gives the single byte 0x08.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Must match the Varint header just written. A value of -1 here costs the header plus
             // ten bytes.
             ProtoBuf.ProtoWriter.WriteInt64(__uid, writer);
         }
         long __user_card_id = obj.user_card_id;
         if(__user_card_id != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__user_card_id, writer);
         }
         long __card_id = obj.card_id;
         if(__card_id != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__card_id, writer);
         }
         long __card_property_id = obj.card_property_id;
         if(__card_property_id != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__card_property_id, writer);
         }
         long __card_property_id_2 = obj.card_property_id_2;
         if(__card_property_id_2 != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__card_property_id_2, writer);
         }
         long __exp = obj.exp;
         if(__exp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__exp, writer);
         }
         long __level = obj.level;
         if(__level != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__level, writer);
         }
         long __level_awake = obj.level_awake;
         if(__level_awake != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__level_awake, writer);
         }
         long __active_skill_exp = obj.active_skill_exp;
         if(__active_skill_exp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__active_skill_exp, writer);
         }
         long __active_skill_level = obj.active_skill_level;
         if(__active_skill_level != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__active_skill_level, writer);
         }
         long __limitbreak_rank = obj.limitbreak_rank;
         if(__limitbreak_rank != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__limitbreak_rank, writer);
         }
         long __awake_priority = obj.awake_priority;
         if(__awake_priority != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__awake_priority, writer);
         }
         long __kirameki = obj.kirameki;
         if(__kirameki != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__kirameki, writer);
         }
         long __tokimeki = obj.tokimeki;
         if(__tokimeki != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__tokimeki, writer);
         }
         long __interlude_voice1 = obj.interlude_voice1;
         if(__interlude_voice1 != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__interlude_voice1, writer);
         }
         long __interlude_voice2 = obj.interlude_voice2;
         if(__interlude_voice2 != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__interlude_voice2, writer);
         }
         long __interlude_voice3 = obj.interlude_voice3;
         if(__interlude_voice3 != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__interlude_voice3, writer);
         }
         long __interlude_voice4 = obj.interlude_voice4;
         if(__interlude_voice4 != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__interlude_voice4, writer);
         }
         long __interlude_voice5 = obj.interlude_voice5;
         if(__interlude_voice5 != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__interlude_voice5, writer);
         }
         long __protect = obj.protect;
         if(__protect != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__protect, writer);
         }
         long __resource_idx = obj.resource_idx;
         if(__resource_idx != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__resource_idx, writer);
         }
         // Unknown fields kept from an earlier read are written after all known fields. The output
@@ -378,22 +378,22 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if((object)obj.GetType() != (object)typeof(Puser.Appointment)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.Appointment), obj.GetType());
         long __uid = obj.uid;
         if(__uid != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__uid, writer);
         }
         long __status = obj.status;
         if(__status != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__status, writer);
         }
         long __short_min = obj.short_min;
         if(__short_min != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__short_min, writer);
         }
         long __wait_min = obj.wait_min;
         if(__wait_min != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__wait_min, writer);
         }
         string __start_date = obj.start_date;
@@ -527,12 +527,12 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if((object)obj.GetType() != (object)typeof(Puser.AppointmentSurprise)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.AppointmentSurprise), obj.GetType());
         long __uid = obj.uid;
         if(__uid != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__uid, writer);
         }
         long __status = obj.status;
         if(__status != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__status, writer);
         }
         string __last_surprise_at = obj.last_surprise_at;
@@ -549,7 +549,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         long __miss_cnt = obj.miss_cnt;
         if(__miss_cnt != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__miss_cnt, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -676,12 +676,12 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if((object)obj.GetType() != (object)typeof(Puser.Bgm)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.Bgm), obj.GetType());
         long __uid = obj.uid;
         if(__uid != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__uid, writer);
         }
         long __bgm_id = obj.bgm_id;
         if(__bgm_id != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(__bgm_id, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

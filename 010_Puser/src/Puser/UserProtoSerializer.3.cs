@@ -3,11 +3,7 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Pstorage;
-using Pitem;
 
-namespace Puser
-{
 
   public sealed partial class UserProtoSerializer : TypeModel
   {
@@ -905,4 +901,3 @@ namespace Puser
 
   }
 
-}

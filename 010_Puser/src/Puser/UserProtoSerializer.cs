@@ -1,4 +1,3 @@
-namespace Puser {
   using System;
   using ProtoBuf;
   using System.Collections.Generic;
@@ -14,14 +13,14 @@ namespace Puser {
       if(tmp0!=default(long)) {
         // Field numbers and wire types are the wire contract. Renumbering a field, or switching it
         // from Varint, makes existing data read into the wrong member or land in extension data.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
         // WriteInt64 uses plain varint encoding, so a small positive id takes a byte or two, but
         // any negative value takes the full ten bytes.
         ProtoBuf.ProtoWriter.WriteInt64(tmp0,writer);
       }
       long tmp1=obj.member_picture_id;
       if(tmp1!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp1,writer);
       }
       string tmp2=obj.released_emotion_resource_ids;
@@ -135,7 +134,7 @@ namespace Puser {
             ProtoBuf.SubItemToken token=ProtoBuf.ProtoReader.StartSubItem(reader);
             // Passing null means every element is a brand new object and never merges into an
             // earlier one.
-            Puser.MemberPicture item=Read(null,reader);
+            Puser.MemberPicture item=Read((Puser.MemberPicture)null,reader);
             ProtoBuf.ProtoReader.EndSubItem(token,reader);
               tmp0.Add(item);
             } while(reader.TryReadFieldHeader(field0));
@@ -163,57 +162,57 @@ namespace Puser {
       if(obj.GetType()!=typeof(Puser.Options)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.Options),obj.GetType());
       long tmp0=obj.uid;
       if(tmp0!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp0,writer);
       }
       long tmp1=obj.bgm;
       if(tmp1!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp1,writer);
       }
       long tmp2=obj.se;
       if(tmp2!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp2,writer);
       }
       long tmp3=obj.voice;
       if(tmp3!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp3,writer);
       }
       long tmp4=obj.push_system;
       if(tmp4!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp4,writer);
       }
       long tmp5=obj.push_appointment;
       if(tmp5!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp5,writer);
       }
       long tmp6=obj.push_ap;
       if(tmp6!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp6,writer);
       }
       long tmp7=obj.push_guerrilla;
       if(tmp7!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp7,writer);
       }
       long tmp8=obj.push_work;
       if(tmp8!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp8,writer);
       }
       long tmp9=obj.gyro;
       if(tmp9!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp9,writer);
       }
       long tmp10=obj.power_saving;
       if(tmp10!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp10,writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
@@ -373,7 +372,7 @@ namespace Puser {
             ProtoBuf.SubItemToken token=ProtoBuf.ProtoReader.StartSubItem(reader);
             // A new Options object is created for each entry, so two entries with the same uid
             // stay separate items and are not combined.
-            Puser.Options item=Read(null,reader);
+            Puser.Options item=Read((Puser.Options)null,reader);
             ProtoBuf.ProtoReader.EndSubItem(token,reader);
               tmp0.Add(item);
             } while(reader.TryReadFieldHeader(field0));
@@ -401,7 +400,7 @@ namespace Puser {
       if(obj.GetType()!=typeof(Puser.OtherUser)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.OtherUser),obj.GetType());
       long tmp0=obj.uid;
       if(tmp0!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp0,writer);
       }
       string tmp1=obj.name;
@@ -416,17 +415,17 @@ namespace Puser {
       }
       long tmp3=obj.card_id;
       if(tmp3!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp3,writer);
       }
       long tmp4=obj.card_level;
       if(tmp4!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp4,writer);
       }
       long tmp5=obj.active_skill_level;
       if(tmp5!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp5,writer);
       }
       // last_access_date is carried as opaque text. No parsing happens here, and an empty value is
@@ -447,12 +446,12 @@ namespace Puser {
       }
       long tmp8=obj.message;
       if(tmp8!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp8,writer);
       }
       long tmp9=obj.level;
       if(tmp9!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp9,writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
@@ -617,7 +616,7 @@ namespace Puser {
             ProtoBuf.SubItemToken token=ProtoBuf.ProtoReader.StartSubItem(reader);
             // Each user entry is read into a fresh object, so duplicate uids become separate list
             // items.
-            Puser.OtherUser item=Read(null,reader);
+            Puser.OtherUser item=Read((Puser.OtherUser)null,reader);
             ProtoBuf.ProtoReader.EndSubItem(token,reader);
               tmp0.Add(item);
             } while(reader.TryReadFieldHeader(field0));
@@ -645,7 +644,7 @@ namespace Puser {
       if(obj.GetType()!=typeof(Puser.Profile)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.Profile),obj.GetType());
       long tmp0=obj.uid;
       if(tmp0!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp0,writer);
       }
       string tmp1=obj.name;
@@ -655,7 +654,7 @@ namespace Puser {
       }
       long tmp2=obj.birthday;
       if(tmp2!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp2,writer);
       }
       string tmp3=obj.constellation;
@@ -672,7 +671,7 @@ namespace Puser {
       // field 8 and its meaning differ.
       long tmp5=obj.following;
       if(tmp5!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp5,writer);
       }
       // other_leader and owner_leader are both ProfileCard records. They are told apart only by
@@ -693,7 +692,7 @@ namespace Puser {
       }
       long tmp8=obj.friendship;
       if(tmp8!=default(long)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9,ProtoBuf.WireType.Varint,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9,ProtoBuf.WireType.Variant,writer);
         ProtoBuf.ProtoWriter.WriteInt64(tmp8,writer);
       }
       List<Puser.ProfileUnit> tmp9=obj.unit;
@@ -710,4 +709,3 @@ namespace Puser {
       ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
     }
   }
-}

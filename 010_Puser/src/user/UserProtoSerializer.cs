@@ -2,7 +2,6 @@
 #region Designer generated code
 
 using scg = global::System.Collections.Generic;
-namespace user {
   #region Messages
 
   #region TypeModel
@@ -1041,6 +1040,5 @@ namespace user {
   
   #endregion
   
-}
 
 #endregion Designer generated code
