@@ -18,13 +18,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		long num = obj.key;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		long num2 = obj.value;
 		if (num2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num2, writer);
 		}
 		// Unrecognised fields kept from an earlier read are written after all known fields. The
@@ -104,13 +104,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		long num = obj.key;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		long num2 = obj.value;
 		if (num2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num2, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -179,13 +179,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		long num = obj.key;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		long num2 = obj.value;
 		if (num2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num2, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -254,13 +254,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		long num = obj.key;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		long num2 = obj.value;
 		if (num2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num2, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -440,7 +440,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		long num = obj.idx;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		// Each nested message is written only when non-null, so a null card and an absent card
@@ -576,19 +576,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		long num = obj.member_id;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		long num2 = obj.before_level;
 		if (num2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num2, writer);
 		}
 		long num3 = obj.after_level;
 		if (num3 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num3, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -765,13 +765,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		long num = obj.work_level;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		long num2 = obj.work_exp;
 		if (num2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num2, writer);
 		}
 		List<Proto.Goods> clear_reward = obj.clear_reward;
@@ -824,7 +824,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			// element is still written here, unlike the scalar fields.
 			foreach (long num3 in list4)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(num3, writer);
 			}
 		}

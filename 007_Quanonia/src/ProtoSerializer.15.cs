@@ -13,54 +13,54 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // no field 1 arrives and obj.id stays 5.
         if (obj.id != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Int64 goes out as a plain varint, not zigzag. A value from 0 to 127 costs one byte,
             // but any negative value costs ten.
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.id, dest);
         }
         if (obj.uid != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.uid, dest);
         }
         if (obj.user_card_id != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.user_card_id, dest);
         }
         if (obj.card_special_id != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.card_special_id, dest);
         }
         if (obj.card_special_property_id != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.card_special_property_id, dest);
         }
         if (obj.card_special_property_id_2 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.card_special_property_id_2, dest);
         }
         if (obj.rarity != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.rarity, dest);
         }
         if (obj.score_attribute != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.score_attribute, dest);
         }
         if (obj.min_score != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.min_score, dest);
         }
         if (obj.max_score != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.max_score, dest);
         }
         // The test uses ==, and -0.0 equals 0.0, so a negative zero is skipped and a fresh object
@@ -74,74 +74,74 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj.active_skill_id != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.active_skill_id, dest);
         }
         if (obj.empty_picture_count != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.empty_picture_count, dest);
         }
         if (obj.picture_resource_idx1 != default(long))
         {
             // Field numbers, not property names, are the wire contract. Fields 14 to 17 here must
             // match cases 14 to 17 in Read, or values land in the wrong property.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.picture_resource_idx1, dest);
         }
         if (obj.picture_resource_idx6 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.picture_resource_idx6, dest);
         }
         if (obj.picture_resource_idx7 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.picture_resource_idx7, dest);
         }
         if (obj.picture_resource_idx8 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.picture_resource_idx8, dest);
         }
         if (obj.empty_voice_count != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.empty_voice_count, dest);
         }
         if (obj.interlude_voice1_status != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.interlude_voice1_status, dest);
         }
         if (obj.interlude_voice2_status != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.interlude_voice2_status, dest);
         }
         if (obj.interlude_voice3_status != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.interlude_voice3_status, dest);
         }
         if (obj.interlude_voice4_status != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.interlude_voice4_status, dest);
         }
         if (obj.interlude_voice5_status != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.interlude_voice5_status, dest);
         }
         if (obj.interlude_voice6_status != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.interlude_voice6_status, dest);
         }
         if (obj.interlude_voice7_status != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.interlude_voice7_status, dest);
         }
         // Unknown fields kept from an earlier Read are written after the known ones. A record that
@@ -343,42 +343,42 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // from one that was never set.
         if (obj.uid != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.uid, dest);
         }
         if (obj.member_id_1 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.member_id_1, dest);
         }
         if (obj.member_id_2 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.member_id_2, dest);
         }
         if (obj.member_id_3 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.member_id_3, dest);
         }
         if (obj.costume_id_1 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.costume_id_1, dest);
         }
         if (obj.costume_id_2 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.costume_id_2, dest);
         }
         if (obj.group_id_1 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.group_id_1, dest);
         }
         if (obj.group_id_2 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.group_id_2, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -555,22 +555,22 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // never written.
         if (obj.resource != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.resource, dest);
         }
         if (obj.master != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.master, dest);
         }
         if (obj.term != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.term, dest);
         }
         if (obj.revision != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.revision, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

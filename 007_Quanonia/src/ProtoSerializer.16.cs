@@ -2,20 +2,12 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using Pbgao;
 using Pcommon;
-using Pgacha;
 using Quanonia;
-using Pmission;
 using Pmisc;
-using Pnote;
-using Ppresent;
-using Ppuzzle;
-using Pscore;
 using Puser;
-using Pview_user;
-using Pidle;
 using ApiError = Pcommon.Error;
+using Challenge = Pmisc.Challenge;
 
 public sealed partial class ProtoSerializer : TypeModel {
 

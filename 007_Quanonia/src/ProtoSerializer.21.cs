@@ -25,7 +25,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 // The header is the tag (field << 3) | wire type as a varint. For field 1 with
                 // Varint (0), that is the single byte 0x08.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // A signed Int64 is written as a plain varint, not zigzag. 300 takes two bytes
                 // (0xAC 0x02), but any negative value, such as -1, takes the full ten bytes.
                 ProtoWriter.WriteInt64(tmpValue, dest);
@@ -47,7 +47,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.status;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -55,7 +55,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.retry_count;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -63,7 +63,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.continue_count;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -71,7 +71,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.stage_id;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -79,7 +79,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.round_id;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -87,7 +87,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.score;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -95,7 +95,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.remain_second;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -103,7 +103,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.remain_count;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -111,7 +111,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.helper_uid;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -119,7 +119,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.helper_use;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -127,7 +127,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.unit_skill_use;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -251,7 +251,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.uid;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -259,7 +259,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.status;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -267,7 +267,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.short_min;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -275,7 +275,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.wait_min;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -351,7 +351,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.uid;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -359,7 +359,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.bgm;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -367,7 +367,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.se;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -375,7 +375,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.voice;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -383,7 +383,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.push_system;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -391,7 +391,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.push_appointment;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -399,7 +399,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.push_ap;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -407,7 +407,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.push_guerrilla;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -415,7 +415,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.push_work;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -423,7 +423,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.gyro;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -431,7 +431,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.power_saving;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -516,7 +516,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.uid;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -524,7 +524,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.surprise;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -532,7 +532,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.appointment;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -540,7 +540,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.login_bonus;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -548,7 +548,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.home_member;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -610,7 +610,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.uid;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -618,7 +618,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.idx;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -626,7 +626,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.card_id_1;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -634,7 +634,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.card_id_2;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -642,7 +642,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.card_id_3;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -650,7 +650,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.card_id_4;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -658,7 +658,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.card_id_5;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -666,7 +666,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.unit_skill_id;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -738,7 +738,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.uid;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -746,7 +746,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.chapter_id;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }
@@ -754,7 +754,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long tmpValue = obj.status;
             if(tmpValue != 0L) 
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmpValue, dest);
             }
         }

@@ -108,14 +108,14 @@ public sealed partial class ProtoSerializer : TypeModel {
         // the value of a new instance, so 0 only round-trips if that starting value is also 0.
         if (val != 0L) {
             // The tag is (field << 3) | wire type, so field 1 as Varint is the single byte 8.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Int64 goes out as a plain varint, not zigzag. 300 takes two bytes (AC 02), while any
             // negative value, such as -1, takes ten.
             ProtoWriter.WriteInt64((long)val, writer);
         }
         long val0 = (long)instance.status;
         if (val0 != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val0, writer);
         }
         string val1 = (string)instance.last_surprise_at;
@@ -134,7 +134,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         long val3 = (long)instance.miss_cnt;
         if (val3 != 0L) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val3, writer);
         }
         // Extension data kept from an earlier Read is appended after the known fields. Readers
@@ -311,12 +311,12 @@ public sealed partial class ProtoSerializer : TypeModel {
         if ((object)instance.GetType() != typeof(global::Puser.ChapterExpire)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.ChapterExpire), instance.GetType());
         long val = (long)instance.uid;
         if (val != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val, writer);
         }
         long val0 = (long)instance.chapter_id;
         if (val0 != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val0, writer);
         }
         string val1 = (string)instance.expires_at;
@@ -391,24 +391,24 @@ public sealed partial class ProtoSerializer : TypeModel {
         if ((object)instance.GetType() != typeof(global::Pmisc.ShopDearpointStock)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.ShopDearpointStock), instance.GetType());
         long val = (long)instance.uid;
         if (val != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val, writer);
         }
         long val0 = (long)instance.shop_dearpoint_id;
         if (val0 != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val0, writer);
         }
         // Counts are written as Int64 varints. A count of 5 takes one byte after its tag byte 24,
         // which is (3 << 3) | 0.
         long val1 = (long)instance.purchase_num;
         if (val1 != 0L) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val1, writer);
         }
         long val2 = (long)instance.unlocked_count;
         if (val2 != 0L) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val2, writer);
         }
         string val3 = (string)instance.updated_at;
@@ -499,17 +499,17 @@ public sealed partial class ProtoSerializer : TypeModel {
         if ((object)instance.GetType() != typeof(global::Puser.HomeMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.HomeMessage), instance.GetType());
         long val = (long)instance.uid;
         if (val != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val, writer);
         }
         long val0 = (long)instance.home_message_id;
         if (val0 != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val0, writer);
         }
         long val1 = (long)instance.resource_id;
         if (val1 != 0L) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val1, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
@@ -576,17 +576,17 @@ public sealed partial class ProtoSerializer : TypeModel {
         if ((object)instance.GetType() != typeof(global::Pmisc.ChallengeGroup)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.ChallengeGroup), instance.GetType());
         long val = (long)instance.uid;
         if (val != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val, writer);
         }
         long val0 = (long)instance.group_id;
         if (val0 != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val0, writer);
         }
         long val1 = (long)instance.status;
         if (val1 != 0L) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val1, writer);
         }
         string val2 = (string)instance.updated_at;
@@ -667,12 +667,12 @@ public sealed partial class ProtoSerializer : TypeModel {
         if ((object)instance.GetType() != typeof(global::Pmisc.VrContent)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.VrContent), instance.GetType());
         long val = (long)instance.uid;
         if (val != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val, writer);
         }
         long val0 = (long)instance.vr_content_id;
         if (val0 != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val0, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
@@ -731,17 +731,17 @@ public sealed partial class ProtoSerializer : TypeModel {
         if ((object)instance.GetType() != typeof(global::Puser.StageSkip)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.StageSkip), instance.GetType());
         long val = (long)instance.uid;
         if (val != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val, writer);
         }
         long val0 = (long)instance.stage_id;
         if (val0 != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val0, writer);
         }
         long val1 = (long)instance.skip_cnt;
         if (val1 != 0L) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val1, writer);
         }
         string val2 = (string)instance.skipped_at;
@@ -753,7 +753,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // only by the field being absent.
         long val3 = (long)instance.reset_cnt;
         if (val3 != 0L) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val3, writer);
         }
         string val4 = (string)instance.reset_at;
@@ -853,12 +853,12 @@ public sealed partial class ProtoSerializer : TypeModel {
         if ((object)instance.GetType() != typeof(global::Puser.StageFailLock)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.StageFailLock), instance.GetType());
         long val = (long)instance.uid;
         if (val != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val, writer);
         }
         long val0 = (long)instance.chapter_id;
         if (val0 != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)val0, writer);
         }
         string val1 = (string)instance.stage_ids;

@@ -19,7 +19,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // sent".
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -27,7 +27,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.feature_id;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -140,7 +140,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // bytes. For example, -1 takes ten bytes while 1 takes one.
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -148,7 +148,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.random_all;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -156,7 +156,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.priority_oshimen;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -164,7 +164,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.priority_new;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -172,7 +172,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.member_id_1;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -180,7 +180,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.member_picture_id_1;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -188,7 +188,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.member_id_2;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -196,7 +196,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.member_picture_id_2;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -204,7 +204,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.member_id_3;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -212,7 +212,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.member_picture_id_3;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -384,7 +384,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.uid;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -392,7 +392,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.feature_id;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -400,7 +400,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.chapter_id;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -408,7 +408,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.stage_id;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -416,7 +416,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.box_id;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -426,7 +426,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // that was never set.
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -548,7 +548,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.uid;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -556,7 +556,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.item_id;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -564,7 +564,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.target_id;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -572,7 +572,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.feature_id;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -581,7 +581,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // A quantity of zero is omitted and reads back as the member's default.
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -693,7 +693,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.uid;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -701,7 +701,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.stamp_pack_id;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -775,7 +775,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.uid;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -783,7 +783,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.quest_id;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -791,7 +791,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.stage_id;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -799,7 +799,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.round_id;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -807,7 +807,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.difficulty;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -828,7 +828,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.status;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -836,7 +836,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.continue_count;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -844,7 +844,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.score;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -852,7 +852,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.current_step;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -860,7 +860,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.last_step;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -868,7 +868,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.helper_uid;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -876,7 +876,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.helper_use;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -884,7 +884,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.unit_skill_use;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -892,7 +892,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.midway_point_use;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -900,7 +900,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.oshimen_up;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -908,7 +908,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.gold_treasure;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -916,7 +916,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.silver_treasure;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -924,7 +924,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.bronze_treasure;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -932,7 +932,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.step_gold_treasure;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -940,7 +940,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.step_silver_treasure;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -948,7 +948,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.step_bronze_treasure;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -956,7 +956,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.last_gold_treasure;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -964,7 +964,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.last_silver_treasure;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }
@@ -972,7 +972,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             long c = a.last_bronze_treasure;
             if(c != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(c, b);
             }
         }

@@ -161,19 +161,19 @@ public sealed partial class ProtoSerializer : TypeModel
         // so the round trip still gives the same value.
         if (num != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         long num2 = obj.type;
         if (num2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num2, writer);
         }
         long num3 = obj.target_id;
         if (num3 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num3, writer);
         }
         // The five card slots map to field numbers 4 to 8 in order, and the matching Read routine
@@ -181,31 +181,31 @@ public sealed partial class ProtoSerializer : TypeModel
         long num4 = obj.card_id_1;
         if (num4 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num4, writer);
         }
         long num5 = obj.card_id_2;
         if (num5 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num5, writer);
         }
         long num6 = obj.card_id_3;
         if (num6 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num6, writer);
         }
         long num7 = obj.card_id_4;
         if (num7 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num7, writer);
         }
         long num8 = obj.card_id_5;
         if (num8 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num8, writer);
         }
         // Extension data captured during an earlier read is written after the known fields, which
@@ -353,13 +353,13 @@ public sealed partial class ProtoSerializer : TypeModel
         long num = obj.uid;
         if (num != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         long num2 = obj.idx;
         if (num2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num2, writer);
         }
         string text = obj.title;
@@ -378,13 +378,13 @@ public sealed partial class ProtoSerializer : TypeModel
         long num3 = obj.layout_id;
         if (num3 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num3, writer);
         }
         long num4 = obj.theme_id;
         if (num4 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num4, writer);
         }
         // card_ids travels as one string in field 6, not as a repeated field, so any list
@@ -526,37 +526,37 @@ public sealed partial class ProtoSerializer : TypeModel
         long num = obj.lottery_id;
         if (num != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         long num2 = obj.lottery_reward_id;
         if (num2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num2, writer);
         }
         long num3 = obj.selection_target_id;
         if (num3 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num3, writer);
         }
         long num4 = obj.uid;
         if (num4 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num4, writer);
         }
         long num5 = obj.status;
         if (num5 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num5, writer);
         }
         long num6 = obj.application_cnt;
         if (num6 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num6, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -680,55 +680,55 @@ public sealed partial class ProtoSerializer : TypeModel
         long num = obj.id;
         if (num != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         long num2 = obj.level;
         if (num2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num2, writer);
         }
         long num3 = obj.name_text_id;
         if (num3 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num3, writer);
         }
         long num4 = obj.description_text_id;
         if (num4 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num4, writer);
         }
         long num5 = obj.exp;
         if (num5 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num5, writer);
         }
         long num6 = obj.category;
         if (num6 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num6, writer);
         }
         long num7 = obj.invoke_type;
         if (num7 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num7, writer);
         }
         long num8 = obj.invoke_count;
         if (num8 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num8, writer);
         }
         long num9 = obj.area_type;
         if (num9 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num9, writer);
         }
         // The three area parameters take fields 10 to 12 and the three skill parameters fields 15
@@ -737,55 +737,55 @@ public sealed partial class ProtoSerializer : TypeModel
         long num10 = obj.area_param1;
         if (num10 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num10, writer);
         }
         long num11 = obj.area_param2;
         if (num11 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num11, writer);
         }
         long num12 = obj.area_param3;
         if (num12 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num12, writer);
         }
         long num13 = obj.erase_score;
         if (num13 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num13, writer);
         }
         long num14 = obj.skill_type;
         if (num14 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num14, writer);
         }
         long num15 = obj.skill_param1;
         if (num15 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num15, writer);
         }
         long num16 = obj.skill_param2;
         if (num16 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num16, writer);
         }
         long num17 = obj.skill_param3;
         if (num17 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num17, writer);
         }
         long num18 = obj.limit_count;
         if (num18 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num18, writer);
         }
         // Unknown fields kept from an earlier read are appended last, after field 18.
@@ -1056,13 +1056,13 @@ public sealed partial class ProtoSerializer : TypeModel
         long num = obj.id;
         if (num != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         long num2 = obj.icon;
         if (num2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num2, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);

@@ -22,7 +22,7 @@ public sealed partial class ProtoSerializer : TypeModel
         {
             // Field numbers 1 to 37 are the wire contract shared with the readers. Renumbering a
             // member or changing its wire type breaks data that has already been stored.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // WriteInt64 on a Varint field encodes negative numbers as ten bytes, because there is
             // no zigzag step. Small positive ids take one to three bytes; for example, 300 takes
             // two bytes.
@@ -32,70 +32,70 @@ public sealed partial class ProtoSerializer : TypeModel
         val = obj.member_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.costume_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.name_prefix_text_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
 
         val = obj.alter_member_name_text_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.rarity;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.type;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.value;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.feature_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.card_premium_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.picture_release_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
 
@@ -114,28 +114,28 @@ public sealed partial class ProtoSerializer : TypeModel
         val = obj.level_growth_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.kirameki_awakening_receipe_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.tokimeki_awakening_receipe_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.reawakening_receipe_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
@@ -144,42 +144,42 @@ public sealed partial class ProtoSerializer : TypeModel
         val = obj.is_limitbreak_material;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.is_special_limitbreak_material;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.exp;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.leaf;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.fragment;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.interlude_voice_group_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
 
@@ -235,14 +235,14 @@ public sealed partial class ProtoSerializer : TypeModel
         val = obj.learn_reward_group_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.growth_reward_group_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
 
@@ -256,7 +256,7 @@ public sealed partial class ProtoSerializer : TypeModel
         val = obj.bgm;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
 
@@ -271,14 +271,14 @@ public sealed partial class ProtoSerializer : TypeModel
         val = obj.exchange_initial_price;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.exchange_additional_price;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
 
@@ -767,28 +767,28 @@ public sealed partial class ProtoSerializer : TypeModel
         // As in Card, a zero id or reference is left out of the output and reads back as zero.
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.card_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.type;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.target_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
@@ -881,35 +881,35 @@ public sealed partial class ProtoSerializer : TypeModel
         val = obj.group_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.seq_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.card_lv;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.awakening_type;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         
         val = obj.reward_id;
         if (val != default(global::System.Int64))
         {
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
 

@@ -123,32 +123,32 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // negative value as a full ten-byte varint, so for example -1 takes 10 bytes and 1 takes 1
         // byte.
         if(val != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
         }
         var val1 = obj.card_id;
         if(val1 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
         }
         var val2 = obj.rarity;
         if(val2 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val2, writer);
         }
         var val3 = obj.weight;
         if(val3 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val3, writer);
         }
         var val4 = obj.picture_release_id;
         if(val4 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val4, writer);
         }
         var val5 = obj.level_growth_id;
         if(val5 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val5, writer);
         }
         var val6 = obj.score_attribute_lot_weight;
@@ -161,42 +161,42 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         }
         var val7 = obj.active_skill_weight_id;
         if(val7 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val7, writer);
         }
         var val8 = obj.passive_skill_weight_id;
         if(val8 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val8, writer);
         }
         var val9 = obj.passive_skill_growth_id_no1;
         if(val9 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val9, writer);
         }
         var val10 = obj.passive_skill_growth_id_no2;
         if(val10 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val10, writer);
         }
         var val11 = obj.min_score_range_lower;
         if(val11 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val11, writer);
         }
         var val12 = obj.min_score_range_upper;
         if(val12 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val12, writer);
         }
         var val13 = obj.max_score_range_lower;
         if(val13 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val13, writer);
         }
         var val14 = obj.max_score_range_upper;
         if(val14 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val14, writer);
         }
         var val15 = obj.score_coefficient;
@@ -219,7 +219,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         }
         var val18 = obj.picture_add_price;
         if(val18 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val18, writer);
         }
         var val19 = obj.default_voice_lot_weight;
@@ -234,52 +234,52 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         }
         var val21 = obj.voice_add_price;
         if(val21 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val21, writer);
         }
         var val22 = obj.exchange_reward_id;
         if(val22 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val22, writer);
         }
         var val23 = obj.kirameki_awakening_receipe_id;
         if(val23 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val23, writer);
         }
         var val24 = obj.tokimeki_awakening_receipe_id;
         if(val24 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val24, writer);
         }
         var val25 = obj.reawakening_receipe_id;
         if(val25 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val25, writer);
         }
         var val26 = obj.exp;
         if(val26 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val26, writer);
         }
         var val27 = obj.leaf;
         if(val27 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val27, writer);
         }
         var val28 = obj.fragment;
         if(val28 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val28, writer);
         }
         var val29 = obj.learn_reward_group_id;
         if(val29 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val29, writer);
         }
         var val30 = obj.growth_reward_group_id;
         if(val30 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val30, writer);
         }
         // Unknown fields gathered by Read are written after the known ones, so they stay in the
@@ -506,7 +506,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(global::Quanonia.CardText)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.CardText), obj.GetType());
         var val = obj.id;
         if(val != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
         }
         var val1 = obj.text;
@@ -559,22 +559,22 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(global::Quanonia.CardVoiceMap)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.CardVoiceMap), obj.GetType());
         var val = obj.card_id;
         if(val != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
         }
         var val1 = obj.pattern;
         if(val1 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val1, writer);
         }
         var val2 = obj.target_card_id;
         if(val2 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val2, writer);
         }
         var val3 = obj.target_pattern;
         if(val3 != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(val3, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -25,82 +25,82 @@ public sealed partial class ProtoSerializer : TypeModel
 		// zero on a fresh instance, or whatever value a reused instance already held.
 		if (obj.id != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.id, writer);
 		}
 		if (obj.group != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.group, writer);
 		}
 		if (obj.type != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.type, writer);
 		}
 		if (obj.priority != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.priority, writer);
 		}
 		if (obj.name_text_id != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.name_text_id, writer);
 		}
 		if (obj.target_type != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.target_type, writer);
 		}
 		if (obj.category != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.category, writer);
 		}
 		if (obj.target_a != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.target_a, writer);
 		}
 		if (obj.target_b != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.target_b, writer);
 		}
 		if (obj.start_value != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.start_value, writer);
 		}
 		if (obj.end_value != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.end_value, writer);
 		}
 		if (obj.step_value != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.step_value, writer);
 		}
 		if (obj.reward_id != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.reward_id, writer);
 		}
 		if (obj.condition != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.condition, writer);
 		}
 		if (obj.condition_value != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.condition_value, writer);
 		}
 		if (obj.condition_step != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.condition_step, writer);
 		}
 		// Null and empty strings are both skipped, so after a round trip a null string can only
@@ -412,22 +412,22 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj.id != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.id, writer);
 		}
 		if (obj.type != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.type, writer);
 		}
 		if (obj.rank != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.rank, writer);
 		}
 		if (obj.paid_only != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.paid_only, writer);
 		}
 		// As in Challenge, an empty title is treated the same as null and is left out of the
@@ -439,7 +439,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj.banner_resource_id != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.banner_resource_id, writer);
 		}
 		if ((object)obj.open_date != null && obj.open_date != "")
@@ -590,7 +590,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj.id != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.id, writer);
 		}
 		if ((object)obj.text != null && obj.text != "")
@@ -670,7 +670,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj.id != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(obj.id, writer);
 		}
 		if ((object)obj.title != null && obj.title != "")

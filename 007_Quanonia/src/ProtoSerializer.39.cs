@@ -88,7 +88,7 @@ public sealed partial class ProtoSerializer : TypeModel
             // id is encoded as a ten-byte varint.
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -160,7 +160,7 @@ public sealed partial class ProtoSerializer : TypeModel
             // it from a missing id.
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -168,7 +168,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.feature_id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -176,7 +176,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.type;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -184,7 +184,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.name_text_id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -192,7 +192,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.appearance_time;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -200,7 +200,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.firstclear_reward_id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -208,7 +208,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.rank_s_reward_id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -216,7 +216,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.clear_reward_id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -224,7 +224,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.drop_reward1_id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -232,7 +232,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.drop_reward2_id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -240,7 +240,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.drop_reward3_id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -248,7 +248,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.exp;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -256,7 +256,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.card_exp;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -380,7 +380,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -388,7 +388,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.feature_id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -396,7 +396,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.streak;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -404,7 +404,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.encore_probability;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -472,7 +472,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -480,7 +480,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.feature_id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -599,7 +599,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -607,7 +607,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.encore_id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -615,7 +615,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.feature_id;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -624,7 +624,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.rank;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -632,7 +632,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.rating;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -640,7 +640,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.upper;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -648,7 +648,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.lower;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -656,7 +656,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.duration;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -664,7 +664,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.exp;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -672,7 +672,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.exp1;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -680,7 +680,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.exp2;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -688,7 +688,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.exp3;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -696,7 +696,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.exp4;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -704,7 +704,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.exp5;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -712,7 +712,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.exp6;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -721,7 +721,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.weight;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -750,7 +750,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.advantage1;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -758,7 +758,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.advantage2;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -766,7 +766,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.advantage3;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -774,7 +774,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.advantage4;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -782,7 +782,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.advantage5;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -792,7 +792,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.rank_score_s;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -800,7 +800,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.rank_score_a;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -808,7 +808,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.rank_score_b;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -816,7 +816,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.rank_score_c;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -824,7 +824,7 @@ public sealed partial class ProtoSerializer : TypeModel
             long val = value.rank_score_d;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }

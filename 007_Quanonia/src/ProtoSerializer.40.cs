@@ -22,7 +22,7 @@ public sealed partial class ProtoSerializer : TypeModel
             // Field numbers and wire types are the contract with Read below and with any other
             // reader of the same data. Renumbering a field, or changing it from Varint, breaks
             // every message already stored.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // A negative value is written as a ten-byte varint, since int64 is not zigzag-encoded.
             // For example, -1 takes ten bytes while 1 takes one.
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
@@ -30,31 +30,31 @@ public sealed partial class ProtoSerializer : TypeModel
         l = obj.feature_id; // feature_id in epfever
         if(l!=0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
         }
         l = obj.level; // level in epfever
         if(l!=0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
         }
         l = obj.rating; // rating in epfever
         if(l!=0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
         }
         l = obj.boost; // boost in epfever
         if(l!=0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
         }
         l = obj.duration; // duration in epfever
         if(l!=0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
         }
         // Appended last, so unknown fields picked up by Read are sent on unchanged after the known
@@ -134,19 +134,19 @@ public sealed partial class ProtoSerializer : TypeModel
         {
             // Field 1 is id. The numbers continue in declaration order, from feature_id as 2
             // through excellent_val as 9, and must match Read below.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
         }
         l = obj.feature_id; // feature_id in epfeverrating
         if(l!=0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
         }
         l = obj.rating; // rating in epfeverrating
         if(l!=0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
         }
         // The three weights, fields 4 to 6, and the three values, fields 7 to 9, are written
@@ -154,37 +154,37 @@ public sealed partial class ProtoSerializer : TypeModel
         l = obj.average_weight; // average_weight in epfeverrating
         if(l!=0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
         }
         l = obj.good_weight; // good_weight in epfeverrating
         if(l!=0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
         }
         l = obj.excellent_weight; // excellent_weight in epfeverrating
         if(l!=0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
         }
         l = obj.average_val; // average_val in epfeverrating
         if(l!=0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
         }
         l = obj.good_val; // good_val in epfeverrating
         if(l!=0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
         }
         l = obj.excellent_val; // excellent_val in epfeverrating
         if(l!=0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(l, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

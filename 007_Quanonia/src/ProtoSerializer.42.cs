@@ -100,31 +100,31 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     // Negative values are still written, and as int64 varints each one takes ten bytes.
     if (value1 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value1, writer);
     }
     long value2 = obj.feature_id;
     if (value2 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value2, writer);
     }
     long value3 = obj.type;
     if (value3 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value3, writer);
     }
     long value4 = obj.upper;
     if (value4 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value4, writer);
     }
     long value5 = obj.lower;
     if (value5 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value5, writer);
     }
     string value6 = obj.special;
@@ -138,7 +138,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     long value7 = obj.reward_id;
     if (value7 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value7, writer);
     }
     // Extension data goes last, after the known fields, so unknown fields picked up by Read are
@@ -258,19 +258,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     long value1 = obj.feature_id;
     if (value1 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value1, writer);
     }
     long value2 = obj.target_id;
     if (value2 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value2, writer);
     }
     long value3 = obj.real_incentive;
     if (value3 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value3, writer);
     }
     string value4 = obj.title;
@@ -282,7 +282,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     long value5 = obj.body_text_id;
     if (value5 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value5, writer);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -377,19 +377,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     long value1 = obj.id;
     if (value1 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value1, writer);
     }
     long value2 = obj.feature_id;
     if (value2 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value2, writer);
     }
     long value3 = obj.chapter_id;
     if (value3 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value3, writer);
     }
     string value4 = obj.message;
@@ -480,7 +480,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     long value1 = obj.feature_id;
     if (value1 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value1, writer);
     }
     string value2 = obj.overview;
@@ -566,7 +566,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     long value1 = obj.id;
     if (value1 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value1, writer);
     }
     string value2 = obj.text;
@@ -635,7 +635,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     long value1 = obj.feature_id;
     if (value1 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value1, writer);
     }
     // A seq of 0 is not written. Readers get 0 back through the default, so a step numbered 0
@@ -643,7 +643,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     long value2 = obj.seq;
     if (value2 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value2, writer);
     }
     string value3 = obj.cmd;
@@ -772,7 +772,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     long value1 = obj.id;
     if (value1 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value1, writer);
     }
     string value2 = obj.message;
@@ -784,19 +784,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     long value3 = obj.order;
     if (value3 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value3, writer);
     }
     long value4 = obj.target;
     if (value4 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value4, writer);
     }
     long value5 = obj.type;
     if (value5 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value5, writer);
     }
     // min_level and max_level are each written only when they are not zero. A zero bound and an
@@ -804,13 +804,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     long value6 = obj.min_level;
     if (value6 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value6, writer);
     }
     long value7 = obj.max_level;
     if (value7 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(value7, writer);
     }
     // The date and time fields are written exactly as given; any format they follow is not checked

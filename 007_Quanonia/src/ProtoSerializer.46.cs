@@ -415,7 +415,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			// The header is the varint of (field << 3) | wire type. For field 1 with Varint (0)
 			// this is the single byte 0x08.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Values are varint-encoded: 300 takes two bytes, 0xAC 0x02. A negative long takes ten
 			// bytes, because it is written as its 64-bit two's complement.
 			global::ProtoBuf.ProtoWriter.WriteInt64(gacha_id, dest);
@@ -423,19 +423,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		long card_id = instance.card_id;
 		if (card_id != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(card_id, dest);
 		}
 		long priority = instance.priority;
 		if (priority != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(priority, dest);
 		}
 		long resource_idx = instance.resource_idx;
 		if (resource_idx != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(resource_idx, dest);
 		}
 		string voices = instance.voices;
@@ -549,7 +549,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		long id = instance.id;
 		if (id != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(id, dest);
 		}
 		string text = instance.text;
@@ -629,19 +629,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		long id = instance.id;
 		if (id != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(id, dest);
 		}
 		long type = instance.type;
 		if (type != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(type, dest);
 		}
 		long parent_id = instance.parent_id;
 		if (parent_id != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(parent_id, dest);
 		}
 		// The field is written as given. No trimming or case change happens here, so an equality
@@ -804,7 +804,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		long id = instance.id;
 		if (id != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(id, dest);
 		}
 		string label = instance.label;
@@ -816,13 +816,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		long resource_id = instance.resource_id;
 		if (resource_id != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(resource_id, dest);
 		}
 		long thumbnail_resource_id = instance.thumbnail_resource_id;
 		if (thumbnail_resource_id != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(thumbnail_resource_id, dest);
 		}
 		// is_default is a long on the wire, not a bool. Any nonzero value is written in full, so a
@@ -830,7 +830,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		long is_default = instance.is_default;
 		if (is_default != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(is_default, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -931,7 +931,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		long id = instance.id;
 		if (id != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(id, dest);
 		}
 		string label = instance.label;
@@ -943,7 +943,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		long target_type = instance.target_type;
 		if (target_type != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(target_type, dest);
 		}
 		// target_id is a string, even though target_type is a long. Field 4 must stay
@@ -957,13 +957,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		long resource_id = instance.resource_id;
 		if (resource_id != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(resource_id, dest);
 		}
 		long thumbnail_resource_id = instance.thumbnail_resource_id;
 		if (thumbnail_resource_id != 0L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(thumbnail_resource_id, dest);
 		}
 		// emotion_resource_ids is carried as a single string. Any list structure inside it is not

@@ -12,7 +12,7 @@ var value = obj.id;
 // leaves id at whatever the object already held, which is 0 for a fresh instance.
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -87,7 +87,7 @@ var value = obj.item_id;
 // 0 looks the same on the wire as one that never set value.
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -95,7 +95,7 @@ if(value != default)
 var value = obj.type;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -114,7 +114,7 @@ else
 var value = obj.value;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -122,7 +122,7 @@ if(value != default)
 var value = obj.target_id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -178,7 +178,7 @@ if (value != null) obj.label = value;
 var value = obj.id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -188,7 +188,7 @@ var value = obj.level;
 // 0.
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -196,7 +196,7 @@ if(value != default)
 var value = obj.value;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -243,7 +243,7 @@ if(value != default)
 var value = obj.id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -251,7 +251,7 @@ if(value != default)
 var value = obj.seq_id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -259,7 +259,7 @@ if(value != default)
 var value = obj.type;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -267,7 +267,7 @@ if(value != default)
 var value = obj.title_text_id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -277,7 +277,7 @@ if(value != default)
 var value = obj.disable_period;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -285,7 +285,7 @@ if(value != default)
 var value = obj.interval;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -293,7 +293,7 @@ if(value != default)
 var value = obj.duration;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -395,7 +395,7 @@ if (value != null) obj.close_date = value;
 var value = obj.id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -404,7 +404,7 @@ var value = obj.login_num;
 // A login_num of 0 is not written, so it cannot be told apart from an unset login_num.
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -412,7 +412,7 @@ if(value != default)
 var value = obj.reward_id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -456,7 +456,7 @@ if(value != default)
 var value = obj.id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -514,7 +514,7 @@ if (value != null) obj.text = value;
 var value = obj.id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -533,7 +533,7 @@ else
 var value = obj.item_id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -541,7 +541,7 @@ if(value != default)
 var value = obj.resource_id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -549,7 +549,7 @@ if(value != default)
 var value = obj.news_id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -700,7 +700,7 @@ if (value != null) obj.close_date = value;
 var value = obj.id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -708,7 +708,7 @@ if(value != default)
 var value = obj.lottery_id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -716,7 +716,7 @@ if(value != default)
 var value = obj.type;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -770,7 +770,7 @@ else
 var value = obj.resource_id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -778,7 +778,7 @@ if(value != default)
 var value = obj.reward_id;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -788,7 +788,7 @@ if(value != default)
 var value = obj.num_winners;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }
@@ -797,7 +797,7 @@ if(value != default)
 var value = obj.lottery_num_winners;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
 #pragma warning restore CS0612, CS0618
@@ -807,7 +807,7 @@ if(value != default)
 var value = obj.application_need_ticket;
 if(value != default)
 {
-  global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+  global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
   global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 }
       }

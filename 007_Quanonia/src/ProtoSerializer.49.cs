@@ -189,17 +189,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // zero, so the round trip is unchanged. A negative value is written as a ten-byte varint,
         // since WriteInt64 does not zigzag-encode.
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.target_id;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.type;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         var tmp115 = value.title;
@@ -214,7 +214,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         tmp = value.body_text_id;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         // Appends the unknown fields gathered on Read after the known ones, so data from newer
@@ -310,7 +310,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         long tmp = value.id;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         var tmp140 = value.text;
@@ -380,7 +380,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         long tmp = value.id;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         var tmp155 = value.lastname;
@@ -422,12 +422,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         tmp = value.personality;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.home_member_picture_id;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         var tmp161 = value.work_type_values;
@@ -439,17 +439,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         tmp = value.group_id;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.order;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.reward_id;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         // The open and close dates are also plain strings; nothing here checks that they parse or
@@ -662,42 +662,42 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         long tmp = value.member_id;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.level;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.point;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.type;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.val1;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.val2;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.title_text_id;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.description_text_id;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -818,17 +818,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         long tmp = value.home_member_picture_id;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.seq_id;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.resource_id;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         // The voice id is a string field, unlike the numeric ids, so it follows the null-or-empty
@@ -849,12 +849,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         tmp = value.area_id;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = value.weight;
         if (tmp != default(long)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);

@@ -1,4 +1,3 @@
-using proto;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
@@ -189,7 +188,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             // The header is one varint of (field << 3) | wire type. Field 1 with Varint gives 8, a
             // single byte.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // WriteInt64 stores the raw two's-complement value as a varint. Small positives are
             // short, for example 150 takes two bytes, but any negative value always takes ten
             // bytes.
@@ -209,14 +208,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         num3 = instance.banner_type;
         if ((num3 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
         }
         long num4;
         num4 = instance.icon_type;
         if ((num4 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
         }
         // Unknown fields captured by an earlier Read are written back after the known fields.
@@ -331,7 +330,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         num2 = instance.type;
         if ((num2 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
         }
         string cs1;
@@ -419,7 +418,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         num2 = instance.id;
         if ((num2 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
         }
         string cs1;
@@ -506,21 +505,21 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         num2 = instance.id;
         if ((num2 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
         }
         long num3;
         num3 = instance.pool_id;
         if ((num3 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
         }
         long num4;
         num4 = instance.card_id;
         if ((num4 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
         }
         string cs1;
@@ -655,7 +654,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         num2 = instance.id;
         if ((num2 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
         }
         long num3;
@@ -664,91 +663,91 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // either way.
         if ((num3 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
         }
         long num4;
         num4 = instance.green;
         if ((num4 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
         }
         long num5;
         num5 = instance.blue;
         if ((num5 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num5, dest);
         }
         long num6;
         num6 = instance.yellow;
         if ((num6 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num6, dest);
         }
         long num7;
         num7 = instance.purple;
         if ((num7 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num7, dest);
         }
         long num8;
         num8 = instance.obstacle;
         if ((num8 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num8, dest);
         }
         long num9;
         num9 = instance.cold;
         if ((num9 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num9, dest);
         }
         long num10;
         num10 = instance.block;
         if ((num10 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num10, dest);
         }
         long num11;
         num11 = instance.ameba;
         if ((num11 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num11, dest);
         }
         long num12;
         num12 = instance.chest;
         if ((num12 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num12, dest);
         }
         long num13;
         num13 = instance.countdown;
         if ((num13 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num13, dest);
         }
         long num14;
         num14 = instance.trap;
         if ((num14 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num14, dest);
         }
         long num15;
         num15 = instance.barrier;
         if ((num15 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num15, dest);
         }
         long num16;
@@ -758,42 +757,42 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // Field numbers from 16 upward need a two-byte header. Field 16 with Varint gives (16
             // << 3) | 0 = 128, which no longer fits in one varint byte, so each of these later
             // fields costs one extra byte.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num16, dest);
         }
         long num17;
         num17 = instance.normal_level1;
         if ((num17 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num17, dest);
         }
         long num18;
         num18 = instance.normal_level2;
         if ((num18 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num18, dest);
         }
         long num19;
         num19 = instance.normal_level3;
         if ((num19 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num19, dest);
         }
         long num20;
         num20 = instance.universal_ball;
         if ((num20 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num20, dest);
         }
         long num21;
         num21 = instance.special_param;
         if ((num21 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num21, dest);
         }
         long num22;
@@ -801,133 +800,133 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // Min and max are separate fields (21 and 22). If one is 0, only the other is written.
         if ((num22 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num22, dest);
         }
         long num23;
         num23 = instance.obstacle_life_max;
         if ((num23 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num23, dest);
         }
         long num24;
         num24 = instance.cold_life_min;
         if ((num24 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num24, dest);
         }
         long num25;
         num25 = instance.cold_life_max;
         if ((num25 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num25, dest);
         }
         long num26;
         num26 = instance.block_life_min;
         if ((num26 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num26, dest);
         }
         long num27;
         num27 = instance.block_life_max;
         if ((num27 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num27, dest);
         }
         long num28;
         num28 = instance.countdown_life_min;
         if ((num28 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num28, dest);
         }
         long num29;
         num29 = instance.countdown_life_max;
         if ((num29 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num29, dest);
         }
         long num30;
         num30 = instance.trap_life_min;
         if ((num30 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num30, dest);
         }
         long num31;
         num31 = instance.trap_life_max;
         if ((num31 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num31, dest);
         }
         long num32;
         num32 = instance.trap_param_min;
         if ((num32 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num32, dest);
         }
         long num33;
         num33 = instance.trap_param_max;
         if ((num33 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num33, dest);
         }
         long num34;
         num34 = instance.barrier_life_min;
         if ((num34 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num34, dest);
         }
         long num35;
         num35 = instance.barrier_life_max;
         if ((num35 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num35, dest);
         }
         long num36;
         num36 = instance.special_param_min;
         if ((num36 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num36, dest);
         }
         long num37;
         num37 = instance.special_param_max;
         if ((num37 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num37, dest);
         }
         long num38;
         num38 = instance.event_small;
         if ((num38 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num38, dest);
         }
         long num39;
         num39 = instance.event_medium;
         if ((num39 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num39, dest);
         }
         long num40;
         num40 = instance.event_large;
         if ((num40 != default(long)))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num40, dest);
         }
         // Unknown PopRatio fields captured on read are appended last, after field 39.

@@ -367,7 +367,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     // untouched, so after a round trip it holds whatever the constructor set.
     long val = obj.id;
     if (val!=0) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val, dest);
     }
     // A null string and an empty string are both omitted. They cannot be told apart after a round
@@ -398,7 +398,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     }
     val = obj.coin;
     if (val!=0) {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val, dest);
     }
     // Unknown fields kept from an earlier read go out after the known ones. This lets data written
@@ -514,7 +514,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     }
     long val3 = obj.id;
     if (val3!=0) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val3, dest);
     }
     System.Collections.Generic.List<Quanonia.Mission> val4 = obj.mission_list;
@@ -537,17 +537,17 @@ public sealed partial class ProtoSerializer : TypeModel {
     }
     long val8 = obj.limit_type;
     if (val8!=0) {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val8, dest);
     }
     val3 = obj.limit_count;
     if (val3!=0) {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val3, dest);
     }
     val3 = obj.use_fullcount;
     if (val3!=0) {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val3, dest);
     }
     ProtoWriter.AppendExtensionData(obj, dest);
@@ -699,7 +699,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     }
     long val = obj.id;
     if (val!=0) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val, dest);
     }
     string val0 = obj.text;
@@ -766,37 +766,37 @@ public sealed partial class ProtoSerializer : TypeModel {
     }
     long val = obj.id;
     if (val!=0) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val, dest);
     }
     long val0 = obj.name_text_id;
     if (val0!=0) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val0, dest);
     }
     long val1 = obj.description_text_id;
     if (val1!=0) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val1, dest);
     }
     long val2 = obj.type;
     if (val2!=0) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val2, dest);
     }
     long val3 = obj.list_type;
     if (val3!=0) {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val3, dest);
     }
     long val4 = obj.unlock_stage_id;
     if (val4!=0) {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val4, dest);
     }
     long val5 = obj.feature_id;
     if (val5!=0) {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       ProtoWriter.WriteInt64(val5, dest);
     }
     // The open and close dates and times are copied as raw strings. No parsing or format check

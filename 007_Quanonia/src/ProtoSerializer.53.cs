@@ -26,56 +26,56 @@ public sealed partial class ProtoSerializer : TypeModel {
                 case 1: {
                     // The object is created lazily, on the first field. NoteObject registers it
                     // with the reader so it can be tracked for the rest of the read.
-                    if (instance == null) instance = (global::Quanonia.Quest)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Quest(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Quest(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.id = subval;
                     break;
                 }
                 case 2: {
-                    if (instance == null) instance = (global::Quanonia.Quest)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Quest(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Quest(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.name_text_id = subval;
                     break;
                 }
                 case 3: {
-                    if (instance == null) instance = (global::Quanonia.Quest)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Quest(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Quest(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.description_text_id = subval;
                     break;
                 }
                 case 4: {
-                    if (instance == null) instance = (global::Quanonia.Quest)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Quest(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Quest(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.type = subval;
                     break;
                 }
                 case 5: {
-                    if (instance == null) instance = (global::Quanonia.Quest)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Quest(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Quest(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.list_type = subval;
                     break;
                 }
                 case 6: {
-                    if (instance == null) instance = (global::Quanonia.Quest)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Quest(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Quest(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.unlock_stage_id = subval;
                     break;
                 }
                 case 7: {
-                    if (instance == null) instance = (global::Quanonia.Quest)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Quest(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Quest(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.feature_id = subval;
                     break;
                 }
                 case 8: {
-                    if (instance == null) instance = (global::Quanonia.Quest)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Quest(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Quest(), source);
                     string val;
                     val = source.ReadString();
                     // A null result leaves the existing value untouched. A present empty string is
@@ -84,21 +84,21 @@ public sealed partial class ProtoSerializer : TypeModel {
                     break;
                 }
                 case 9: {
-                    if (instance == null) instance = (global::Quanonia.Quest)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Quest(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Quest(), source);
                     string val;
                     val = source.ReadString();
                     if (val != null) instance.close_date = val;
                     break;
                 }
                 case 10: {
-                    if (instance == null) instance = (global::Quanonia.Quest)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Quest(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Quest(), source);
                     string val;
                     val = source.ReadString();
                     if (val != null) instance.open_time = val;
                     break;
                 }
                 case 11: {
-                    if (instance == null) instance = (global::Quanonia.Quest)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Quest(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Quest(), source);
                     string val;
                     val = source.ReadString();
                     if (val != null) instance.close_time = val;
@@ -108,7 +108,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                 // being dropped. The matching write appends them back, so fields added by a newer
                 // schema survive a read and write round trip.
                 default: {
-                    if (instance == null) instance = (global::Quanonia.Quest)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Quest(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Quest(), source);
                     source.AppendExtensionData(instance);
                     break;
                 }
@@ -116,7 +116,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // An empty message still yields a new, registered object, so callers never receive null
         // from a null instance with no fields.
-        if(instance == null) instance = (global::Quanonia.Quest)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Quest(), source);
+        if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Quest(), source);
         return instance;
     }
 
@@ -171,14 +171,14 @@ public sealed partial class ProtoSerializer : TypeModel {
             switch(num)
             {
                 case 1: {
-                    if (instance == null) instance = (global::Quanonia.QuestText)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.QuestText(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.QuestText(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.id = subval;
                     break;
                 }
                 case 2: {
-                    if (instance == null) instance = (global::Quanonia.QuestText)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.QuestText(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.QuestText(), source);
                     string val;
                     val = source.ReadString();
                     // Only a non-null string replaces the current text.
@@ -186,7 +186,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     break;
                 }
                 default: {
-                    if (instance == null) instance = (global::Quanonia.QuestText)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.QuestText(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.QuestText(), source);
                     // Unrecognised fields are stored on the instance so the matching write can
                     // emit them again.
                     source.AppendExtensionData(instance);
@@ -195,7 +195,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             }
         }
         // Guarantees a non-null result even for an empty message.
-        if(instance == null) instance = (global::Quanonia.QuestText)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.QuestText(), source);
+        if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.QuestText(), source);
         return instance;
     }
 
@@ -296,42 +296,42 @@ public sealed partial class ProtoSerializer : TypeModel {
             switch(num)
             {
                 case 1: {
-                    if (instance == null) instance = (global::Quanonia.Relationship)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Relationship(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Relationship(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.id = subval;
                     break;
                 }
                 case 2: {
-                    if (instance == null) instance = (global::Quanonia.Relationship)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Relationship(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Relationship(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.relationship_id = subval;
                     break;
                 }
                 case 3: {
-                    if (instance == null) instance = (global::Quanonia.Relationship)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Relationship(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Relationship(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.seq_id = subval;
                     break;
                 }
                 case 4: {
-                    if (instance == null) instance = (global::Quanonia.Relationship)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Relationship(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Relationship(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.dearlevel = subval;
                     break;
                 }
                 case 5: {
-                    if (instance == null) instance = (global::Quanonia.Relationship)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Relationship(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Relationship(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.player_title_val = subval;
                     break;
                 }
                 case 6: {
-                    if (instance == null) instance = (global::Quanonia.Relationship)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Relationship(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Relationship(), source);
                     double subval;
                     // ReadDouble expects the Fixed64 layout the writer produced for fields 6 to 9.
                     // A sender that used a different wire type for these numbers would not decode
@@ -341,42 +341,42 @@ public sealed partial class ProtoSerializer : TypeModel {
                     break;
                 }
                 case 7: {
-                    if (instance == null) instance = (global::Quanonia.Relationship)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Relationship(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Relationship(), source);
                     double subval;
                     subval = source.ReadDouble();
                     instance.skillbook_val = subval;
                     break;
                 }
                 case 8: {
-                    if (instance == null) instance = (global::Quanonia.Relationship)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Relationship(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Relationship(), source);
                     double subval;
                     subval = source.ReadDouble();
                     instance.potential_val = subval;
                     break;
                 }
                 case 9: {
-                    if (instance == null) instance = (global::Quanonia.Relationship)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Relationship(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Relationship(), source);
                     double subval;
                     subval = source.ReadDouble();
                     instance.skill_charge_val = subval;
                     break;
                 }
                 case 10: {
-                    if (instance == null) instance = (global::Quanonia.Relationship)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Relationship(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Relationship(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.dearpoint_up_val = subval;
                     break;
                 }
                 case 11: {
-                    if (instance == null) instance = (global::Quanonia.Relationship)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Relationship(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Relationship(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.exp_up_val = subval;
                     break;
                 }
                 default: {
-                    if (instance == null) instance = (global::Quanonia.Relationship)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Relationship(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Relationship(), source);
                     // Unknown numbers, including any beyond 11, are kept for the round trip.
                     source.AppendExtensionData(instance);
                     break;
@@ -384,7 +384,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             }
         }
         // An empty message still produces an object.
-        if(instance == null) instance = (global::Quanonia.Relationship)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.Relationship(), source);
+        if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.Relationship(), source);
         return instance;
     }
 
@@ -422,7 +422,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             switch(num)
             {
                 case 1: {
-                    if (instance == null) instance = (global::Quanonia.ResourceInitial)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.ResourceInitial(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.ResourceInitial(), source);
                     string val;
                     val = source.ReadString();
                     // A null read keeps the previous name.
@@ -430,14 +430,14 @@ public sealed partial class ProtoSerializer : TypeModel {
                     break;
                 }
                 default: {
-                    if (instance == null) instance = (global::Quanonia.ResourceInitial)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.ResourceInitial(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.ResourceInitial(), source);
                     source.AppendExtensionData(instance);
                     break;
                 }
             }
         }
         // Zero-length input still yields a new instance.
-        if(instance == null) instance = (global::Quanonia.ResourceInitial)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.ResourceInitial(), source);
+        if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.ResourceInitial(), source);
         return instance;
     }
 
@@ -625,112 +625,112 @@ public sealed partial class ProtoSerializer : TypeModel {
             switch(num)
             {
                 case 1: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.id = subval;
                     break;
                 }
                 case 2: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.name_text_id = subval;
                     break;
                 }
                 case 3: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     string val;
                     val = source.ReadString();
                     if (val != null) instance.description = val;
                     break;
                 }
                 case 4: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     string val;
                     val = source.ReadString();
                     if (val != null) instance.detail = val;
                     break;
                 }
                 case 5: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.show_reward = subval;
                     break;
                 }
                 case 6: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.top_resource_id = subval;
                     break;
                 }
                 case 7: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.top_small_resource_id = subval;
                     break;
                 }
                 case 8: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.bg_resource_id = subval;
                     break;
                 }
                 case 9: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.bg_model_resource_id = subval;
                     break;
                 }
                 case 10: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.icon_resource_id = subval;
                     break;
                 }
                 case 11: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.bar_color_text_id = subval;
                     break;
                 }
                 case 12: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.position_tmpl_id = subval;
                     break;
                 }
                 case 13: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.quest_id = subval;
                     break;
                 }
                 case 14: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.fail_back = subval;
                     break;
                 }
                 case 15: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.clear_reward_id = subval;
                     break;
                 }
                 case 16: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     double subval;
                     // This must consume the 8-byte Fixed64 payload the writer emits for fields 16
                     // to 19.
@@ -739,35 +739,35 @@ public sealed partial class ProtoSerializer : TypeModel {
                     break;
                 }
                 case 17: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     double subval;
                     subval = source.ReadDouble();
                     instance.start_y = subval;
                     break;
                 }
                 case 18: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     double subval;
                     subval = source.ReadDouble();
                     instance.end_x = subval;
                     break;
                 }
                 case 19: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     double subval;
                     subval = source.ReadDouble();
                     instance.end_y = subval;
                     break;
                 }
                 case 20: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     long subval;
                     subval = source.ReadInt64();
                     instance.weekday = subval;
                     break;
                 }
                 case 21: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     string val;
                     val = source.ReadString();
                     // A null result leaves open_date as it was.
@@ -775,14 +775,14 @@ public sealed partial class ProtoSerializer : TypeModel {
                     break;
                 }
                 case 22: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     string val;
                     val = source.ReadString();
                     if (val != null) instance.close_date = val;
                     break;
                 }
                 default: {
-                    if (instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+                    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
                     // Unknown fields are kept so a later write reproduces them.
                     source.AppendExtensionData(instance);
                     break;
@@ -790,7 +790,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             }
         }
         // Ensures a non-null, registered object even when the input had no fields.
-        if(instance == null) instance = (global::Quanonia.RetryableChapter)global::ProtoBuf.ProtoReader.NoteObject(new global::Quanonia.RetryableChapter(), source);
+        if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Quanonia.RetryableChapter(), source);
         return instance;
     }
 

@@ -19,7 +19,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             // Skipping 0 must agree with the DefaultValue attribute on the model. Otherwise a
             // reader that applies defaults would see a different value.
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // WriteInt64 emits a two's-complement varint to match the TwosComplement
                 // DataFormat. A negative id therefore costs ten bytes.
                 ProtoWriter.WriteInt64(lval, dest);
@@ -28,35 +28,35 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         {
             long lval = obj.name_text_id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.description_text_id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.list_type;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.max_current_reset;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.max_other_reset;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
@@ -198,21 +198,21 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         {
             long lval = obj.id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.group_id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.seq_id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
@@ -226,21 +226,21 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         {
             long lval = obj.can_continue;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.play_condition;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.clear_score;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
@@ -309,7 +309,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         {
             long lval = obj.id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
@@ -341,35 +341,35 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         {
             long lval = obj.chapter_id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.unlock_stage_group_id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.exp;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.card_exp;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.clear_reward_id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
@@ -482,42 +482,42 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         {
             long lval = obj.id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.seq_id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.name_text_id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.type;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.reward_id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.vip;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
@@ -526,21 +526,21 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             // ten-byte varint, and 0 is omitted.
             long lval = obj.quantity;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.weight;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.reward_card_property_id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
@@ -610,35 +610,35 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
         {
             long lval = obj.id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.card_level;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.card_skill_level;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.property_id;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.limitbreak_rank;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
@@ -647,35 +647,35 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
             // output while the later slots are still written.
             long lval = obj.interlude_voice1;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.interlude_voice2;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.interlude_voice3;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.interlude_voice4;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }
         {
             long lval = obj.interlude_voice5;
             if(lval != default(long)) {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(lval, dest);
             }
         }

@@ -157,7 +157,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (tmp != default(long)) {
             // For field 1 with the varint wire type, the header is the single byte (1 << 3) | 0 =
             // 0x08. A value of 300 then follows as the two bytes 0xAC 0x02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         };
         
@@ -244,48 +244,48 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         
         tmp = instance.id;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         };
         tmp = instance.type;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = instance.profile;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = instance.shadow;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = instance.stage_id;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = instance.puzzle_id;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = instance.background;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = instance.bgm_text_id;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         // popratio_id is field 9, and its header byte is (9 << 3) | 0 = 0x48.
         tmp = instance.popratio_id;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         
@@ -417,37 +417,37 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         
         tmp = instance.story_id;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         };
         tmp = instance.type_no1;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = instance.value_no1;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = instance.type_no2;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = instance.value_no2;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = instance.type_no3;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = instance.value_no3;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         
@@ -561,7 +561,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         
         tmp = instance.id;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         };
         
@@ -748,29 +748,29 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         
         tmp = instance.id;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         };
         tmp = instance.season_id;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = instance.type;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         // upper and lower are written independently. Nothing here checks their order or range, and
         // a zero bound is simply omitted.
         tmp = instance.upper;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         tmp = instance.lower;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         
@@ -783,7 +783,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         tmp = instance.reward_id;
         if (tmp != default(long)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         }
         

@@ -11,7 +11,7 @@ using Quanonia;
 /// are the wire contract, so Write and Read for a type must keep the same number for each member,
 /// and a number must never be reused for a different member or the stored data will be misread.
 /// </summary>
-public sealed class ProtoSerializer : TypeModel {
+public sealed partial class ProtoSerializer : TypeModel {
     /// <summary>
     /// Reads fields until ReadFieldHeader returns zero or less, which marks the end of the message
     /// or group. If value is null, an instance is created only when it is first needed. Fields that

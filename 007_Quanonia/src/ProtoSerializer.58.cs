@@ -28,7 +28,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // has on the instance, which is 0 for a new one. If an existing instance is passed to
             // Read, a non-zero id there survives a stream that left the id out.
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // WriteInt64 on a Varint field writes negative values as ten bytes, since they are
                 // not zigzag encoded. For example -1 takes 10 bytes and 300 takes 2.
                 ProtoWriter.WriteInt64(l2, dest);
@@ -38,7 +38,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.stage_type;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -46,7 +46,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.stage_id;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -54,7 +54,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.type;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -248,7 +248,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.id;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -256,7 +256,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.type;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -331,7 +331,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.id;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -339,7 +339,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.master_type;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -347,7 +347,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.leaf;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -358,7 +358,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // the others.
             l l2 = key.material1;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -366,7 +366,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.material2;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -374,7 +374,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.material3;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -382,7 +382,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.value1;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -390,7 +390,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.value2;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -398,7 +398,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.value3;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -517,7 +517,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.id;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -525,7 +525,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.stamp_pack_id;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -542,7 +542,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.resource_id;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -617,7 +617,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.id;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -634,7 +634,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.resource_id;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -699,7 +699,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.id;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -716,7 +716,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.member_id;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -724,7 +724,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.resource_id;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -732,7 +732,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             l l2 = key.stamp_category_id;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
@@ -742,7 +742,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // written as is. A 0 is omitted and reads back as the instance's current value.
             l l2 = key.has_default;
             if(l2!=0) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }

@@ -138,7 +138,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // from an absent one; either way it reads back as 0.
         if(valueLocal != default(long))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Int64 varints take up to 10 bytes, and a negative value always takes the full 10,
             // since no zigzag encoding is used.
             ProtoWriter.WriteInt64(valueLocal, dest);
@@ -146,7 +146,7 @@ public sealed partial class ProtoSerializer : TypeModel
         var valueLocal2 = instance.learn_exp;
         if(valueLocal2 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(valueLocal2, dest);
         }
         var arrayLocal = instance.learn_reward;
@@ -235,13 +235,13 @@ public sealed partial class ProtoSerializer : TypeModel
         var valueLocal = instance.uid;
         if(valueLocal != default(long))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(valueLocal, dest);
         }
         var valueLocal2 = instance.level;
         if(valueLocal2 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(valueLocal2, dest);
         }
         var valueLocal3 = instance.name;
@@ -259,19 +259,19 @@ public sealed partial class ProtoSerializer : TypeModel
         var valueLocal5 = instance.last_login_ts;
         if(valueLocal5 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt64(valueLocal5, dest);
         }
         var valueLocal6 = instance.player_title_id;
         if(valueLocal6 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt64(valueLocal6, dest);
         }
         var valueLocal7 = instance.player_title_target_id;
         if(valueLocal7 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt64(valueLocal7, dest);
         }
         // block and isFollower are carried as Int64 varints like the counts; only a non-zero value
@@ -279,7 +279,7 @@ public sealed partial class ProtoSerializer : TypeModel
         var valueLocal8 = instance.block;
         if(valueLocal8 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt64(valueLocal8, dest);
         }
         var valueLocal9 = instance.follow;
@@ -295,7 +295,7 @@ public sealed partial class ProtoSerializer : TypeModel
         var valueLocal10 = instance.isFollower;
         if(valueLocal10 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt64(valueLocal10, dest);
         }
         var valueLocal11 = instance.leader;
@@ -325,13 +325,13 @@ public sealed partial class ProtoSerializer : TypeModel
         var valueLocal14 = instance.oshimen_dear_point_total;
         if(valueLocal14 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt64(valueLocal14, dest);
         }
         var valueLocal15 = instance.oshimen_exclusive_status;
         if(valueLocal15 != default(long))
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt64(valueLocal15, dest);
         }
         var valueLocal16 = instance.greeting;

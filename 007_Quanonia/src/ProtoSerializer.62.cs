@@ -201,20 +201,20 @@ public sealed partial class ProtoSerializer : TypeModel
 		long uid = instance.uid;
 		if (uid != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// WriteInt64 uses plain varint, not zigzag, so any negative value takes ten bytes.
 			ProtoWriter.WriteInt64(uid, writer);
 		}
 		long member_id = instance.member_id;
 		if (member_id != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(member_id, writer);
 		}
 		long player_title_num = instance.player_title_num;
 		if (player_title_num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(player_title_num, writer);
 		}
 		// Unknown fields kept by Read are written after the known ones. The reader's switch
@@ -381,79 +381,79 @@ public sealed partial class ProtoSerializer : TypeModel
 		long cell_type = instance.cell_type;
 		if (cell_type != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(cell_type, writer);
 		}
 		long color_type = instance.color_type;
 		if (color_type != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(color_type, writer);
 		}
 		long param = instance.param1;
 		if (param != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(param, writer);
 		}
 		long param2 = instance.param2;
 		if (param2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(param2, writer);
 		}
 		long param3 = instance.param3;
 		if (param3 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(param3, writer);
 		}
 		long left = instance.left;
 		if (left != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(left, writer);
 		}
 		long right = instance.right;
 		if (right != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(right, writer);
 		}
 		long up = instance.up;
 		if (up != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(up, writer);
 		}
 		long down = instance.down;
 		if (down != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(down, writer);
 		}
 		long bg_type = instance.bg_type;
 		if (bg_type != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(bg_type, writer);
 		}
 		long bg_param = instance.bg_param1;
 		if (bg_param != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(bg_param, writer);
 		}
 		long bg_param2 = instance.bg_param2;
 		if (bg_param2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(bg_param2, writer);
 		}
 		long bg_param3 = instance.bg_param3;
 		if (bg_param3 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(bg_param3, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -660,7 +660,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		long mission_type = instance.mission_type;
 		if (mission_type != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(mission_type, writer);
 		}
 		Quanonia.MissionTarget mission_target = instance.mission_target;
@@ -676,7 +676,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		long mission_value = instance.mission_value;
 		if (mission_value != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(mission_value, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -774,61 +774,61 @@ public sealed partial class ProtoSerializer : TypeModel
 		long term = instance.term;
 		if (term != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(term, writer);
 		}
 		long time = instance.time;
 		if (time != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(time, writer);
 		}
 		long type = instance.type;
 		if (type != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(type, writer);
 		}
 		long param = instance.term_param1;
 		if (param != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(param, writer);
 		}
 		long param2 = instance.term_param2;
 		if (param2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(param2, writer);
 		}
 		long param3 = instance.term_param3;
 		if (param3 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(param3, writer);
 		}
 		long param4 = instance.term_param4;
 		if (param4 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(param4, writer);
 		}
 		long param5 = instance.term_param5;
 		if (param5 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(param5, writer);
 		}
 		long param6 = instance.term_param6;
 		if (param6 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(param6, writer);
 		}
 		long param7 = instance.term_param7;
 		if (param7 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(param7, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -997,37 +997,37 @@ public sealed partial class ProtoSerializer : TypeModel
 		long red = instance.red;
 		if (red != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(red, writer);
 		}
 		long green = instance.green;
 		if (green != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(green, writer);
 		}
 		long blue = instance.blue;
 		if (blue != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(blue, writer);
 		}
 		long yellow = instance.yellow;
 		if (yellow != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(yellow, writer);
 		}
 		long purple = instance.purple;
 		if (purple != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(purple, writer);
 		}
 		long other = instance.other;
 		if (other != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(other, writer);
 		}
 		// gimmick is written unpacked, with one field-7 header per element. Three entries produce
@@ -1039,7 +1039,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			List<long> list = gimmick;
 			foreach (long item in list)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(item, writer);
 			}
 		}

@@ -7,7 +7,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// wrong writer or an InvalidCastException. Nothing is returned, so a caller cannot tell
     /// whether a case matched.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
         // There is no default branch. A key outside 0 to 357, including any negative key, matches
         // no case, writes nothing to dest and throws nothing. The stream is left exactly as it
         // was, so a wrong key shows up as a missing message rather than an error.

@@ -5,7 +5,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
    /// case only succeeds when value is null or already that exact type; a value of any other type
    /// makes the cast throw InvalidCastException before any bytes are read.
    /// </summary>
-   protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
+   protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
       // The keys run densely from 0 to 357 with no gaps, so a maintainer inserting a type in the
       // middle shifts every later key. Any code that stored or computed keys against the old
       // numbering would then reach the wrong reader, so new types belong at the end with the next

@@ -112,7 +112,7 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 // The tag byte is (1 << 3) | 0 = 0x08. int64 is not zigzag-encoded, so 5 takes one
                 // byte but -1 takes ten.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
         }
@@ -122,7 +122,7 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 // Field 2 also uses the varint wire type, with tag 0x10. A daily of 300 is written
                 // as 10 AC 02.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
         }
@@ -130,7 +130,7 @@ public sealed partial class ProtoSerializer : TypeModel
             var tmp = instance.limit_day;
             if (tmp != default(long))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
         }
@@ -138,7 +138,7 @@ public sealed partial class ProtoSerializer : TypeModel
             var tmp = instance.beginner;
             if (tmp != default(long))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
         }
@@ -152,7 +152,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 // tag 0x28 is field 5 as a varint.
                 foreach (var tmp in tmpList)
                 {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(tmp, dest);
                 }
             }
@@ -242,7 +242,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             var clearToken = ProtoReader.StartSubItem(source);
                             // Loops until the packed block's length is used up. An empty block
                             // adds nothing.
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 tmpValue.Add(source.ReadInt64());
                             }
@@ -576,7 +576,7 @@ public sealed partial class ProtoSerializer : TypeModel
             var tmp = instance.request_cnt;
             if (tmp != default(long))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
         }
@@ -584,7 +584,7 @@ public sealed partial class ProtoSerializer : TypeModel
             var tmp = instance.receive_cnt;
             if (tmp != default(long))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
         }

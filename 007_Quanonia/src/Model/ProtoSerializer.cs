@@ -2,8 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace Model
-{
 	public sealed partial class ProtoSerializer : TypeModel
 	{
 		/// <summary>
@@ -19,23 +17,23 @@ namespace Model
 			// Zero is skipped because a reader that finds no field 1 leaves id at its default of
 			// zero, so the value is the same either way.
 			if(a.id != default(long)) {
-				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.id, b);
 			}
 			if(a.feature_id != default(long)) {
-				ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.feature_id, b);
 			}
 			if(a.reward_id != default(long)) {
-				ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.reward_id, b);
 			}
 			if(a.switching_time != default(long)) {
-				ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.switching_time, b);
 			}
 			if(a.distance != default(long)) {
-				ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.distance, b);
 			}
 			// Unknown fields captured on read are written back after the known ones. This lets a
@@ -120,19 +118,19 @@ namespace Model
 				TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.FeatureAppointmentMessage), a.GetType());
 			}
 			if(a.id != default(long)) {
-				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.id, b);
 			}
 			if(a.feature_id != default(long)) {
-				ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.feature_id, b);
 			}
 			if(a.type != default(long)) {
-				ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.type, b);
 			}
 			if(a.member_id != default(long)) {
-				ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.member_id, b);
 			}
 			// Both null and empty strings are omitted. On read an absent field leaves message
@@ -154,15 +152,15 @@ namespace Model
 				TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.Feature), a.GetType());
 			}
 			if(a.id != default(long)) {
-				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.id, b);
 			}
 			if(a.type != default(long)) {
-				ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.type, b);
 			}
 			if(a.selection_type != default(long)) {
-				ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.selection_type, b);
 			}
 			// Strings are skipped when null or empty, so a reader cannot tell whether the value
@@ -180,7 +178,7 @@ namespace Model
 				ProtoWriter.WriteString(a.description, b);
 			}
 			if(a.encore_fail_max_seq != default(long)) {
-				ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.encore_fail_max_seq, b);
 			}
 			if((a.boost_name != null) && (a.boost_name != "")) {
@@ -196,35 +194,35 @@ namespace Model
 				ProtoWriter.WriteString(a.real_name, b);
 			}
 			if(a.album_resource_id != default(long)) {
-				ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.album_resource_id, b);
 			}
 			if(a.navi_card_id != default(long)) {
-				ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.navi_card_id, b);
 			}
 			if(a.boost_item_effect1 != default(long)) {
-				ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.boost_item_effect1, b);
 			}
 			if(a.boost_item_effect2 != default(long)) {
-				ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.boost_item_effect2, b);
 			}
 			if(a.boost_item_effect3 != default(long)) {
-				ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.boost_item_effect3, b);
 			}
 			if(a.boost_item_effect4 != default(long)) {
-				ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.boost_item_effect4, b);
 			}
 			if(a.boost_item_effect5 != default(long)) {
-				ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.boost_item_effect5, b);
 			}
 			if(a.boost_item_effect6 != default(long)) {
-				ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.boost_item_effect6, b);
 			}
 			// Doubles use the Fixed64 wire type, eight bytes each, while the int64 fields use
@@ -244,43 +242,43 @@ namespace Model
 				ProtoWriter.WriteDouble(a.ep_n, b);
 			}
 			if(a.ep_gimmick_s != default(long)) {
-				ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.ep_gimmick_s, b);
 			}
 			if(a.ep_gimmick_m != default(long)) {
-				ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.ep_gimmick_m, b);
 			}
 			if(a.ep_gimmick_l != default(long)) {
-				ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.ep_gimmick_l, b);
 			}
 			if(a.is_enabled_agree_terms != default(long)) {
-				ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.is_enabled_agree_terms, b);
 			}
 			if(a.is_enabled_dear_boost != default(long)) {
-				ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.is_enabled_dear_boost, b);
 			}
 			if(a.num_winners != default(long)) {
-				ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.num_winners, b);
 			}
 			if(a.lottery_num_winners != default(long)) {
-				ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.lottery_num_winners, b);
 			}
 			if(a.application_need_ticket != default(long)) {
-				ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.application_need_ticket, b);
 			}
 			if(a.revival_gacha_id != default(long)) {
-				ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.revival_gacha_id, b);
 			}
 			if(a.revival_drop_reward != default(long)) {
-				ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, b);
 				ProtoWriter.WriteInt64(a.revival_drop_reward, b);
 			}
 			// Dates are carried as plain strings. This serializer applies no format or ordering
@@ -699,4 +697,3 @@ namespace Model
 			return a;
 		}
 	}
-}

@@ -6,8 +6,6 @@ using ProtoBuf.Meta;
 using Proto;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Puser
-{
     public sealed partial class ProtoSerializer : TypeModel
     {
         /// <summary>
@@ -89,7 +87,7 @@ namespace Puser
                         // at the end of the whole stream. The token must go back to EndSubItem in
                         // matching order, or the outer read will be out of step.
                         SubItemToken token1 = ProtoReader.StartSubItem(source);
-                        global::Puser.User user2 = global::Puser.ProtoSerializer.Read(user1, source);
+                        global::Puser.User user2 = global::ProtoSerializer.Read(user1, source);
                         // EndSubItem checks that the nested reader consumed exactly the declared
                         // length, then restores the outer limit. It must run before the next outer
                         // header is read.
@@ -113,7 +111,7 @@ namespace Puser
                         }
                         global::Puser.Currency currency1 = instance.currency;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        global::Puser.Currency currency2 = global::Puser.ProtoSerializer.Read(currency1, source);
+                        global::Puser.Currency currency2 = global::ProtoSerializer.Read(currency1, source);
                         ProtoReader.EndSubItem(token2, source);
                         global::Puser.Currency currency3 = currency2;
                         if (currency3 == null)
@@ -131,7 +129,7 @@ namespace Puser
                         }
                         global::Puser.Puzzle puzzle1 = instance.puzzle;
                         SubItemToken token3 = ProtoReader.StartSubItem(source);
-                        global::Puser.Puzzle puzzle2 = global::Puser.ProtoSerializer.Read(puzzle1, source);
+                        global::Puser.Puzzle puzzle2 = global::ProtoSerializer.Read(puzzle1, source);
                         ProtoReader.EndSubItem(token3, source);
                         global::Puser.Puzzle puzzle3 = puzzle2;
                         if (puzzle3 == null)
@@ -146,7 +144,7 @@ namespace Puser
                         }
                         global::Puser.Appointment appointment1 = instance.appointment;
                         SubItemToken token4 = ProtoReader.StartSubItem(source);
-                        global::Puser.Appointment appointment2 = global::Puser.ProtoSerializer.Read(appointment1, source);
+                        global::Puser.Appointment appointment2 = global::ProtoSerializer.Read(appointment1, source);
                         ProtoReader.EndSubItem(token4, source);
                         global::Puser.Appointment appointment3 = appointment2;
                         if (appointment3 == null)
@@ -161,7 +159,7 @@ namespace Puser
                         }
                         global::Puser.Options options1 = instance.options;
                         SubItemToken token5 = ProtoReader.StartSubItem(source);
-                        global::Puser.Options options2 = global::Puser.ProtoSerializer.Read(options1, source);
+                        global::Puser.Options options2 = global::ProtoSerializer.Read(options1, source);
                         ProtoReader.EndSubItem(token5, source);
                         global::Puser.Options options3 = options2;
                         if (options3 == null)
@@ -176,7 +174,7 @@ namespace Puser
                         }
                         global::Puser.MemberDearlevelFlag dearlevelFlag1 = instance.member_dearlevel_flag;
                         SubItemToken token6 = ProtoReader.StartSubItem(source);
-                        global::Puser.MemberDearlevelFlag dearlevelFlag2 = global::Puser.ProtoSerializer.Read(dearlevelFlag1, source);
+                        global::Puser.MemberDearlevelFlag dearlevelFlag2 = global::ProtoSerializer.Read(dearlevelFlag1, source);
                         ProtoReader.EndSubItem(token6, source);
                         global::Puser.MemberDearlevelFlag dearlevelFlag3 = dearlevelFlag2;
                         if (dearlevelFlag3 == null)
@@ -205,7 +203,7 @@ namespace Puser
                             // null is passed on purpose: every element is decoded into a fresh
                             // object. Reusing an existing element would merge two list entries
                             // into one. Because of this, list order follows wire order.
-                            global::Puser.Member member1 = global::Puser.ProtoSerializer.Read((global::Puser.Member)null, source);
+                            global::Puser.Member member1 = global::ProtoSerializer.Read((global::Puser.Member)null, source);
                             ProtoReader.EndSubItem(token7, source);
                             // Entries are appended. If the stream repeats this field later, after
                             // other fields, the outer switch comes back here and the later run is
@@ -231,7 +229,7 @@ namespace Puser
                         {
                             List<global::Puser.Unit> unitList = unit;
                             SubItemToken token8 = ProtoReader.StartSubItem(source);
-                            global::Puser.Unit unit1 = global::Puser.ProtoSerializer.Read((global::Puser.Unit)null, source);
+                            global::Puser.Unit unit1 = global::ProtoSerializer.Read((global::Puser.Unit)null, source);
                             ProtoReader.EndSubItem(token8, source);
                             unitList.Add(unit1);
                         }
@@ -252,7 +250,7 @@ namespace Puser
                         {
                             List<global::Puser.Chapter> chapterList = chapter;
                             SubItemToken token9 = ProtoReader.StartSubItem(source);
-                            global::Puser.Chapter chapter1 = global::Puser.ProtoSerializer.Read((global::Puser.Chapter)null, source);
+                            global::Puser.Chapter chapter1 = global::ProtoSerializer.Read((global::Puser.Chapter)null, source);
                             ProtoReader.EndSubItem(token9, source);
                             chapterList.Add(chapter1);
                         }
@@ -272,7 +270,7 @@ namespace Puser
                         {
                             List<global::Puser.Stage> stageList = stage;
                             SubItemToken token10 = ProtoReader.StartSubItem(source);
-                            global::Puser.Stage stage1 = global::Puser.ProtoSerializer.Read((global::Puser.Stage)null, source);
+                            global::Puser.Stage stage1 = global::ProtoSerializer.Read((global::Puser.Stage)null, source);
                             ProtoReader.EndSubItem(token10, source);
                             stageList.Add(stage1);
                         }
@@ -294,7 +292,7 @@ namespace Puser
                         {
                             List<global::Puser.Card> cardList = card;
                             SubItemToken token11 = ProtoReader.StartSubItem(source);
-                            global::Puser.Card card1 = global::Puser.ProtoSerializer.Read((global::Puser.Card)null, source);
+                            global::Puser.Card card1 = global::ProtoSerializer.Read((global::Puser.Card)null, source);
                             ProtoReader.EndSubItem(token11, source);
                             cardList.Add(card1);
                         }
@@ -314,7 +312,7 @@ namespace Puser
                         {
                             List<global::Puser.Item> itemList = item;
                             SubItemToken token12 = ProtoReader.StartSubItem(source);
-                            global::Puser.Item obj = global::Puser.ProtoSerializer.Read((global::Puser.Item)null, source);
+                            global::Puser.Item obj = global::ProtoSerializer.Read((global::Puser.Item)null, source);
                             ProtoReader.EndSubItem(token12, source);
                             itemList.Add(obj);
                         }
@@ -334,7 +332,7 @@ namespace Puser
                         {
                             List<global::Puser.MemberPicture> memberPictureList = memberPicture;
                             SubItemToken token13 = ProtoReader.StartSubItem(source);
-                            global::Puser.MemberPicture memberPicture1 = global::Puser.ProtoSerializer.Read((global::Puser.MemberPicture)null, source);
+                            global::Puser.MemberPicture memberPicture1 = global::ProtoSerializer.Read((global::Puser.MemberPicture)null, source);
                             ProtoReader.EndSubItem(token13, source);
                             memberPictureList.Add(memberPicture1);
                         }
@@ -357,7 +355,7 @@ namespace Puser
                         {
                             List<global::Pmisc.MemberDearpoint> memberDearpointList = memberDearpoint;
                             SubItemToken token14 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.MemberDearpoint memberDearpoint1 = global::Puser.ProtoSerializer.Read((global::Pmisc.MemberDearpoint)null, source);
+                            global::Pmisc.MemberDearpoint memberDearpoint1 = global::ProtoSerializer.Read((global::Pmisc.MemberDearpoint)null, source);
                             ProtoReader.EndSubItem(token14, source);
                             memberDearpointList.Add(memberDearpoint1);
                         }
@@ -378,7 +376,7 @@ namespace Puser
                         {
                             List<global::Puser.HomeBackground> homeBackgroundList = homeBackground;
                             SubItemToken token15 = ProtoReader.StartSubItem(source);
-                            global::Puser.HomeBackground homeBackground1 = global::Puser.ProtoSerializer.Read((global::Puser.HomeBackground)null, source);
+                            global::Puser.HomeBackground homeBackground1 = global::ProtoSerializer.Read((global::Puser.HomeBackground)null, source);
                             ProtoReader.EndSubItem(token15, source);
                             homeBackgroundList.Add(homeBackground1);
                         }
@@ -398,7 +396,7 @@ namespace Puser
                         {
                             List<global::Puser.Book> bookList = book;
                             SubItemToken token16 = ProtoReader.StartSubItem(source);
-                            global::Puser.Book book1 = global::Puser.ProtoSerializer.Read((global::Puser.Book)null, source);
+                            global::Puser.Book book1 = global::ProtoSerializer.Read((global::Puser.Book)null, source);
                             ProtoReader.EndSubItem(token16, source);
                             bookList.Add(book1);
                         }
@@ -419,7 +417,7 @@ namespace Puser
                         {
                             List<global::Puser.Story> storyList = story;
                             SubItemToken token17 = ProtoReader.StartSubItem(source);
-                            global::Puser.Story story1 = global::Puser.ProtoSerializer.Read((global::Puser.Story)null, source);
+                            global::Puser.Story story1 = global::ProtoSerializer.Read((global::Puser.Story)null, source);
                             ProtoReader.EndSubItem(token17, source);
                             storyList.Add(story1);
                         }
@@ -439,7 +437,7 @@ namespace Puser
                         {
                             List<global::Puser.CardStory> cardStoryList = cardStory;
                             SubItemToken token18 = ProtoReader.StartSubItem(source);
-                            global::Puser.CardStory cardStory1 = global::Puser.ProtoSerializer.Read((global::Puser.CardStory)null, source);
+                            global::Puser.CardStory cardStory1 = global::ProtoSerializer.Read((global::Puser.CardStory)null, source);
                             ProtoReader.EndSubItem(token18, source);
                             cardStoryList.Add(cardStory1);
                         }
@@ -460,7 +458,7 @@ namespace Puser
                         {
                             List<global::Puser.Vip> vipList = vip;
                             SubItemToken token19 = ProtoReader.StartSubItem(source);
-                            global::Puser.Vip vip1 = global::Puser.ProtoSerializer.Read((global::Puser.Vip)null, source);
+                            global::Puser.Vip vip1 = global::ProtoSerializer.Read((global::Puser.Vip)null, source);
                             ProtoReader.EndSubItem(token19, source);
                             vipList.Add(vip1);
                         }
@@ -481,7 +479,7 @@ namespace Puser
                         {
                             List<global::Pmisc.GachaHistory> gachaHistoryList = gachaHistory;
                             SubItemToken token20 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.GachaHistory gachaHistory1 = global::Puser.ProtoSerializer.Read((global::Pmisc.GachaHistory)null, source);
+                            global::Pmisc.GachaHistory gachaHistory1 = global::ProtoSerializer.Read((global::Pmisc.GachaHistory)null, source);
                             ProtoReader.EndSubItem(token20, source);
                             gachaHistoryList.Add(gachaHistory1);
                         }
@@ -502,7 +500,7 @@ namespace Puser
                         {
                             List<global::Pmisc.ShopStock> shopStockList = shopStock;
                             SubItemToken token21 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.ShopStock shopStock1 = global::Puser.ProtoSerializer.Read((global::Pmisc.ShopStock)null, source);
+                            global::Pmisc.ShopStock shopStock1 = global::ProtoSerializer.Read((global::Pmisc.ShopStock)null, source);
                             ProtoReader.EndSubItem(token21, source);
                             shopStockList.Add(shopStock1);
                         }
@@ -523,7 +521,7 @@ namespace Puser
                         {
                             List<global::Pmisc.Challenge> challengeList = challenge;
                             SubItemToken token22 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.Challenge challenge1 = global::Puser.ProtoSerializer.Read((global::Pmisc.Challenge)null, source);
+                            global::Pmisc.Challenge challenge1 = global::ProtoSerializer.Read((global::Pmisc.Challenge)null, source);
                             ProtoReader.EndSubItem(token22, source);
                             challengeList.Add(challenge1);
                         }
@@ -538,7 +536,7 @@ namespace Puser
                         }
                         global::Pmisc.ShopFragmentLock shopFragmentLock1 = instance.shop_fragment_lock;
                         SubItemToken token23 = ProtoReader.StartSubItem(source);
-                        global::Pmisc.ShopFragmentLock shopFragmentLock2 = global::Puser.ProtoSerializer.Read(shopFragmentLock1, source);
+                        global::Pmisc.ShopFragmentLock shopFragmentLock2 = global::ProtoSerializer.Read(shopFragmentLock1, source);
                         ProtoReader.EndSubItem(token23, source);
                         global::Pmisc.ShopFragmentLock shopFragmentLock3 = shopFragmentLock2;
                         if (shopFragmentLock3 == null)
@@ -578,7 +576,7 @@ namespace Puser
                             SubItemToken token24 = ProtoReader.StartSubItem(source);
                             // The cast to UnlockStoriesEntry picks the nested-entry overload of
                             // Read.
-                            global::Proto.StoredData.UnlockStoriesEntry storiesEntry = global::Puser.ProtoSerializer.Read((global::Proto.StoredData.UnlockStoriesEntry)null, source);
+                            global::Proto.StoredData.UnlockStoriesEntry storiesEntry = global::ProtoSerializer.Read((global::Proto.StoredData.UnlockStoriesEntry)null, source);
                             ProtoReader.EndSubItem(token24, source);
                             storiesEntryList.Add(storiesEntry);
                         }
@@ -635,7 +633,7 @@ namespace Puser
                         }
                         global::Proto.ChallengeDoneCount challengeDone1 = instance.challenge_done;
                         SubItemToken token25 = ProtoReader.StartSubItem(source);
-                        global::Proto.ChallengeDoneCount challengeDone2 = global::Puser.ProtoSerializer.Read(challengeDone1, source);
+                        global::Proto.ChallengeDoneCount challengeDone2 = global::ProtoSerializer.Read(challengeDone1, source);
                         ProtoReader.EndSubItem(token25, source);
                         global::Proto.ChallengeDoneCount challengeDone3 = challengeDone2;
                         if (challengeDone3 == null)
@@ -657,7 +655,7 @@ namespace Puser
                         {
                             List<global::Puser.EncorePuzzle> encorePuzzleList = encorePuzzle;
                             SubItemToken token26 = ProtoReader.StartSubItem(source);
-                            global::Puser.EncorePuzzle encorePuzzle1 = global::Puser.ProtoSerializer.Read((global::Puser.EncorePuzzle)null, source);
+                            global::Puser.EncorePuzzle encorePuzzle1 = global::ProtoSerializer.Read((global::Puser.EncorePuzzle)null, source);
                             ProtoReader.EndSubItem(token26, source);
                             encorePuzzleList.Add(encorePuzzle1);
                         }
@@ -678,7 +676,7 @@ namespace Puser
                         {
                             List<global::Puser.Encore> encoreList = encore;
                             SubItemToken token27 = ProtoReader.StartSubItem(source);
-                            global::Puser.Encore encore1 = global::Puser.ProtoSerializer.Read((global::Puser.Encore)null, source);
+                            global::Puser.Encore encore1 = global::ProtoSerializer.Read((global::Puser.Encore)null, source);
                             ProtoReader.EndSubItem(token27, source);
                             encoreList.Add(encore1);
                         }
@@ -757,7 +755,7 @@ namespace Puser
                         {
                             List<UnlockDearlevel> unlockDearlevelList = unlockDearlevels;
                             SubItemToken token29 = ProtoReader.StartSubItem(source);
-                            UnlockDearlevel unlockDearlevel = global::Puser.ProtoSerializer.Read((UnlockDearlevel)null, source);
+                            UnlockDearlevel unlockDearlevel = global::ProtoSerializer.Read((UnlockDearlevel)null, source);
                             ProtoReader.EndSubItem(token29, source);
                             unlockDearlevelList.Add(unlockDearlevel);
                         }
@@ -772,7 +770,7 @@ namespace Puser
                         }
                         global::Puser.AppointmentSurprise appointmentSurprise1 = instance.appointment_surprise;
                         SubItemToken token30 = ProtoReader.StartSubItem(source);
-                        global::Puser.AppointmentSurprise appointmentSurprise2 = global::Puser.ProtoSerializer.Read(appointmentSurprise1, source);
+                        global::Puser.AppointmentSurprise appointmentSurprise2 = global::ProtoSerializer.Read(appointmentSurprise1, source);
                         ProtoReader.EndSubItem(token30, source);
                         global::Puser.AppointmentSurprise appointmentSurprise3 = appointmentSurprise2;
                         if (appointmentSurprise3 == null)
@@ -794,7 +792,7 @@ namespace Puser
                         {
                             List<FeatureEffect> featureEffectList = featureEffects;
                             SubItemToken token31 = ProtoReader.StartSubItem(source);
-                            FeatureEffect featureEffect = global::Puser.ProtoSerializer.Read((FeatureEffect)null, source);
+                            FeatureEffect featureEffect = global::ProtoSerializer.Read((FeatureEffect)null, source);
                             ProtoReader.EndSubItem(token31, source);
                             featureEffectList.Add(featureEffect);
                         }
@@ -816,7 +814,7 @@ namespace Puser
                         {
                             List<global::Proto.StoredData.FeatureSelectionIdsEntry> selectionIdsEntryList = selectionIds;
                             SubItemToken token32 = ProtoReader.StartSubItem(source);
-                            global::Proto.StoredData.FeatureSelectionIdsEntry selectionIdsEntry = global::Puser.ProtoSerializer.Read((global::Proto.StoredData.FeatureSelectionIdsEntry)null, source);
+                            global::Proto.StoredData.FeatureSelectionIdsEntry selectionIdsEntry = global::ProtoSerializer.Read((global::Proto.StoredData.FeatureSelectionIdsEntry)null, source);
                             ProtoReader.EndSubItem(token32, source);
                             selectionIdsEntryList.Add(selectionIdsEntry);
                         }
@@ -837,7 +835,7 @@ namespace Puser
                         {
                             List<global::Proto.StoredData.SeasonOshimenIdsEntry> oshimenIdsEntryList = oshimenIds;
                             SubItemToken token33 = ProtoReader.StartSubItem(source);
-                            global::Proto.StoredData.SeasonOshimenIdsEntry oshimenIdsEntry = global::Puser.ProtoSerializer.Read((global::Proto.StoredData.SeasonOshimenIdsEntry)null, source);
+                            global::Proto.StoredData.SeasonOshimenIdsEntry oshimenIdsEntry = global::ProtoSerializer.Read((global::Proto.StoredData.SeasonOshimenIdsEntry)null, source);
                             ProtoReader.EndSubItem(token33, source);
                             oshimenIdsEntryList.Add(oshimenIdsEntry);
                         }
@@ -880,7 +878,7 @@ namespace Puser
                         }
                         global::Pmisc.PlayerTitleSummaryList titleSummaryList1 = instance.player_title_summary;
                         SubItemToken token35 = ProtoReader.StartSubItem(source);
-                        global::Pmisc.PlayerTitleSummaryList titleSummaryList2 = global::Puser.ProtoSerializer.Read(titleSummaryList1, source);
+                        global::Pmisc.PlayerTitleSummaryList titleSummaryList2 = global::ProtoSerializer.Read(titleSummaryList1, source);
                         ProtoReader.EndSubItem(token35, source);
                         global::Pmisc.PlayerTitleSummaryList titleSummaryList3 = titleSummaryList2;
                         if (titleSummaryList3 == null)
@@ -902,7 +900,7 @@ namespace Puser
                         {
                             List<global::Puser.ChapterExpire> chapterExpireList = chapterExpire;
                             SubItemToken token36 = ProtoReader.StartSubItem(source);
-                            global::Puser.ChapterExpire chapterExpire1 = global::Puser.ProtoSerializer.Read((global::Puser.ChapterExpire)null, source);
+                            global::Puser.ChapterExpire chapterExpire1 = global::ProtoSerializer.Read((global::Puser.ChapterExpire)null, source);
                             ProtoReader.EndSubItem(token36, source);
                             chapterExpireList.Add(chapterExpire1);
                         }
@@ -923,7 +921,7 @@ namespace Puser
                         {
                             List<global::Pmisc.ShopDearpointStock> dearpointStockList = dearpointStock;
                             SubItemToken token37 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.ShopDearpointStock dearpointStock1 = global::Puser.ProtoSerializer.Read((global::Pmisc.ShopDearpointStock)null, source);
+                            global::Pmisc.ShopDearpointStock dearpointStock1 = global::ProtoSerializer.Read((global::Pmisc.ShopDearpointStock)null, source);
                             ProtoReader.EndSubItem(token37, source);
                             dearpointStockList.Add(dearpointStock1);
                         }
@@ -944,7 +942,7 @@ namespace Puser
                         {
                             List<global::Puser.HomeMessage> homeMessageList = homeMessgae;
                             SubItemToken token38 = ProtoReader.StartSubItem(source);
-                            global::Puser.HomeMessage homeMessage = global::Puser.ProtoSerializer.Read((global::Puser.HomeMessage)null, source);
+                            global::Puser.HomeMessage homeMessage = global::ProtoSerializer.Read((global::Puser.HomeMessage)null, source);
                             ProtoReader.EndSubItem(token38, source);
                             homeMessageList.Add(homeMessage);
                         }
@@ -965,7 +963,7 @@ namespace Puser
                         {
                             List<global::Pmisc.ChallengeGroup> challengeGroupList = challengeGroup;
                             SubItemToken token39 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.ChallengeGroup challengeGroup1 = global::Puser.ProtoSerializer.Read((global::Pmisc.ChallengeGroup)null, source);
+                            global::Pmisc.ChallengeGroup challengeGroup1 = global::ProtoSerializer.Read((global::Pmisc.ChallengeGroup)null, source);
                             ProtoReader.EndSubItem(token39, source);
                             challengeGroupList.Add(challengeGroup1);
                         }
@@ -986,7 +984,7 @@ namespace Puser
                         {
                             List<global::Pmisc.VrContent> vrContentList = vrContent;
                             SubItemToken token40 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.VrContent vrContent1 = global::Puser.ProtoSerializer.Read((global::Pmisc.VrContent)null, source);
+                            global::Pmisc.VrContent vrContent1 = global::ProtoSerializer.Read((global::Pmisc.VrContent)null, source);
                             ProtoReader.EndSubItem(token40, source);
                             vrContentList.Add(vrContent1);
                         }
@@ -1007,7 +1005,7 @@ namespace Puser
                         {
                             List<global::Puser.StageSkip> stageSkipList = stageSkip;
                             SubItemToken token41 = ProtoReader.StartSubItem(source);
-                            global::Puser.StageSkip stageSkip1 = global::Puser.ProtoSerializer.Read((global::Puser.StageSkip)null, source);
+                            global::Puser.StageSkip stageSkip1 = global::ProtoSerializer.Read((global::Puser.StageSkip)null, source);
                             ProtoReader.EndSubItem(token41, source);
                             stageSkipList.Add(stageSkip1);
                         }
@@ -1028,7 +1026,7 @@ namespace Puser
                         {
                             List<global::Puser.StageFailLock> stageFailLockList = stageFailLock;
                             SubItemToken token42 = ProtoReader.StartSubItem(source);
-                            global::Puser.StageFailLock stageFailLock1 = global::Puser.ProtoSerializer.Read((global::Puser.StageFailLock)null, source);
+                            global::Puser.StageFailLock stageFailLock1 = global::ProtoSerializer.Read((global::Puser.StageFailLock)null, source);
                             ProtoReader.EndSubItem(token42, source);
                             stageFailLockList.Add(stageFailLock1);
                         }
@@ -1049,7 +1047,7 @@ namespace Puser
                         {
                             List<global::Puser.RetryableQuest> retryableQuestList = retryableQuest;
                             SubItemToken token43 = ProtoReader.StartSubItem(source);
-                            global::Puser.RetryableQuest retryableQuest1 = global::Puser.ProtoSerializer.Read((global::Puser.RetryableQuest)null, source);
+                            global::Puser.RetryableQuest retryableQuest1 = global::ProtoSerializer.Read((global::Puser.RetryableQuest)null, source);
                             ProtoReader.EndSubItem(token43, source);
                             retryableQuestList.Add(retryableQuest1);
                         }
@@ -1070,7 +1068,7 @@ namespace Puser
                         {
                             List<global::Puser.RetryableChapter> retryableChapterList = retryableChapter;
                             SubItemToken token44 = ProtoReader.StartSubItem(source);
-                            global::Puser.RetryableChapter retryableChapter1 = global::Puser.ProtoSerializer.Read((global::Puser.RetryableChapter)null, source);
+                            global::Puser.RetryableChapter retryableChapter1 = global::ProtoSerializer.Read((global::Puser.RetryableChapter)null, source);
                             ProtoReader.EndSubItem(token44, source);
                             retryableChapterList.Add(retryableChapter1);
                         }
@@ -1091,7 +1089,7 @@ namespace Puser
                         {
                             List<global::Puser.RetryableStageGroup> retryableStageGroupList = retryableStageGroup;
                             SubItemToken token45 = ProtoReader.StartSubItem(source);
-                            global::Puser.RetryableStageGroup retryableStageGroup1 = global::Puser.ProtoSerializer.Read((global::Puser.RetryableStageGroup)null, source);
+                            global::Puser.RetryableStageGroup retryableStageGroup1 = global::ProtoSerializer.Read((global::Puser.RetryableStageGroup)null, source);
                             ProtoReader.EndSubItem(token45, source);
                             retryableStageGroupList.Add(retryableStageGroup1);
                         }
@@ -1106,7 +1104,7 @@ namespace Puser
                         }
                         global::Puser.RetryablePuzzle retryablePuzzle1 = instance.retryable_puzzle;
                         SubItemToken token46 = ProtoReader.StartSubItem(source);
-                        global::Puser.RetryablePuzzle retryablePuzzle2 = global::Puser.ProtoSerializer.Read(retryablePuzzle1, source);
+                        global::Puser.RetryablePuzzle retryablePuzzle2 = global::ProtoSerializer.Read(retryablePuzzle1, source);
                         ProtoReader.EndSubItem(token46, source);
                         global::Puser.RetryablePuzzle retryablePuzzle3 = retryablePuzzle2;
                         if (retryablePuzzle3 == null)
@@ -1122,7 +1120,7 @@ namespace Puser
                         }
                         global::Pmisc.Work work1 = instance.work;
                         SubItemToken token47 = ProtoReader.StartSubItem(source);
-                        global::Pmisc.Work work2 = global::Puser.ProtoSerializer.Read(work1, source);
+                        global::Pmisc.Work work2 = global::ProtoSerializer.Read(work1, source);
                         ProtoReader.EndSubItem(token47, source);
                         global::Pmisc.Work work3 = work2;
                         if (work3 == null)
@@ -1144,7 +1142,7 @@ namespace Puser
                         {
                             List<global::Pmisc.WorkLineup> workLineupList = workLineup;
                             SubItemToken token48 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.WorkLineup workLineup1 = global::Puser.ProtoSerializer.Read((global::Pmisc.WorkLineup)null, source);
+                            global::Pmisc.WorkLineup workLineup1 = global::ProtoSerializer.Read((global::Pmisc.WorkLineup)null, source);
                             ProtoReader.EndSubItem(token48, source);
                             workLineupList.Add(workLineup1);
                         }
@@ -1165,7 +1163,7 @@ namespace Puser
                         {
                             List<global::Pmisc.WorkMemberSummary> workMemberSummaryList = workMemberSummary;
                             SubItemToken token49 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.WorkMemberSummary workMemberSummary1 = global::Puser.ProtoSerializer.Read((global::Pmisc.WorkMemberSummary)null, source);
+                            global::Pmisc.WorkMemberSummary workMemberSummary1 = global::ProtoSerializer.Read((global::Pmisc.WorkMemberSummary)null, source);
                             ProtoReader.EndSubItem(token49, source);
                             workMemberSummaryList.Add(workMemberSummary1);
                         }
@@ -1186,7 +1184,7 @@ namespace Puser
                         {
                             List<global::Puser.UnitSkill> unitSkillList = unitSkill;
                             SubItemToken token50 = ProtoReader.StartSubItem(source);
-                            global::Puser.UnitSkill unitSkill1 = global::Puser.ProtoSerializer.Read((global::Puser.UnitSkill)null, source);
+                            global::Puser.UnitSkill unitSkill1 = global::ProtoSerializer.Read((global::Puser.UnitSkill)null, source);
                             ProtoReader.EndSubItem(token50, source);
                             unitSkillList.Add(unitSkill1);
                         }
@@ -1207,7 +1205,7 @@ namespace Puser
                         {
                             List<global::Puser.CardSpecial> cardSpecialList = cardSpecial;
                             SubItemToken token51 = ProtoReader.StartSubItem(source);
-                            global::Puser.CardSpecial cardSpecial1 = global::Puser.ProtoSerializer.Read((global::Puser.CardSpecial)null, source);
+                            global::Puser.CardSpecial cardSpecial1 = global::ProtoSerializer.Read((global::Puser.CardSpecial)null, source);
                             ProtoReader.EndSubItem(token51, source);
                             cardSpecialList.Add(cardSpecial1);
                         }
@@ -1228,7 +1226,7 @@ namespace Puser
                         {
                             List<global::Puser.CardSpecialProperty> specialPropertyList = specialProperty;
                             SubItemToken token52 = ProtoReader.StartSubItem(source);
-                            global::Puser.CardSpecialProperty specialProperty1 = global::Puser.ProtoSerializer.Read((global::Puser.CardSpecialProperty)null, source);
+                            global::Puser.CardSpecialProperty specialProperty1 = global::ProtoSerializer.Read((global::Puser.CardSpecialProperty)null, source);
                             ProtoReader.EndSubItem(token52, source);
                             specialPropertyList.Add(specialProperty1);
                         }
@@ -1249,7 +1247,7 @@ namespace Puser
                         {
                             List<global::Puser.CardSpecialSlot> cardSpecialSlotList = cardSpecialSlot;
                             SubItemToken token53 = ProtoReader.StartSubItem(source);
-                            global::Puser.CardSpecialSlot cardSpecialSlot1 = global::Puser.ProtoSerializer.Read((global::Puser.CardSpecialSlot)null, source);
+                            global::Puser.CardSpecialSlot cardSpecialSlot1 = global::ProtoSerializer.Read((global::Puser.CardSpecialSlot)null, source);
                             ProtoReader.EndSubItem(token53, source);
                             cardSpecialSlotList.Add(cardSpecialSlot1);
                         }
@@ -1270,7 +1268,7 @@ namespace Puser
                         {
                             List<global::Puser.CardSpecialPropertySlot> propertySlotList = propertySlot;
                             SubItemToken token54 = ProtoReader.StartSubItem(source);
-                            global::Puser.CardSpecialPropertySlot propertySlot1 = global::Puser.ProtoSerializer.Read((global::Puser.CardSpecialPropertySlot)null, source);
+                            global::Puser.CardSpecialPropertySlot propertySlot1 = global::ProtoSerializer.Read((global::Puser.CardSpecialPropertySlot)null, source);
                             ProtoReader.EndSubItem(token54, source);
                             propertySlotList.Add(propertySlot1);
                         }
@@ -1285,7 +1283,7 @@ namespace Puser
                         }
                         global::Puser.CardSpecialSlotStatus specialSlotStatus1 = instance.card_special_slot_status;
                         SubItemToken token55 = ProtoReader.StartSubItem(source);
-                        global::Puser.CardSpecialSlotStatus specialSlotStatus2 = global::Puser.ProtoSerializer.Read(specialSlotStatus1, source);
+                        global::Puser.CardSpecialSlotStatus specialSlotStatus2 = global::ProtoSerializer.Read(specialSlotStatus1, source);
                         ProtoReader.EndSubItem(token55, source);
                         global::Puser.CardSpecialSlotStatus specialSlotStatus3 = specialSlotStatus2;
                         if (specialSlotStatus3 == null)
@@ -1307,7 +1305,7 @@ namespace Puser
                         {
                             List<global::Pmisc.FeatureCoupon> featureCouponList = featureCoupon;
                             SubItemToken token56 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.FeatureCoupon featureCoupon1 = global::Puser.ProtoSerializer.Read((global::Pmisc.FeatureCoupon)null, source);
+                            global::Pmisc.FeatureCoupon featureCoupon1 = global::ProtoSerializer.Read((global::Pmisc.FeatureCoupon)null, source);
                             ProtoReader.EndSubItem(token56, source);
                             featureCouponList.Add(featureCoupon1);
                         }
@@ -1328,7 +1326,7 @@ namespace Puser
                         {
                             List<global::Pmisc.FeatureAppointment> featureAppointmentList = featureAppointment;
                             SubItemToken token57 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.FeatureAppointment featureAppointment1 = global::Puser.ProtoSerializer.Read((global::Pmisc.FeatureAppointment)null, source);
+                            global::Pmisc.FeatureAppointment featureAppointment1 = global::ProtoSerializer.Read((global::Pmisc.FeatureAppointment)null, source);
                             ProtoReader.EndSubItem(token57, source);
                             featureAppointmentList.Add(featureAppointment1);
                         }
@@ -1343,7 +1341,7 @@ namespace Puser
                         }
                         global::Puser.HomePicture homePicture1 = instance.home_picture;
                         SubItemToken token58 = ProtoReader.StartSubItem(source);
-                        global::Puser.HomePicture homePicture2 = global::Puser.ProtoSerializer.Read(homePicture1, source);
+                        global::Puser.HomePicture homePicture2 = global::ProtoSerializer.Read(homePicture1, source);
                         ProtoReader.EndSubItem(token58, source);
                         global::Puser.HomePicture homePicture3 = homePicture2;
                         if (homePicture3 == null)
@@ -1365,7 +1363,7 @@ namespace Puser
                         {
                             List<global::Pmisc.FeatureTreasureHuntingStage> huntingStageList = huntingStage;
                             SubItemToken token59 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.FeatureTreasureHuntingStage huntingStage1 = global::Puser.ProtoSerializer.Read((global::Pmisc.FeatureTreasureHuntingStage)null, source);
+                            global::Pmisc.FeatureTreasureHuntingStage huntingStage1 = global::ProtoSerializer.Read((global::Pmisc.FeatureTreasureHuntingStage)null, source);
                             ProtoReader.EndSubItem(token59, source);
                             huntingStageList.Add(huntingStage1);
                         }
@@ -1386,7 +1384,7 @@ namespace Puser
                         {
                             List<global::Pmisc.FeatureItem> featureItemList = featureItem;
                             SubItemToken token60 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.FeatureItem featureItem1 = global::Puser.ProtoSerializer.Read((global::Pmisc.FeatureItem)null, source);
+                            global::Pmisc.FeatureItem featureItem1 = global::ProtoSerializer.Read((global::Pmisc.FeatureItem)null, source);
                             ProtoReader.EndSubItem(token60, source);
                             featureItemList.Add(featureItem1);
                         }
@@ -1407,7 +1405,7 @@ namespace Puser
                         {
                             List<global::Puser.StampPack> stampPackList = stampPack;
                             SubItemToken token61 = ProtoReader.StartSubItem(source);
-                            global::Puser.StampPack stampPack1 = global::Puser.ProtoSerializer.Read((global::Puser.StampPack)null, source);
+                            global::Puser.StampPack stampPack1 = global::ProtoSerializer.Read((global::Puser.StampPack)null, source);
                             ProtoReader.EndSubItem(token61, source);
                             stampPackList.Add(stampPack1);
                         }
@@ -1451,7 +1449,7 @@ namespace Puser
                         }
                         global::Puser.SpecialPuzzle specialPuzzle1 = instance.special_puzzle;
                         SubItemToken token63 = ProtoReader.StartSubItem(source);
-                        global::Puser.SpecialPuzzle specialPuzzle2 = global::Puser.ProtoSerializer.Read(specialPuzzle1, source);
+                        global::Puser.SpecialPuzzle specialPuzzle2 = global::ProtoSerializer.Read(specialPuzzle1, source);
                         ProtoReader.EndSubItem(token63, source);
                         global::Puser.SpecialPuzzle specialPuzzle3 = specialPuzzle2;
                         if (specialPuzzle3 == null)
@@ -1473,7 +1471,7 @@ namespace Puser
                         {
                             List<global::Puser.SpecialStage> specialStageList = specialStage;
                             SubItemToken token64 = ProtoReader.StartSubItem(source);
-                            global::Puser.SpecialStage specialStage1 = global::Puser.ProtoSerializer.Read((global::Puser.SpecialStage)null, source);
+                            global::Puser.SpecialStage specialStage1 = global::ProtoSerializer.Read((global::Puser.SpecialStage)null, source);
                             ProtoReader.EndSubItem(token64, source);
                             specialStageList.Add(specialStage1);
                         }
@@ -1494,7 +1492,7 @@ namespace Puser
                         {
                             List<global::Pmisc.GachaBonusChoice> gachaBonusChoiceList = gachaBonusChoice;
                             SubItemToken token65 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.GachaBonusChoice gachaBonusChoice1 = global::Puser.ProtoSerializer.Read((global::Pmisc.GachaBonusChoice)null, source);
+                            global::Pmisc.GachaBonusChoice gachaBonusChoice1 = global::ProtoSerializer.Read((global::Pmisc.GachaBonusChoice)null, source);
                             ProtoReader.EndSubItem(token65, source);
                             gachaBonusChoiceList.Add(gachaBonusChoice1);
                         }
@@ -1515,7 +1513,7 @@ namespace Puser
                         {
                             List<global::Puser.GachaBox> gachaBoxList = gachaBox;
                             SubItemToken token66 = ProtoReader.StartSubItem(source);
-                            global::Puser.GachaBox gachaBox1 = global::Puser.ProtoSerializer.Read((global::Puser.GachaBox)null, source);
+                            global::Puser.GachaBox gachaBox1 = global::ProtoSerializer.Read((global::Puser.GachaBox)null, source);
                             ProtoReader.EndSubItem(token66, source);
                             gachaBoxList.Add(gachaBox1);
                         }
@@ -1536,7 +1534,7 @@ namespace Puser
                         {
                             List<global::Pmisc.FeatureRevival> featureRevivalList = featureRevival;
                             SubItemToken token67 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.FeatureRevival featureRevival1 = global::Puser.ProtoSerializer.Read((global::Pmisc.FeatureRevival)null, source);
+                            global::Pmisc.FeatureRevival featureRevival1 = global::ProtoSerializer.Read((global::Pmisc.FeatureRevival)null, source);
                             ProtoReader.EndSubItem(token67, source);
                             featureRevivalList.Add(featureRevival1);
                         }
@@ -1558,7 +1556,7 @@ namespace Puser
                         {
                             List<global::Proto.StoredData.CollectionRewardFlagsEntry> flagsEntryList = rewardFlags;
                             SubItemToken token68 = ProtoReader.StartSubItem(source);
-                            global::Proto.StoredData.CollectionRewardFlagsEntry flagsEntry = global::Puser.ProtoSerializer.Read((global::Proto.StoredData.CollectionRewardFlagsEntry)null, source);
+                            global::Proto.StoredData.CollectionRewardFlagsEntry flagsEntry = global::ProtoSerializer.Read((global::Proto.StoredData.CollectionRewardFlagsEntry)null, source);
                             ProtoReader.EndSubItem(token68, source);
                             flagsEntryList.Add(flagsEntry);
                         }
@@ -1579,7 +1577,7 @@ namespace Puser
                         {
                             List<global::Puser.Bgm> bgmList = bgm;
                             SubItemToken token69 = ProtoReader.StartSubItem(source);
-                            global::Puser.Bgm bgm1 = global::Puser.ProtoSerializer.Read((global::Puser.Bgm)null, source);
+                            global::Puser.Bgm bgm1 = global::ProtoSerializer.Read((global::Puser.Bgm)null, source);
                             ProtoReader.EndSubItem(token69, source);
                             bgmList.Add(bgm1);
                         }
@@ -1601,7 +1599,7 @@ namespace Puser
                         {
                             List<global::Pmisc.GachaOmakeHistory> gachaOmakeHistoryList = gachaOmakeHistory;
                             SubItemToken token70 = ProtoReader.StartSubItem(source);
-                            global::Pmisc.GachaOmakeHistory gachaOmakeHistory1 = global::Puser.ProtoSerializer.Read((global::Pmisc.GachaOmakeHistory)null, source);
+                            global::Pmisc.GachaOmakeHistory gachaOmakeHistory1 = global::ProtoSerializer.Read((global::Pmisc.GachaOmakeHistory)null, source);
                             ProtoReader.EndSubItem(token70, source);
                             gachaOmakeHistoryList.Add(gachaOmakeHistory1);
                         }
@@ -1620,5 +1618,4 @@ namespace Puser
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

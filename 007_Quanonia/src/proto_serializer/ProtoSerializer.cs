@@ -1,5 +1,3 @@
-namespace proto_serializer
-{
 	public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -179,7 +177,7 @@ namespace proto_serializer
 				// round-trips unchanged without costing any bytes.
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					// WriteInt64 uses plain varint encoding, not zigzag, so a negative value such
 					// as -1 takes the full ten bytes on the wire, while a small positive value
 					// such as 5 takes one.
@@ -192,7 +190,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.stage_id;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -202,7 +200,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.status;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -212,7 +210,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.score;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -222,7 +220,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.rank;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -232,7 +230,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.difficulty;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -336,7 +334,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.uid;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -346,7 +344,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.gacha_id;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -356,7 +354,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.seq_id;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -426,7 +424,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.gacha_id;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -436,7 +434,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.box_id;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -446,7 +444,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.seq_id;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -456,7 +454,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.uid;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -466,7 +464,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.number;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -524,7 +522,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.feature_id;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -534,7 +532,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.uid;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -544,7 +542,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.step;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -554,7 +552,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.step_reset;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -601,7 +599,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.uid;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -611,7 +609,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.bgm_id;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -631,7 +629,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.uid;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -641,7 +639,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.gacha_id;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -651,7 +649,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.count;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -661,7 +659,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.single_reward_receive_count;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -679,7 +677,7 @@ namespace proto_serializer
 				global::System.Int64 value = instance.lump_reward_receive_count;
 				if (value != default(global::System.Int64))
 				{
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 
 				}
@@ -693,4 +691,3 @@ namespace proto_serializer
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	}
-}
