@@ -30,11 +30,11 @@ namespace Proto
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 		/// <summary>
-		/// ZigZag turns signed values into unsigned ones before varint encoding, so -1 goes out as
-		/// 1 and 1 as 2. Changing the data format or the field number breaks exchange with peers
+		/// TwosComplement writes a plain varint, as ProtoSerializer does, so a negative value takes
+		/// ten bytes. Changing the data format or the field number breaks exchange with peers
 		/// using this schema.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.ZigZag, Name = @"gacha_id")]
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"gacha_id")]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long gacha_id { get; set; } = 0L;
 		[global::ProtoBuf.ProtoMember(2, DataFormat = global::ProtoBuf.DataFormat.Default, Name = @"serial_number_list")]
@@ -52,13 +52,13 @@ namespace Proto
 		/// A value equal to the default 0 is skipped when writing, and an absent field reads back
 		/// as 0. A zero id and a missing one therefore look the same.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.ZigZag, Name = @"card_id")]
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"card_id")]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long card_id { get; set; } = 0L;
-		[global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.ZigZag, Name = @"serial_number")]
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"serial_number")]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long serial_number { get; set; } = 0L;
-		[global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.ZigZag, Name = @"max_serial_number")]
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"max_serial_number")]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long max_serial_number { get; set; } = 0L;
 	}
@@ -70,10 +70,10 @@ namespace Proto
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
-		[global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.ZigZag, Name = @"member_login_bonus_id")]
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"member_login_bonus_id")]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long member_login_bonus_id { get; set; } = 0L;
-		[global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.ZigZag, Name = @"reward_num")]
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name = @"reward_num")]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long reward_num { get; set; } = 0L;
 	}

@@ -145,26 +145,26 @@ namespace Proto
         /// leader, leader_special and leader_special_property stay null whenever the server omits
         /// them, so each needs a null check before its members are touched.
         /// </summary>
-        private global::Proto.Puser.Card _leader = null;
+        private global::Puser.Card _leader = null;
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"leader", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public global::Proto.Puser.Card leader
+        public global::Puser.Card leader
         {
             get { return _leader; }
             set { _leader = value; }
         }
-        private global::Proto.Puser.CardSpecial _leader_special = null;
+        private global::Puser.CardSpecial _leader_special = null;
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"leader_special", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public global::Proto.Puser.CardSpecial leader_special
+        public global::Puser.CardSpecial leader_special
         {
             get { return _leader_special; }
             set { _leader_special = value; }
         }
-        private global::Proto.Puser.CardSpecialPropertyList _leader_special_property = null;
+        private global::Puser.CardSpecialPropertyList _leader_special_property = null;
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"leader_special_property", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public global::Proto.Puser.CardSpecialPropertyList leader_special_property
+        public global::Puser.CardSpecialPropertyList leader_special_property
         {
             get { return _leader_special_property; }
             set { _leader_special_property = value; }

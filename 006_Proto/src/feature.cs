@@ -270,10 +270,10 @@ namespace Proto
         /// FeatureTreasureHuntingExchangeItem would resolve to the enclosing class itself rather
         /// than the Quanonia type.
         /// </summary>
-        private Proto.Quanonia.FeatureTreasureHuntingExchangeItem _mst = null;
+        private global::Quanonia.FeatureTreasureHuntingExchangeItem _mst = null;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"mst", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public Proto.Quanonia.FeatureTreasureHuntingExchangeItem mst
+        public global::Quanonia.FeatureTreasureHuntingExchangeItem mst
         {
             get { return _mst; }
             set { _mst = value; }
