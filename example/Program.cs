@@ -7,6 +7,7 @@ static class Program
     {
         Common();
         User();
+        ApiResult();
     }
 
     // Pcommon: a resource list written with CommonProtoSerializer and read back.
@@ -42,5 +43,24 @@ static class Program
             Console.WriteLine($"  chapter {chapter.chapter_id}: status={chapter.status}");
         foreach (var stage in read.stages)
             Console.WriteLine($"  stage {stage.stage_id}: status={stage.status} score={stage.score} rank={stage.rank}");
+    }
+
+    // Proto: an appointment result (its stored data and rewards) written with ProtoSerializer and read back.
+    static void ApiResult()
+    {
+        var result = new Proto.AppointmentResult { dearpoint = 120, stored_data = new Proto.StoredData { present_count = 3 } };
+        result.stored_data.unlock_stories.Add(new Proto.StoredData.UnlockStoriesEntry { key = 5, value = 2 });
+        result.rewards.Add(new Proto.Goods { catetory = 1, target_id = 1001, quantity = 2 });
+        result.rewards.Add(new Proto.Goods { catetory = 3, target_id = 7, quantity = 1, card_param = new Proto.GoodsCardParam { level = 30, limibreak_rank = 2 } });
+        var serializer = new ProtoSerializer();
+        var stream = new MemoryStream();
+        serializer.Serialize(stream, result);
+        stream.Position = 0;
+        var read = (Proto.AppointmentResult) serializer.Deserialize(stream, null, typeof(Proto.AppointmentResult));
+        Console.WriteLine($"Proto.AppointmentResult: {stream.Length} bytes, dearpoint={read.dearpoint}, present_count={read.stored_data.present_count}, {read.rewards.Count} reward(s) read back");
+        foreach (var entry in read.stored_data.unlock_stories)
+            Console.WriteLine($"  unlocked story {entry.key}: {entry.value}");
+        foreach (var goods in read.rewards)
+            Console.WriteLine($"  reward {goods.catetory}/{goods.target_id} x{goods.quantity}" + (goods.card_param == null ? "" : $" (card level {goods.card_param.level}, limit break {goods.card_param.limibreak_rank})"));
     }
 }
