@@ -210,7 +210,7 @@ public sealed partial class MiscProtoSerializer : global::ProtoBuf.Meta.TypeMode
     /// that key, and Deserialize must use the same numbering. Otherwise the cast throws
     /// InvalidCastException, or the value is handled by the wrong type's reader.
     /// </summary>
-    protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
     {
         // Keys run from 0 to 113 in alphabetical order of type name, with each record followed by
         // its List type where one exists. A new type needs a case here, a matching case in
@@ -571,7 +571,7 @@ public sealed partial class MiscProtoSerializer : global::ProtoBuf.Meta.TypeMode
     /// into which the incoming fields are merged. The returned object is the one to use in both
     /// cases.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
     {
         switch (key)
         {

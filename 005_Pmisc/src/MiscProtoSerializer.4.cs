@@ -185,7 +185,7 @@
 			               SubItemToken token = ProtoReader.StartSubItem(reader);
 			               // Passing null makes a new element for each entry, so an entry never
 			               // shares an instance with another.
-			               Pmisc.FeatureTreasureHuntingExchangeItem instance = Read(null, reader);
+			               Pmisc.FeatureTreasureHuntingExchangeItem instance = Read((Pmisc.FeatureTreasureHuntingExchangeItem)null, reader);
 			               ProtoReader.EndSubItem(token, reader);
 			               list.Add(instance);
 			            }
@@ -372,7 +372,7 @@
 		           		{
 		               	
 			               SubItemToken token = ProtoReader.StartSubItem(reader);
-			               Pmisc.FeatureTreasureHuntingStage instance = Read(null, reader);
+			               Pmisc.FeatureTreasureHuntingStage instance = Read((Pmisc.FeatureTreasureHuntingStage)null, reader);
 			               ProtoReader.EndSubItem(token, reader);
 			               list.Add(instance);
 			            }
@@ -508,7 +508,7 @@
 		           		{
 		               	
 			               SubItemToken token = ProtoReader.StartSubItem(reader);
-			               Pmisc.FuncTutorial instance = Read(null, reader);
+			               Pmisc.FuncTutorial instance = Read((Pmisc.FuncTutorial)null, reader);
 			               ProtoReader.EndSubItem(token, reader);
 			               list.Add(instance);
 			            }
@@ -684,7 +684,7 @@
 		           		{
 		               	
 			               SubItemToken token = ProtoReader.StartSubItem(reader);
-			               Pmisc.GachaBonusChoice instance = Read(null, reader);
+			               Pmisc.GachaBonusChoice instance = Read((Pmisc.GachaBonusChoice)null, reader);
 			               ProtoReader.EndSubItem(token, reader);
 			               list.Add(instance);
 			            }

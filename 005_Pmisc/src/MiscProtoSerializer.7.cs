@@ -62,7 +62,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                     	ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     	// Each element is read into a fresh instance, never merged into an
                     	// existing one.
-                    	Pmisc.LotteryBatchHistory newItem = Read(null, reader);
+                    	Pmisc.LotteryBatchHistory newItem = Read((Pmisc.LotteryBatchHistory)null, reader);
                     	ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     	typedValue.Add(newItem);
                     	} while (reader.TryReadFieldHeader(keyf));} continue;
@@ -218,7 +218,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                 	int keyf = reader.FieldNumber;
                 	do {List<Pmisc.LotteryEntry> typedValue = list;
                     	ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    	Pmisc.LotteryEntry newItem = Read(null, reader);
+                    	Pmisc.LotteryEntry newItem = Read((Pmisc.LotteryEntry)null, reader);
                     	ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     	typedValue.Add(newItem);
                     	} while (reader.TryReadFieldHeader(keyf));} continue;
@@ -382,7 +382,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                 	int keyf = reader.FieldNumber;
                 	do {List<Pmisc.LotteryResult> typedValue = list;
                     	ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    	Pmisc.LotteryResult newItem = Read(null, reader);
+                    	Pmisc.LotteryResult newItem = Read((Pmisc.LotteryResult)null, reader);
                     	ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     	typedValue.Add(newItem);
                     	} while (reader.TryReadFieldHeader(keyf));} continue;
@@ -491,7 +491,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                 	int keyf = reader.FieldNumber;
                 	do {List<Pmisc.LotteryTerm> typedValue = list;
                     	ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    	Pmisc.LotteryTerm newItem = Read(null, reader);
+                    	Pmisc.LotteryTerm newItem = Read((Pmisc.LotteryTerm)null, reader);
                     	ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     	typedValue.Add(newItem);
                     	} while (reader.TryReadFieldHeader(keyf));} continue;
@@ -658,7 +658,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                 	int keyf = reader.FieldNumber;
                 	do {List<Pmisc.MemberDearpoint> typedValue = list;
                     	ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    	Pmisc.MemberDearpoint newItem = Read(null, reader);
+                    	Pmisc.MemberDearpoint newItem = Read((Pmisc.MemberDearpoint)null, reader);
                     	ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     	typedValue.Add(newItem);
                     	} while (reader.TryReadFieldHeader(keyf));} continue;

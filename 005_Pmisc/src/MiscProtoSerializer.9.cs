@@ -138,7 +138,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null gives each element its own fresh Reparation instead of
                         // merging successive elements into one object.
-                        Pmisc.Reparation obj0 = Read(null, source);
+                        Pmisc.Reparation obj0 = Read((Pmisc.Reparation)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token0, source);
                         list0.Add(obj0);
                     }while(source.TryReadFieldHeader(num0));
@@ -477,7 +477,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Null gives each ReparationMaster element a fresh instance.
-                        Pmisc.ReparationMaster obj0 = Read(null, source);
+                        Pmisc.ReparationMaster obj0 = Read((Pmisc.ReparationMaster)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token0, source);
                         list0.Add(obj0);
                     }while(source.TryReadFieldHeader(num0));
@@ -707,7 +707,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each element is read into a fresh Review, never into an earlier one.
-                        Pmisc.Review obj0 = Read(null, source);
+                        Pmisc.Review obj0 = Read((Pmisc.Review)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token0, source);
                         list0.Add(obj0);
                     }while(source.TryReadFieldHeader(num0));
@@ -1089,7 +1089,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Null ensures each element is a separate ShopDearpointStock instance.
-                        Pmisc.ShopDearpointStock obj0 = Read(null, source);
+                        Pmisc.ShopDearpointStock obj0 = Read((Pmisc.ShopDearpointStock)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token0, source);
                         list0.Add(obj0);
                     }while(source.TryReadFieldHeader(num0));

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
-    static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
 
     /// <summary>
     /// Writes the three fields in field-number order, each only when nonzero, then any unknown
@@ -185,7 +184,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
                         SubItemToken token = ProtoReader.StartSubItem(b);
                         // Each entry gets a brand-new element because Read is handed null, so two
                         // entries are never merged into one object.
-                        Pmisc.BirthFestivalHistory value = Read(null, b);
+                        Pmisc.BirthFestivalHistory value = Read((Pmisc.BirthFestivalHistory)null, b);
                         ProtoReader.EndSubItem(token, b);
                         obj.Add(value);
                     } while (b.TryReadFieldHeader(num1));
@@ -608,7 +607,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
                     {
                         List<Pmisc.BookManageDetail> obj = list;
                         SubItemToken token = ProtoReader.StartSubItem(b);
-                        Pmisc.BookManageDetail value = Read(null, b);
+                        Pmisc.BookManageDetail value = Read((Pmisc.BookManageDetail)null, b);
                         ProtoReader.EndSubItem(token, b);
                         obj.Add(value);
                     } while (b.TryReadFieldHeader(num1));
@@ -686,7 +685,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
                     {
                         List<Pmisc.BookManage> obj = list;
                         SubItemToken token = ProtoReader.StartSubItem(b);
-                        Pmisc.BookManage value = Read(null, b);
+                        Pmisc.BookManage value = Read((Pmisc.BookManage)null, b);
                         ProtoReader.EndSubItem(token, b);
                         obj.Add(value);
                     } while (b.TryReadFieldHeader(num1));
@@ -840,7 +839,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
                     {
                         List<Pmisc.CardSerialNumber> obj = list;
                         SubItemToken token = ProtoReader.StartSubItem(b);
-                        Pmisc.CardSerialNumber value = Read(null, b);
+                        Pmisc.CardSerialNumber value = Read((Pmisc.CardSerialNumber)null, b);
                         ProtoReader.EndSubItem(token, b);
                         obj.Add(value);
                     } while (b.TryReadFieldHeader(num1));

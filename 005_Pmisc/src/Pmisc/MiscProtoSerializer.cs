@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Pmisc
-{
 
     public sealed partial class MiscProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -915,6 +913,5 @@ namespace Pmisc
             return obj;
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
