@@ -1,0 +1,15 @@
+namespace Pmisc {
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"InvitationManagementList")]
+  public class InvitationManagementList : global::ProtoBuf.IExtensible
+  {
+    private readonly global::System.Collections.Generic.List<InvitationManagement> _list = new global::System.Collections.Generic.List<InvitationManagement>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<InvitationManagement> list
+    {
+      get { return _list; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
