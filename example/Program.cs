@@ -6,6 +6,7 @@ static class Program
     static void Main()
     {
         Common();
+        Misc();
     }
 
     // Pcommon: a resource list written with CommonProtoSerializer and read back.
@@ -22,5 +23,21 @@ static class Program
         Console.WriteLine($"Pcommon.Resources: {stream.Length} bytes, {read.resource.Count} entries read back");
         foreach (var entry in read.resource)
             Console.WriteLine($"  {entry.key}: hash={entry.value.hash} size={entry.value.size}");
+    }
+
+    // Pmisc: a present list written with MiscProtoSerializer and read back.
+    static void Misc()
+    {
+        var presents = new Pmisc.PresentList();
+        presents.list.Add(new Pmisc.Present { id = 1, uid = 1001, reward_id = 300, quantity = 5, message = "Welcome!", expire_date = "2024-01-31" });
+        presents.list.Add(new Pmisc.Present { id = 2, uid = 1001, reward_id = 301, quantity = 1, message = "Sorry for the wait", reason = "maintenance" });
+        var serializer = new MiscProtoSerializer();
+        var stream = new MemoryStream();
+        serializer.Serialize(stream, presents);
+        stream.Position = 0;
+        var read = (Pmisc.PresentList) serializer.Deserialize(stream, null, typeof(Pmisc.PresentList));
+        Console.WriteLine($"Pmisc.PresentList: {stream.Length} bytes, {read.list.Count} presents read back");
+        foreach (var present in read.list)
+            Console.WriteLine($"  #{present.id} for {present.uid}: reward {present.reward_id} x{present.quantity} \"{present.message}\" reason={present.reason} expires={present.expire_date}");
     }
 }

@@ -14,7 +14,11 @@ using Xunit;
 static class ProtoCheck
 {
     public static Type[] KnownTypes(TypeModel model) =>
-        (Type[]) model.GetType().GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        model.GetType().GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null) switch
+        {
+            System.Collections.Generic.Dictionary<Type, int> table => table.Keys.ToArray(),
+            var table => (Type[]) table,
+        };
 
     public static byte[] Write(TypeModel model, object value)
     {
