@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using PLib = global::Ralbenor.Protocol;
-using Quanonia = Ralbenor.Protocol.Master;
 public sealed partial class MasterProtoSerializer : TypeModel
 {
 	private static void Write(Quanonia.CardSpecial obj, global::ProtoBuf.ProtoWriter writer)
@@ -13,37 +11,37 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		var val = obj.id;
 		if (val != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
 		}
 		var val_1 = obj.card_id;
 		if (val_1 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_1, writer);
 		}
 		var val_2 = obj.rarity;
 		if (val_2 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_2, writer);
 		}
 		var val_3 = obj.weight;
 		if (val_3 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_3, writer);
 		}
 		var val_4 = obj.picture_release_id;
 		if (val_4 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_4, writer);
 		}
 		var val_5 = obj.level_growth_id;
 		if (val_5 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_5, writer);
 		}
 		var val_6 = obj.score_attribute_lot_weight;
@@ -55,49 +53,49 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		var val_7 = obj.active_skill_weight_id;
 		if (val_7 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_7, writer);
 		}
 		var val_8 = obj.passive_skill_weight_id;
 		if (val_8 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_8, writer);
 		}
 		var val_9 = obj.passive_skill_growth_id_no1;
 		if (val_9 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_9, writer);
 		}
 		var val_10 = obj.passive_skill_growth_id_no2;
 		if (val_10 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_10, writer);
 		}
 		var val_11 = obj.min_score_range_lower;
 		if (val_11 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_11, writer);
 		}
 		var val_12 = obj.min_score_range_upper;
 		if (val_12 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_12, writer);
 		}
 		var val_13 = obj.max_score_range_lower;
 		if (val_13 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_13, writer);
 		}
 		var val_14 = obj.max_score_range_upper;
 		if (val_14 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_14, writer);
 		}
 		var val_15 = obj.score_coefficient;
@@ -121,7 +119,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		var val_18 = obj.picture_add_price;
 		if (val_18 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_18, writer);
 		}
 		var val_19 = obj.default_voice_lot_weight;
@@ -139,61 +137,61 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		var val_21 = obj.voice_add_price;
 		if (val_21 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_21, writer);
 		}
 		var val_22 = obj.exchange_reward_id;
 		if (val_22 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_22, writer);
 		}
 		var val_23 = obj.kirameki_awakening_receipe_id;
 		if (val_23 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_23, writer);
 		}
 		var val_24 = obj.tokimeki_awakening_receipe_id;
 		if (val_24 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_24, writer);
 		}
 		var val_25 = obj.reawakening_receipe_id;
 		if (val_25 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_25, writer);
 		}
 		var val_26 = obj.exp;
 		if (val_26 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_26, writer);
 		}
 		var val_27 = obj.leaf;
 		if (val_27 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_27, writer);
 		}
 		var val_28 = obj.fragment;
 		if (val_28 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_28, writer);
 		}
 		var val_29 = obj.learn_reward_group_id;
 		if (val_29 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_29, writer);
 		}
 		var val_30 = obj.growth_reward_group_id;
 		if (val_30 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_30, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -672,7 +670,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		var val = obj.id;
 		if (val != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
 		}
 		var val_1 = obj.text;
@@ -826,25 +824,25 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		var val = obj.card_id;
 		if (val != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
 		}
 		var val_1 = obj.pattern;
 		if (val_1 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_1, writer);
 		}
 		var val_2 = obj.target_card_id;
 		if (val_2 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_2, writer);
 		}
 		var val_3 = obj.target_pattern;
 		if (val_3 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(val_3, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

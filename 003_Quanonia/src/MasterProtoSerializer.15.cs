@@ -185,7 +185,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel{
         // Example: id 300 is written as 0x08 0xAC 0x02. A negative value takes ten varint bytes,
         // because the Varint wire type does not zigzag-encode.
         if(number != 0L){
-            ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
             ProtoWriter.WriteInt64(number,writer);
         }
         string key = instance.key;
@@ -201,12 +201,12 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel{
         }
         number = instance.type;
         if(number != 0L){
-            ProtoWriter.WriteFieldHeader(4,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(4,WireType.Variant,writer);
             ProtoWriter.WriteInt64(number,writer);
         }
         number = instance.priority;
         if(number != 0L){
-            ProtoWriter.WriteFieldHeader(5,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(5,WireType.Variant,writer);
             ProtoWriter.WriteInt64(number,writer);
         }
         // Dates and times are strings and are written as given, with no parsing or range check
@@ -441,17 +441,17 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel{
         }
         long number = instance.id;
         if(number != 0L){
-            ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
             ProtoWriter.WriteInt64(number,writer);
         }
         number = instance.seq_id;
         if(number != 0L){
-            ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
             ProtoWriter.WriteInt64(number,writer);
         }
         number = instance.reward_id;
         if(number != 0L){
-            ProtoWriter.WriteFieldHeader(3,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);
             ProtoWriter.WriteInt64(number,writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
@@ -586,13 +586,13 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel{
         }
         long number = instance.id;
         if(number != 0L){
-            ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
             ProtoWriter.WriteInt64(number,writer);
         }
         number = instance.sort;
         // A sort of 0 is not written, so the reader leaves it at its initial value.
         if(number != 0L){
-            ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);
+            ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);
             ProtoWriter.WriteInt64(number,writer);
         }
         string costumeId = instance.costume_id;
@@ -749,7 +749,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel{
         }
         long number = instance.id;
         if(number != 0L){
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(number, writer);
         }
         string name = instance.name;

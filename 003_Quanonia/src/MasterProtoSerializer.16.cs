@@ -23,7 +23,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 // The header is (field << 3) | wiretype. For field 1 varint that is 0x08, and for
                 // field 13 it is 104 (0x68). Both fit in one byte because the field number is at
                 // most 15.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
                 // Int64 is written as a plain varint, not zigzag. 300 takes two bytes (0xAC 0x02),
                 // but any negative value, such as -1, takes the full ten bytes.
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
@@ -33,7 +33,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.feature_id;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -41,7 +41,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.type;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -49,7 +49,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.name_text_id;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -57,7 +57,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.appearance_time;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -65,7 +65,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.firstclear_reward_id;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -73,7 +73,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.rank_s_reward_id;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -81,7 +81,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.clear_reward_id;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -89,7 +89,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.drop_reward1_id;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -97,7 +97,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.drop_reward2_id;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -105,7 +105,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.drop_reward3_id;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -113,7 +113,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.exp;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -121,7 +121,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.card_exp;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -254,7 +254,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.id;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -262,7 +262,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.feature_id;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -270,7 +270,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.streak;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -278,7 +278,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.encore_probability;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -417,7 +417,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.id;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }
@@ -425,7 +425,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             long field = _value.feature_id;
             if (field != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, ctx);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
                 global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
             }
         }

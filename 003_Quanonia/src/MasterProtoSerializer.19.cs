@@ -192,12 +192,12 @@ public sealed partial class MasterProtoSerializer: TypeModel {
 		}
 		long id = obj.id;
 		if (id != 0L) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(id, writer);
 		}
 		long feature_id = obj.feature_id;
 		if (feature_id != 0L) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(feature_id, writer);
 		}
 		string name = obj.name;
@@ -363,17 +363,17 @@ public sealed partial class MasterProtoSerializer: TypeModel {
 		}
 		long feature_id = obj.feature_id;
 		if (feature_id != 0L) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(feature_id, writer);
 		}
 		long no = obj.no;
 		if (no != 0L) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(no, writer);
 		}
 		long header_text_id = obj.header_text_id;
 		if (header_text_id != 0L) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(header_text_id, writer);
 		}
 		string body = obj.body;
@@ -385,12 +385,12 @@ public sealed partial class MasterProtoSerializer: TypeModel {
 		}
 		long resource_id = obj.resource_id;
 		if (resource_id != 0L) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(resource_id, writer);
 		}
 		long link_type = obj.link_type;
 		if (link_type != 0L) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(link_type, writer);
 		}
 		string link = obj.link;
@@ -418,7 +418,7 @@ public sealed partial class MasterProtoSerializer: TypeModel {
 		if (revival != 0L) {
 			// Field 10's varint header is (10 << 3) | 0 = 0x50, which still fits in one byte.
 			// Field numbers from 16 up would need a two-byte header.
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(revival, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -614,12 +614,12 @@ public sealed partial class MasterProtoSerializer: TypeModel {
 		}
 		long id = obj.id;
 		if (id != 0L) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(id, writer);
 		}
 		long sort_id = obj.sort_id;
 		if (sort_id != 0L) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(sort_id, writer);
 		}
 		string name = obj.name;
@@ -638,22 +638,22 @@ public sealed partial class MasterProtoSerializer: TypeModel {
 		}
 		long type = obj.type;
 		if (type != 0L) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(type, writer);
 		}
 		long value = obj.value;
 		if (value != 0L) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(value, writer);
 		}
 		long feature_id = obj.feature_id;
 		if (feature_id != 0L) {
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(feature_id, writer);
 		}
 		long resource_id = obj.resource_id;
 		if (resource_id != 0L) {
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(resource_id, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

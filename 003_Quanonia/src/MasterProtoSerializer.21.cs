@@ -99,7 +99,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				// Passing null makes every element a fresh instance, so no two elements share
 				// state, even when their fields repeat.
-				Quanonia.FeatureSelection value = Read(null, reader);
+				Quanonia.FeatureSelection value = Read((Quanonia.FeatureSelection)null, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				list.Add(value);
 			} while (reader.TryReadFieldHeader(field));
@@ -190,7 +190,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 			do {
 				List<Quanonia.FeatureTalk> list = _list;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				Quanonia.FeatureTalk value = Read(null, reader);
+				Quanonia.FeatureTalk value = Read((Quanonia.FeatureTalk)null, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				list.Add(value);
 			} while (reader.TryReadFieldHeader(field));
@@ -271,7 +271,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 			do {
 				List<Quanonia.FeatureTerms> list = _list;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				Quanonia.FeatureTerms value = Read(null, reader);
+				Quanonia.FeatureTerms value = Read((Quanonia.FeatureTerms)null, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				list.Add(value);
 			} while (reader.TryReadFieldHeader(field));
@@ -343,7 +343,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 			do {
 				List<Quanonia.FeatureText> list = _list;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				Quanonia.FeatureText value = Read(null, reader);
+				Quanonia.FeatureText value = Read((Quanonia.FeatureText)null, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				list.Add(value);
 			} while (reader.TryReadFieldHeader(field));
@@ -446,7 +446,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 			do {
 				List<Quanonia.FeatureTreasureHuntingChapterTreasureBox> list = _list;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				Quanonia.FeatureTreasureHuntingChapterTreasureBox value = Read(null, reader);
+				Quanonia.FeatureTreasureHuntingChapterTreasureBox value = Read((Quanonia.FeatureTreasureHuntingChapterTreasureBox)null, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				list.Add(value);
 			} while (reader.TryReadFieldHeader(field));

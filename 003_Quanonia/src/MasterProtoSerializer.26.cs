@@ -80,44 +80,44 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         // byte; an id of 300 follows as the two bytes 0xAC 0x02.
         if(instance.id != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // The value goes out as a plain varint with no zigzag step, so any negative number
             // takes ten bytes.
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.id, dest);
         }
         if(instance.type != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.type, dest);
         }
         if(instance.target_id != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.target_id, dest);
         }
         if(instance.message_text_id != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.message_text_id, dest);
         }
         if(instance.cond_type != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.cond_type, dest);
         }
         if(instance.cond1 != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.cond1, dest);
         }
         if(instance.cond2 != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.cond2, dest);
         }
         if(instance.cond3 != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.cond3, dest);
         }
         // null and "" are treated alike and neither is written, so both read back as whatever the
@@ -362,7 +362,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         
         if(instance.id != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.id, dest);
         }
         if (instance.text != null && instance.text != "") 
@@ -480,7 +480,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         
         if(instance.id != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.id, dest);
         }
         if (instance.title != null && instance.title != "") 
@@ -492,7 +492,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         // is a string, so values cannot move between the two types as they stand.
         if(instance.resource_id != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.resource_id, dest);
         }
         if (instance.open_date != null && instance.open_date != "") 
@@ -653,22 +653,22 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         
         if(instance.id != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.id, dest);
         }
         if(instance.invitation_id != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.invitation_id, dest);
         }
         if(instance.required_invitation_count != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.required_invitation_count, dest);
         }
         if(instance.reward_id != 0) 
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64((long)instance.reward_id, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

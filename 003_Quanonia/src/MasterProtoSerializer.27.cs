@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// pair must use the same field numbers and wire types, or data written by one side will be misread
 /// by the other.
 /// </summary>
-public sealed class MasterProtoSerializer : TypeModel {
+public sealed partial class MasterProtoSerializer : TypeModel {
     /// <summary>
     /// Writes fields in ascending field-number order. Zero numbers and null or empty strings
     /// produce no bytes, so a reader sees those fields as absent rather than as explicit zeros.
@@ -22,37 +22,37 @@ public sealed class MasterProtoSerializer : TypeModel {
         if (num != 0L) {
             // With id = 150, this emits header 0x08 (field 1 << 3 | varint 0), then the payload
             // 0x96 0x01.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         num = (long)a.seq_id;
         if (num != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         num = (long)a.type;
         if (num != 0L) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         num = (long)a.title_text_id;
         if (num != 0L) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         num = (long)a.disable_period;
         if (num != 0L) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         num = (long)a.interval;
         if (num != 0L) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         num = (long)a.duration;
         if (num != 0L) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         string text;
@@ -165,17 +165,17 @@ public sealed class MasterProtoSerializer : TypeModel {
         long num;
         num = (long)a.id;
         if (num != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         num = (long)a.login_num;
         if (num != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         num = (long)a.reward_id;
         if (num != 0L) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
@@ -242,7 +242,7 @@ public sealed class MasterProtoSerializer : TypeModel {
         long num;
         num = (long)a.id;
         if (num != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         string text;
@@ -312,7 +312,7 @@ public sealed class MasterProtoSerializer : TypeModel {
         long num;
         num = (long)a.id;
         if (num != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         string text;
@@ -323,17 +323,17 @@ public sealed class MasterProtoSerializer : TypeModel {
         }
         num = (long)a.item_id;
         if (num != 0L) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         num = (long)a.resource_id;
         if (num != 0L) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         num = (long)a.news_id;
         if (num != 0L) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt64(num, b);
         }
         text = a.term;

@@ -16,7 +16,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         // bytes 0xAC 0x02.
         if (id != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // A negative Int64 is encoded as a 64-bit two's-complement varint and always takes 10
             // bytes. A value of -1 therefore costs 11 bytes with its tag.
             ProtoBuf.ProtoWriter.WriteInt64(id, writer);
@@ -25,14 +25,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         var lotteryId = value.lottery_id;
         if (lotteryId != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(lotteryId, writer);
         }
         
         var type = value.type;
         if (type != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(type, writer);
         }
         
@@ -72,28 +72,28 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         var resourceId = value.resource_id;
         if (resourceId != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(resourceId, writer);
         }
         
         var rewardId = value.reward_id;
         if (rewardId != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(rewardId, writer);
         }
         
         var numWinners = value.num_winners;
         if (numWinners != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(numWinners, writer);
         }
         
         var lotteryNumWinners = value.lottery_num_winners;
         if (lotteryNumWinners != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(lotteryNumWinners, writer);
         }
         
@@ -102,7 +102,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             // Field 12 with the varint wire type gives tag (12 << 3) | 0 = 0x60, so
             // application_need_ticket = 1 is written as 0x60 0x01.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(applicationNeedTicket, writer);
         }
         
@@ -432,21 +432,21 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         var lotteryRewardId = value.lottery_reward_id;
         if (lotteryRewardId != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(lotteryRewardId, writer);
         }
         
         var targetId = value.target_id;
         if (targetId != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(targetId, writer);
         }
         
         var type = value.type;
         if (type != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(type, writer);
         }
         
@@ -460,7 +460,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         var bodyTextId = value.body_text_id;
         if (bodyTextId != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(bodyTextId, writer);
         }
         
@@ -662,7 +662,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         var id = value.id;
         if (id != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(id, writer);
         }
         
@@ -830,7 +830,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         var id = value.id;
         if (id != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(id, writer);
         }
         
@@ -874,14 +874,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         // bytes.
         if (personality != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(personality, writer);
         }
         
         var homeMemberPictureId = value.home_member_picture_id;
         if (homeMemberPictureId != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(homeMemberPictureId, writer);
         }
         
@@ -896,21 +896,21 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         var groupId = value.group_id;
         if (groupId != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(groupId, writer);
         }
         
         var order = value.order;
         if (order != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(order, writer);
         }
         
         var rewardId = value.reward_id;
         if (rewardId != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(rewardId, writer);
         }
         

@@ -27,7 +27,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             // Each element gets its own field header and length prefix, repeating field 1 once per
             // row. Rows come back in list order because readers append repeated entries as they
             // arrive.
-            foreach (global::Quanonia.ActiveSkill item in collection)
+            foreach (global::Quanonia.ActiveSkill item1 in collection)
             {
                 // The key is (field << 3) | 2 for a length-delimited value. For field 1 that is
                 // 10, a single byte.
@@ -35,10 +35,10 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                 // StartSubItem reserves a length prefix and returns a token for backpatching it.
                 // The token must go back to EndSubItem on the same writer before another sibling
                 // item starts, or the written lengths no longer match their contents.
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
+                SubItemToken token = ProtoWriter.StartSubItem(item1, b);
                 // This calls the overload for the element's own type, which writes the row's
                 // fields inside the length-delimited item opened above.
-                Write(item, b);
+                Write(item1, b);
                 // Closes the item and fixes its length prefix. Skipping this or reordering it
                 // corrupts everything written after it.
                 ProtoWriter.EndSubItem(token, b);

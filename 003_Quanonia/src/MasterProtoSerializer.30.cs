@@ -18,22 +18,22 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		// the same. For example, id = 300 is written as 0x08 0xAC 0x02, and a negative id takes a
 		// ten-byte varint.
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		tmp = instance.member_id;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		tmp = instance.type_id;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		tmp = instance.interval;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		string tmp2 = instance.body;
@@ -183,23 +183,23 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		long tmp;
 		tmp = instance.member_id;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		tmp = instance.count;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		tmp = instance.reward_id;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		// is_loop is a long and, like the other numbers, is written only when it is non-zero.
 		tmp = instance.is_loop;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -315,7 +315,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		long tmp;
 		tmp = instance.id;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		string tmp2 = instance.text;
@@ -419,22 +419,22 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		long tmp;
 		tmp = instance.id;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		tmp = instance.frame;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		tmp = instance.character1;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		tmp = instance.character2;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -546,7 +546,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		long tmp;
 		tmp = instance.mission_type;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		Quanonia.MissionTarget tmp2;
@@ -561,7 +561,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		tmp = instance.mission_value;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -628,32 +628,32 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		long tmp;
 		tmp = instance.red;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		tmp = instance.green;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		tmp = instance.blue;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		tmp = instance.yellow;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		tmp = instance.purple;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		tmp = instance.other;
 		if(tmp != default(long)) {
-			ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt64(tmp, dest);
 		}
 		List<long> tmp2;
@@ -664,7 +664,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 			// included, gets its own field-7 header. For [0, 5] the bytes are 0x38 0x00 0x38 0x05,
 			// where 0x38 is (7 << 3) | 0.
 			foreach(long tmps in list) {
-				ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmps, dest);
 			}
 		}

@@ -229,7 +229,7 @@ using System.Collections.Generic;
                 instance = new Quanonia.Multilingual();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
-              reader.AppendExtensionData((object)instance);
+              reader.AppendExtensionData(instance);
               break;
             }
         }
@@ -304,7 +304,7 @@ using System.Collections.Generic;
                     instance = new Quanonia.MultilingualList();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
-              reader.AppendExtensionData((object)instance);
+              reader.AppendExtensionData(instance);
               break;
           }
         }
@@ -375,7 +375,7 @@ using System.Collections.Generic;
                 instance = new Quanonia.NgWord();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
-              reader.AppendExtensionData((object)instance);
+              reader.AppendExtensionData(instance);
               break;
             }
         }
@@ -440,7 +440,7 @@ using System.Collections.Generic;
                     instance = new Quanonia.NgWordList();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
-              reader.AppendExtensionData((object)instance);
+              reader.AppendExtensionData(instance);
               break;
           }
         }
@@ -675,7 +675,7 @@ using System.Collections.Generic;
                 instance = new Quanonia.OfferWall();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
-              reader.AppendExtensionData((object)instance);
+              reader.AppendExtensionData(instance);
               break;
             }
         }
@@ -740,7 +740,7 @@ using System.Collections.Generic;
                     instance = new Quanonia.OfferWallList();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
               }
-              reader.AppendExtensionData((object)instance);
+              reader.AppendExtensionData(instance);
               break;
           }
         }

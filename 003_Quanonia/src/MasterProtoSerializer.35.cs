@@ -62,7 +62,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		// member as it was. Example: id 300 is written as header 0x08 followed by the varint bytes
 		// 0xAC 0x02.
 		if (tmp5 != (long)0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			// A negative long written as a plain varint always takes ten bytes after the header.
 			ProtoBuf.ProtoWriter.WriteInt64(tmp5, dest);
 		}
@@ -167,31 +167,31 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		// non-zero.
 		long tmp12 = instance.id;
 		if (tmp12 != (long)0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(tmp12, dest);
 		}
 		else {}
 		long tmp19 = instance.relationship_id;
 		if (tmp19 != (long)0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(tmp19, dest);
 		}
 		else {}
 		long tmp23 = instance.seq_id;
 		if (tmp23 != (long)0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(tmp23, dest);
 		}
 		else {}
 		long tmp27 = instance.dearlevel;
 		if (tmp27 != (long)0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(tmp27, dest);
 		}
 		else {}
 		long tmp31 = instance.player_title_val;
 		if (tmp31 != (long)0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(tmp31, dest);
 		}
 		else {}
@@ -223,13 +223,13 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		else {}
 		long tmp51 = instance.dearpoint_up_val;
 		if (tmp51 != (long)0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(tmp51, dest);
 		}
 		else {}
 		long tmp55 = instance.exp_up_val;
 		if (tmp55 != (long)0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(tmp55, dest);
 		}
 		else {}
@@ -468,7 +468,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		// that was never set.
 		long tmp74 = instance.version;
 		if (tmp74 != (long)0) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(tmp74, dest);
 		}
 		else {}

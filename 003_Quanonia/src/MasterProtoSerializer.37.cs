@@ -16,7 +16,7 @@ public sealed partial class MasterProtoSerializer : TypeModel {
         long val1 = obj.id;
         // Varint size grows with magnitude. For example, 100 takes one byte and 300 takes two,
         // while any negative long takes ten.
-        if (val1 != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt64(val1, dest); }
+        if (val1 != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(val1, dest); }
         string val2 = obj.name;
         // A null name and an empty name produce identical output.
         if (val2 != null && val2 != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val2, dest); }
@@ -27,15 +27,15 @@ public sealed partial class MasterProtoSerializer : TypeModel {
         double val4 = obj.y;
         if (val4 != 0d) { ProtoWriter.WriteFieldHeader(4, WireType.Fixed64, dest); ProtoWriter.WriteDouble(val4, dest); }
         long val5 = obj.chapter_id;
-        if (val5 != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt64(val5, dest); }
+        if (val5 != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt64(val5, dest); }
         long val6 = obj.unlock_stage_group_id;
-        if (val6 != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest); ProtoWriter.WriteInt64(val6, dest); }
+        if (val6 != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteInt64(val6, dest); }
         long val7 = obj.exp;
-        if (val7 != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest); ProtoWriter.WriteInt64(val7, dest); }
+        if (val7 != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteInt64(val7, dest); }
         long val8 = obj.card_exp;
-        if (val8 != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest); ProtoWriter.WriteInt64(val8, dest); }
+        if (val8 != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest); ProtoWriter.WriteInt64(val8, dest); }
         long val9 = obj.clear_reward_id;
-        if (val9 != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest); ProtoWriter.WriteInt64(val9, dest); }
+        if (val9 != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest); ProtoWriter.WriteInt64(val9, dest); }
         // Dates are passed through as plain strings with no parsing or format check, and an empty
         // string is dropped like null.
         string val10 = obj.open_date;
@@ -258,7 +258,7 @@ public sealed partial class MasterProtoSerializer : TypeModel {
         // without knowing its content.
         if (val1 != null && val1 != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(val1, dest); }
         long val2 = obj.version;
-        if (val2 != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt64(val2, dest); }
+        if (val2 != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt64(val2, dest); }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Revision Read(Revision obj, ProtoReader source) {
@@ -342,23 +342,23 @@ public sealed partial class MasterProtoSerializer : TypeModel {
     private static void Write(Reward obj, ProtoWriter dest) {
         if (obj.GetType() != typeof(Reward)) TypeModel.ThrowUnexpectedSubtype(typeof(Reward), obj.GetType());
         long val1 = obj.id;
-        if (val1 != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt64(val1, dest); }
+        if (val1 != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(val1, dest); }
         long val2 = obj.seq_id;
-        if (val2 != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt64(val2, dest); }
+        if (val2 != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt64(val2, dest); }
         long val3 = obj.name_text_id;
-        if (val3 != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt64(val3, dest); }
+        if (val3 != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt64(val3, dest); }
         long val4 = obj.type;
-        if (val4 != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt64(val4, dest); }
+        if (val4 != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt64(val4, dest); }
         long val5 = obj.reward_id;
-        if (val5 != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt64(val5, dest); }
+        if (val5 != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt64(val5, dest); }
         long val6 = obj.vip;
-        if (val6 != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest); ProtoWriter.WriteInt64(val6, dest); }
+        if (val6 != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteInt64(val6, dest); }
         long val7 = obj.quantity;
-        if (val7 != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest); ProtoWriter.WriteInt64(val7, dest); }
+        if (val7 != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteInt64(val7, dest); }
         long val8 = obj.weight;
-        if (val8 != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest); ProtoWriter.WriteInt64(val8, dest); }
+        if (val8 != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest); ProtoWriter.WriteInt64(val8, dest); }
         long val9 = obj.reward_card_property_id;
-        if (val9 != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest); ProtoWriter.WriteInt64(val9, dest); }
+        if (val9 != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest); ProtoWriter.WriteInt64(val9, dest); }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
@@ -439,25 +439,25 @@ public sealed partial class MasterProtoSerializer : TypeModel {
     private static void Write(RewardCardProperty obj, ProtoWriter dest) {
         if (obj.GetType() != typeof(RewardCardProperty)) TypeModel.ThrowUnexpectedSubtype(typeof(RewardCardProperty), obj.GetType());
         long val1 = obj.id;
-        if (val1 != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt64(val1, dest); }
+        if (val1 != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(val1, dest); }
         long val2 = obj.card_level;
-        if (val2 != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt64(val2, dest); }
+        if (val2 != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt64(val2, dest); }
         long val3 = obj.card_skill_level;
-        if (val3 != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt64(val3, dest); }
+        if (val3 != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt64(val3, dest); }
         long val4 = obj.property_id;
-        if (val4 != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt64(val4, dest); }
+        if (val4 != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt64(val4, dest); }
         long val5 = obj.limitbreak_rank;
-        if (val5 != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt64(val5, dest); }
+        if (val5 != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt64(val5, dest); }
         long val6 = obj.interlude_voice1;
-        if (val6 != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest); ProtoWriter.WriteInt64(val6, dest); }
+        if (val6 != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteInt64(val6, dest); }
         long val7 = obj.interlude_voice2;
-        if (val7 != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest); ProtoWriter.WriteInt64(val7, dest); }
+        if (val7 != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteInt64(val7, dest); }
         long val8 = obj.interlude_voice3;
-        if (val8 != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest); ProtoWriter.WriteInt64(val8, dest); }
+        if (val8 != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest); ProtoWriter.WriteInt64(val8, dest); }
         long val9 = obj.interlude_voice4;
-        if (val9 != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest); ProtoWriter.WriteInt64(val9, dest); }
+        if (val9 != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest); ProtoWriter.WriteInt64(val9, dest); }
         long val10 = obj.interlude_voice5;
-        if (val10 != 0) { ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest); ProtoWriter.WriteInt64(val10, dest); }
+        if (val10 != 0) { ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest); ProtoWriter.WriteInt64(val10, dest); }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>

@@ -153,7 +153,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             {
                 // Field numbers must match the case labels in the matching Read and must not
                 // change once data exists, or stored bytes land in the wrong members.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Varint length grows with the value: 300 takes 2 bytes, while any negative value
                 // takes 10, because the long is encoded as its 64-bit two's complement.
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
@@ -163,7 +163,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.season_id;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -171,7 +171,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.type;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -179,7 +179,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.upper;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -187,7 +187,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.lower;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -205,7 +205,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.reward_id;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -330,7 +330,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             // and varint, plus any extension data.
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -338,7 +338,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.sort_id;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -356,7 +356,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.type;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -364,7 +364,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.category;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -372,7 +372,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.pay;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -380,7 +380,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.group_id;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -388,7 +388,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.group_seq;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -396,7 +396,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.name_text_id;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -404,7 +404,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.description_text_id;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -412,7 +412,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.detail_img_id;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -420,7 +420,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.detail_text_id;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -428,7 +428,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.img_id;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -436,7 +436,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.reward_id;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -444,7 +444,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.price;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -452,7 +452,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.stock;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -460,7 +460,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.restock_type;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -468,7 +468,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.restock_interval;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -484,7 +484,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.is_limit;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }
@@ -508,7 +508,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             var s_val = obj.open_week;
             if (s_val != 0L)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(s_val, writer);
             }
         }

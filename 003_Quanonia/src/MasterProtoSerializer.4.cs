@@ -8,7 +8,7 @@ using System.Collections.Generic;
 /// The numbers are the wire contract with the data producer. Renumbering, reordering or inserting a
 /// case in the middle makes existing bundles decode into the wrong tables or fail.
 /// </summary>
-public sealed class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Pass null to build a fresh Quanonia.All. Pass an existing one and incoming records are added
   /// after whatever its lists already hold, so reading twice into the same object duplicates rows.

@@ -395,7 +395,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 			// Zero is not written. On read the field is then absent and keeps whatever the
 			// constructor set, so zero only comes back as zero when that is the default.
 			if(valueOfId != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				// Varint size grows with magnitude: 300 takes 2 bytes. Any negative value, such as
 				// -1, takes 10 bytes because it is encoded as a 64-bit two's complement number.
 				ProtoWriter.WriteInt64(valueOfId, dest);
@@ -404,21 +404,21 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 		{
 			long valueOfStage_type = value.stage_type;
 			if(valueOfStage_type != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(valueOfStage_type, dest);
 			}
 		}
 		{
 			long valueOfStage_id = value.stage_id;
 			if(valueOfStage_id != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(valueOfStage_id, dest);
 			}
 		}
 		{
 			long valueOfType = value.type;
 			if(valueOfType != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(valueOfType, dest);
 			}
 		}
@@ -656,70 +656,70 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 		{
 			long valueOfTerm = value.term;
 			if(valueOfTerm != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(valueOfTerm, dest);
 			}
 		}
 		{
 			long valueOfTime = value.time;
 			if(valueOfTime != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(valueOfTime, dest);
 			}
 		}
 		{
 			long valueOfType = value.type;
 			if(valueOfType != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(valueOfType, dest);
 			}
 		}
 		{
 			long valueOfTerm_param1 = value.term_param1;
 			if(valueOfTerm_param1 != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(valueOfTerm_param1, dest);
 			}
 		}
 		{
 			long valueOfTerm_param2 = value.term_param2;
 			if(valueOfTerm_param2 != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(valueOfTerm_param2, dest);
 			}
 		}
 		{
 			long valueOfTerm_param3 = value.term_param3;
 			if(valueOfTerm_param3 != 0) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(valueOfTerm_param3, dest);
 			}
 		}
 		{
 			long valueOfTerm_param4 = value.term_param4;
 			if(valueOfTerm_param4 != 0) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(valueOfTerm_param4, dest);
 			}
 		}
 		{
 			long valueOfTerm_param5 = value.term_param5;
 			if(valueOfTerm_param5 != 0) {
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(valueOfTerm_param5, dest);
 			}
 		}
 		{
 			long valueOfTerm_param6 = value.term_param6;
 			if(valueOfTerm_param6 != 0) {
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(valueOfTerm_param6, dest);
 			}
 		}
 		{
 			long valueOfTerm_param7 = value.term_param7;
 			if(valueOfTerm_param7 != 0) {
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(valueOfTerm_param7, dest);
 			}
 		}

@@ -86,97 +86,97 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long num = item.id;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num, dest);
 		}
 		long num2 = item.story_type;
 		if (num2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num2, dest);
 		}
 		long num3 = item.chapter_text_id;
 		if (num3 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num3, dest);
 		}
 		long num4 = item.title_text_id;
 		if (num4 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num4, dest);
 		}
 		long num5 = item.media_type;
 		if (num5 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num5, dest);
 		}
 		long num6 = item.feature_id;
 		if (num6 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num6, dest);
 		}
 		long num7 = item.target_id;
 		if (num7 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num7, dest);
 		}
 		long num8 = item.sort_id;
 		if (num8 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num8, dest);
 		}
 		long num9 = item.prev_id;
 		if (num9 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num9, dest);
 		}
 		long num10 = item.card_lv;
 		if (num10 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num10, dest);
 		}
 		long num11 = item.awakening_type;
 		if (num11 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num11, dest);
 		}
 		long num12 = item.limitbreak_rank;
 		if (num12 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num12, dest);
 		}
 		long num13 = item.dear_point;
 		if (num13 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num13, dest);
 		}
 		long num14 = item.media_id;
 		if (num14 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num14, dest);
 		}
 		long num15 = item.has_choice;
 		if (num15 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num15, dest);
 		}
 		long num16 = item.name_rank;
 		if (num16 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num16, dest);
 		}
 		// Both null and "" are skipped. After a round trip, an empty date comes back as whatever a
@@ -501,7 +501,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long num = item.id;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num, dest);
 		}
 		string value = item.name;
@@ -513,13 +513,13 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long num2 = item.member_cnt;
 		if (num2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num2, dest);
 		}
 		long num3 = item.card_id;
 		if (num3 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num3, dest);
 		}
 		long num4 = item.member1;
@@ -527,121 +527,121 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		{
 			// member1 through member20 occupy fields 5 to 24. Only fields 5 to 15 fit a one-byte
 			// tag.
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num4, dest);
 		}
 		long num5 = item.member2;
 		if (num5 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num5, dest);
 		}
 		long num6 = item.member3;
 		if (num6 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num6, dest);
 		}
 		long num7 = item.member4;
 		if (num7 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num7, dest);
 		}
 		long num8 = item.member5;
 		if (num8 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num8, dest);
 		}
 		long num9 = item.member6;
 		if (num9 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num9, dest);
 		}
 		long num10 = item.member7;
 		if (num10 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num10, dest);
 		}
 		long num11 = item.member8;
 		if (num11 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num11, dest);
 		}
 		long num12 = item.member9;
 		if (num12 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num12, dest);
 		}
 		long num13 = item.member10;
 		if (num13 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num13, dest);
 		}
 		long num14 = item.member11;
 		if (num14 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num14, dest);
 		}
 		long num15 = item.member12;
 		if (num15 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num15, dest);
 		}
 		long num16 = item.member13;
 		if (num16 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num16, dest);
 		}
 		long num17 = item.member14;
 		if (num17 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num17, dest);
 		}
 		long num18 = item.member15;
 		if (num18 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num18, dest);
 		}
 		long num19 = item.member16;
 		if (num19 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num19, dest);
 		}
 		long num20 = item.member17;
 		if (num20 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num20, dest);
 		}
 		long num21 = item.member18;
 		if (num21 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num21, dest);
 		}
 		long num22 = item.member19;
 		if (num22 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num22, dest);
 		}
 		long num23 = item.member20;
 		if (num23 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num23, dest);
 		}
 		string value2 = item.open_date;

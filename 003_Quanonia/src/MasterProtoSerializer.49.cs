@@ -229,7 +229,7 @@ public sealed partial class MasterProtoSerializer : TypeModel {
 	/// <summary>
 	/// Returns -1 for any type not present in knownTypes.
 	/// </summary>
-	protected int GetKeyImpl(Type type){
+	protected override int GetKeyImpl(Type type){
 		int key;
 		if(knownTypes.TryGetValue(type, out key)) {
 			return key;

@@ -43,7 +43,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							// Passing null makes the item reader create a fresh object for every
 							// entry rather than merging into one.
-							Quanonia.AppointmentSurprise item = Read(null, source);
+							Quanonia.AppointmentSurprise item = Read((Quanonia.AppointmentSurprise)null, source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -305,7 +305,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
 						{
 							List<Quanonia.AwakeningReceipe> target = list;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-							Quanonia.AwakeningReceipe item = Read(null, source);
+							Quanonia.AwakeningReceipe item = Read((Quanonia.AwakeningReceipe)null, source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -678,7 +678,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
 						{
 							List<Quanonia.Banner> target = list;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-							Quanonia.Banner item = Read(null, source);
+							Quanonia.Banner item = Read((Quanonia.Banner)null, source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -846,7 +846,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
 						{
 							List<Quanonia.BbsTerm> target = list;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-							Quanonia.BbsTerm item = Read(null, source);
+							Quanonia.BbsTerm item = Read((Quanonia.BbsTerm)null, source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}

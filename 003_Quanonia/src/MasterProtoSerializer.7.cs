@@ -87,7 +87,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 		// Zero is never written; on read an absent field leaves the member untouched, so 0 on a
 		// fresh object comes back as 0.
 		if (obj.id!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// Int64 goes out as a plain varint: 300 takes the bytes 0xAC 0x02 after header 0x08,
 			// while any negative value takes 10 bytes.
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.id, writer);
@@ -197,27 +197,27 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 		// breaks data already written.
 		if (obj.GetType() != typeof(Quanonia.BirthFestival)) { ThrowUnexpectedSubtype(typeof(Quanonia.BirthFestival), obj.GetType()); }
 		if (obj.id!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.id, writer);
 		}
 		if (obj.member_id!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.member_id, writer);
 		}
 		if (obj.seq_id!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.seq_id, writer);
 		}
 		if (obj.gacha_id!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.gacha_id, writer);
 		}
 		if (obj.eve_reward_id!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.eve_reward_id, writer);
 		}
 		if (obj.reward_id!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.reward_id, writer);
 		}
 		// The date members are strings copied as they are; no parsing or format check happens
@@ -360,11 +360,11 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 		// are carried through.
 		if (obj.GetType() != typeof(Quanonia.BirthPlayer)) { ThrowUnexpectedSubtype(typeof(Quanonia.BirthPlayer), obj.GetType()); }
 		if (obj.id!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.id, writer);
 		}
 		if (obj.reward_id!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.reward_id, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -462,79 +462,79 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 		// zero.
 		if (obj.GetType() != typeof(Quanonia.Boost)) { ThrowUnexpectedSubtype(typeof(Quanonia.Boost), obj.GetType()); }
 		if (obj.id!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.id, writer);
 		}
 		if (obj.feature_id!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.feature_id, writer);
 		}
 		if (obj.card_id!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.card_id, writer);
 		}
 		if (obj.value!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.value, writer);
 		}
 		// The numbered members are separate fields, each with its own field number, not a repeated
 		// list.
 		if (obj.lb1!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.lb1, writer);
 		}
 		if (obj.lb2!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.lb2, writer);
 		}
 		if (obj.lb3!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.lb3, writer);
 		}
 		if (obj.lb4!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.lb4, writer);
 		}
 		if (obj.tokimeki!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.tokimeki, writer);
 		}
 		if (obj.kirameki!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.kirameki, writer);
 		}
 		if (obj.unit!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.unit, writer);
 		}
 		if (obj.leader!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.leader, writer);
 		}
 		if (obj.r1!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.r1, writer);
 		}
 		if (obj.r2!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.r2, writer);
 		}
 		if (obj.r3!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.r3, writer);
 		}
 		// From field 16 up the header no longer fits one byte: (16 << 3) | 0 = 128 is written as
 		// 0x80 0x01.
 		if (obj.r4!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.r4, writer);
 		}
 		if (obj.r5!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.r5, writer);
 		}
 		if (obj.reward_card!=default(long)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(obj.reward_card, writer);
 		}
 		// Extension data goes after field 18, so unknown fields always follow the known ones in

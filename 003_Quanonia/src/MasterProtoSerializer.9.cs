@@ -88,7 +88,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		// comes back as whatever a new instance starts with.
 		if (id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// WriteInt64 uses a plain varint. For example, id 300 gives header 0x08 and then 0xAC
 			// 0x02. A negative value always takes ten bytes.
 			global::ProtoBuf.ProtoWriter.WriteInt64(id, b);
@@ -99,7 +99,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long campaign_id = a.campaign_id;
 		if (campaign_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(campaign_id, b);
 		}
 		else
@@ -108,7 +108,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long reward_type = a.reward_type;
 		if (reward_type != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(reward_type, b);
 		}
 		else
@@ -117,7 +117,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long target_id = a.target_id;
 		if (target_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(target_id, b);
 		}
 		else
@@ -289,7 +289,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long id = a.id;
 		if (id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(id, b);
 		}
 		else
@@ -298,7 +298,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long member_id = a.member_id;
 		if (member_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(member_id, b);
 		}
 		else
@@ -307,7 +307,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long costume_id = a.costume_id;
 		if (costume_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(costume_id, b);
 		}
 		else
@@ -316,7 +316,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long name_prefix_text_id = a.name_prefix_text_id;
 		if (name_prefix_text_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(name_prefix_text_id, b);
 		}
 		else
@@ -325,7 +325,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long alter_member_name_text_id = a.alter_member_name_text_id;
 		if (alter_member_name_text_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(alter_member_name_text_id, b);
 		}
 		else
@@ -334,7 +334,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long rarity = a.rarity;
 		if (rarity != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(rarity, b);
 		}
 		else
@@ -343,7 +343,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long type = a.type;
 		if (type != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(type, b);
 		}
 		else
@@ -352,7 +352,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long value = a.value;
 		if (value != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(value, b);
 		}
 		else
@@ -361,7 +361,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long feature_id = a.feature_id;
 		if (feature_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(feature_id, b);
 		}
 		else
@@ -370,7 +370,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long card_premium_id = a.card_premium_id;
 		if (card_premium_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(card_premium_id, b);
 		}
 		else
@@ -379,7 +379,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long picture_release_id = a.picture_release_id;
 		if (picture_release_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(picture_release_id, b);
 		}
 		else
@@ -398,7 +398,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long level_growth_id = a.level_growth_id;
 		if (level_growth_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(level_growth_id, b);
 		}
 		else
@@ -407,7 +407,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long kirameki_awakening_receipe_id = a.kirameki_awakening_receipe_id;
 		if (kirameki_awakening_receipe_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(kirameki_awakening_receipe_id, b);
 		}
 		else
@@ -416,7 +416,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long tokimeki_awakening_receipe_id = a.tokimeki_awakening_receipe_id;
 		if (tokimeki_awakening_receipe_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(tokimeki_awakening_receipe_id, b);
 		}
 		else
@@ -426,7 +426,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		if (reawakening_receipe_id != 0)
 		{
 			// From field 16 on, the tag needs two bytes: (16 << 3) | 0 = 128 encodes as 0x80 0x01.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(reawakening_receipe_id, b);
 		}
 		else
@@ -435,7 +435,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long is_limitbreak_material = a.is_limitbreak_material;
 		if (is_limitbreak_material != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(is_limitbreak_material, b);
 		}
 		else
@@ -444,7 +444,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long is_special_limitbreak_material = a.is_special_limitbreak_material;
 		if (is_special_limitbreak_material != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(is_special_limitbreak_material, b);
 		}
 		else
@@ -453,7 +453,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long exp = a.exp;
 		if (exp != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(exp, b);
 		}
 		else
@@ -462,7 +462,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long leaf = a.leaf;
 		if (leaf != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(leaf, b);
 		}
 		else
@@ -471,7 +471,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long fragment = a.fragment;
 		if (fragment != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(fragment, b);
 		}
 		else
@@ -480,7 +480,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long interlude_voice_group_id = a.interlude_voice_group_id;
 		if (interlude_voice_group_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(interlude_voice_group_id, b);
 		}
 		else
@@ -532,7 +532,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long learn_reward_group_id = a.learn_reward_group_id;
 		if (learn_reward_group_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(learn_reward_group_id, b);
 		}
 		else
@@ -541,7 +541,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long growth_reward_group_id = a.growth_reward_group_id;
 		if (growth_reward_group_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(growth_reward_group_id, b);
 		}
 		else
@@ -556,7 +556,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long bgm = a.bgm;
 		if (bgm != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(bgm, b);
 		}
 		else
@@ -574,7 +574,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long exchange_initial_price = a.exchange_initial_price;
 		if (exchange_initial_price != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(exchange_initial_price, b);
 		}
 		else
@@ -583,7 +583,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long exchange_additional_price = a.exchange_additional_price;
 		if (exchange_additional_price != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(exchange_additional_price, b);
 		}
 		else
@@ -807,7 +807,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long id = a.id;
 		if (id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(id, b);
 		}
 		else
@@ -816,7 +816,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long card_id = a.card_id;
 		if (card_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(card_id, b);
 		}
 		else
@@ -825,7 +825,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long type = a.type;
 		if (type != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(type, b);
 		}
 		else
@@ -834,7 +834,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		long target_id = a.target_id;
 		if (target_id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(target_id, b);
 		}
 		else

@@ -1,5 +1,3 @@
-namespace Quanonia
-{
 	public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -21,7 +19,7 @@ namespace Quanonia
 			{
 				// A header is (tag << 3) | wire type, so tag 1 as a varint is the single byte
 				// 0x08.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -40,7 +38,7 @@ namespace Quanonia
 			var value = obj.thumbnail_resource_id;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -48,7 +46,7 @@ namespace Quanonia
 			var value = obj.is_default;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -145,7 +143,7 @@ namespace Quanonia
 			var value = obj.id;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -153,7 +151,7 @@ namespace Quanonia
 			var value = obj.collection_layout_id;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -161,7 +159,7 @@ namespace Quanonia
 			var value = obj.seq_id;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -171,7 +169,7 @@ namespace Quanonia
 			// since the value is sign-extended to 64 bits.
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -179,7 +177,7 @@ namespace Quanonia
 			var value = obj.coordinate_y;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -187,7 +185,7 @@ namespace Quanonia
 			var value = obj.size;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -297,7 +295,7 @@ namespace Quanonia
 					var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 					// A null item throws here through the GetType check, after its header was
 					// already written.
-					global::Quanonia.MasterProtoSerializer.Write(item, writer);
+					global::MasterProtoSerializer.Write(item, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -342,7 +340,7 @@ namespace Quanonia
 							var tmp = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							// default(...) is null, so every element is a fresh object rather than
 							// a merge into an earlier one.
-							var newItem = global::Quanonia.MasterProtoSerializer.Read(default(global::Quanonia.CollectionLayoutDetail), reader);
+							var newItem = global::MasterProtoSerializer.Read(default(global::Quanonia.CollectionLayoutDetail), reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(tmp, reader);
 							cntList1.Add(newItem);
 						}
@@ -379,7 +377,7 @@ namespace Quanonia
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 					var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-					global::Quanonia.MasterProtoSerializer.Write(item, writer);
+					global::MasterProtoSerializer.Write(item, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -419,7 +417,7 @@ namespace Quanonia
 						{
 							var cntList1 = list;
 							var tmp = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-							var newItem = global::Quanonia.MasterProtoSerializer.Read(default(global::Quanonia.CollectionLayout), reader);
+							var newItem = global::MasterProtoSerializer.Read(default(global::Quanonia.CollectionLayout), reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(tmp, reader);
 							cntList1.Add(newItem);
 						}
@@ -449,7 +447,7 @@ namespace Quanonia
 			var value = obj.id;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -457,7 +455,7 @@ namespace Quanonia
 			var value = obj.category;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -467,7 +465,7 @@ namespace Quanonia
 			// still survives the round trip.
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -475,7 +473,7 @@ namespace Quanonia
 			var value = obj.end_value;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -483,7 +481,7 @@ namespace Quanonia
 			var value = obj.step_value;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -492,7 +490,7 @@ namespace Quanonia
 			var value = obj.is_key_reward;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -500,7 +498,7 @@ namespace Quanonia
 			var value = obj.challenge_id;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -508,7 +506,7 @@ namespace Quanonia
 			var value = obj.reward_id;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -627,7 +625,7 @@ namespace Quanonia
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 					var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-					global::Quanonia.MasterProtoSerializer.Write(item, writer);
+					global::MasterProtoSerializer.Write(item, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -666,7 +664,7 @@ namespace Quanonia
 						{
 							var cntList1 = list;
 							var tmp = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-							var newItem = global::Quanonia.MasterProtoSerializer.Read(default(global::Quanonia.CollectionReward), reader);
+							var newItem = global::MasterProtoSerializer.Read(default(global::Quanonia.CollectionReward), reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(tmp, reader);
 							cntList1.Add(newItem);
 						}
@@ -696,7 +694,7 @@ namespace Quanonia
 			var value = obj.id;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -713,7 +711,7 @@ namespace Quanonia
 			var value = obj.is_default;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -793,7 +791,7 @@ namespace Quanonia
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 					var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-					global::Quanonia.MasterProtoSerializer.Write(item, writer);
+					global::MasterProtoSerializer.Write(item, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -829,7 +827,7 @@ namespace Quanonia
 						{
 							var cntList1 = list;
 							var tmp = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-							var newItem = global::Quanonia.MasterProtoSerializer.Read(default(global::Quanonia.CollectionTheme), reader);
+							var newItem = global::MasterProtoSerializer.Read(default(global::Quanonia.CollectionTheme), reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(tmp, reader);
 							cntList1.Add(newItem);
 						}
@@ -860,7 +858,7 @@ namespace Quanonia
 			var value = obj.id;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -876,7 +874,7 @@ namespace Quanonia
 			var value = obj.thumbnail_resource_id;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -885,7 +883,7 @@ namespace Quanonia
 			var value = obj.effect_id;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -893,7 +891,7 @@ namespace Quanonia
 			var value = obj.is_default;
 			if (value != default(long))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value, writer);
 			}
 		}
@@ -902,4 +900,3 @@ namespace Quanonia
 		}
 		
 	}
-}

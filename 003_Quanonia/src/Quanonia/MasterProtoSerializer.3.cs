@@ -1,5 +1,3 @@
-namespace Quanonia
-{
 	public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 
@@ -83,7 +81,7 @@ namespace Quanonia
 			// byte, but any negative value takes 10 bytes.
 			if((num = value.id) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			string str;
@@ -107,7 +105,7 @@ namespace Quanonia
 			}
 			if((num = value.order) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((str = value.link) != null)
@@ -305,7 +303,7 @@ namespace Quanonia
 			long num;
 			if((num = value.id) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			string str;
@@ -319,7 +317,7 @@ namespace Quanonia
 			}
 			if((num = value.level) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((str = value.org_scene) != null)
@@ -342,7 +340,7 @@ namespace Quanonia
 			// either type changes the wire format that existing data relies on.
 			if((num = value.version) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -522,47 +520,47 @@ namespace Quanonia
 			long num;
 			if((num = value.id) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((num = value.type) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((num = value.priority) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((num = value.name_text_id) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((num = value.description_text_id) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((num = value.lineup_id) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((num = value.limit_count) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((num = value.limit_count_ex) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((num = value.limit_over) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			string str;
@@ -578,12 +576,12 @@ namespace Quanonia
 			}
 			if((num = value.step_mode) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((num = value.step_repeat) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((str = value.step_reset_time) != null)
@@ -596,12 +594,12 @@ namespace Quanonia
 			}
 			if((num = value.gacha_option_id) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((num = value.group_weight_type) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			// From field 16 on, each header takes two bytes. The header is (field << 3) |
@@ -609,12 +607,12 @@ namespace Quanonia
 			// second varint byte.
 			if((num = value.ticket_id) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((num = value.gacha_bonus_choice_id) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((str = value.promotion) != null)
@@ -643,17 +641,17 @@ namespace Quanonia
 			}
 			if((num = value.resource_id) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((num = value.banner_num) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((num = value.disable_period) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((str = value.open_date) != null)
@@ -674,7 +672,7 @@ namespace Quanonia
 			}
 			if((num = value.open_week) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			if((str = value.open_time) != null)
@@ -711,7 +709,7 @@ namespace Quanonia
 			}
 			if((num = value.gacha_reward_type) != (long)0)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 			}
 			// Extension data is appended last, after field 31, so unknown fields are preserved for
@@ -719,4 +717,3 @@ namespace Quanonia
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 		}
 	}
-}

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf.Meta;
 using ProtoBuf;
 
-namespace Quanonia
-{
   public sealed partial class MasterProtoSerializer: ProtoBuf.Meta.TypeModel
   {
     /// <summary>
@@ -822,4 +820,3 @@ namespace Quanonia
     }
   }
   
-}

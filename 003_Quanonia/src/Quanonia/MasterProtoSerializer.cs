@@ -1,6 +1,5 @@
 using System;
 
-namespace Quanonia{
 	public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeModel{
 		/// <summary>
 		/// Reads a CardVoiceMapList. Field 1 is a repeated, length-delimited CardVoiceMap. The
@@ -915,4 +914,3 @@ namespace Quanonia{
 			return value;
 		}
 	}
-}

@@ -10,7 +10,6 @@
 
 #pragma warning disable 1591
 
-namespace ProtoBuf.Meta {
     
     
     /// <summary>
@@ -160,7 +159,7 @@ namespace ProtoBuf.Meta {
                     do {
                         global::Quanonia.EpFeverRating newItem;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        newItem = MasterProtoSerializer.Read(null, reader);
+                        newItem = MasterProtoSerializer.Read((global::Quanonia.EpFeverRating)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(newItem);
                     }
@@ -895,6 +894,5 @@ namespace ProtoBuf.Meta {
             return obj;
         }
     }
-}
 
 #pragma warning restore 1591
