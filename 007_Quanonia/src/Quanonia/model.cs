@@ -4,8 +4,6 @@ namespace Quanonia
     using global::System.Text;
     using global::System.Collections.Generic;
     using global::ProtoBuf;
-    using user = global::user.proto.user;
-    using common = global::common.proto.common;
     
     #region Messages
     [global::ProtoBuf.ProtoContract(Name = @"RetryableQuest")]
