@@ -17,7 +17,7 @@ namespace Quanonia
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     
     private long _id = default(long);
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long id
     {
@@ -25,7 +25,7 @@ namespace Quanonia
       set { _id = value; }
     }
     private long _card_id = default(long);
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"card_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"card_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long card_id
     {
@@ -33,7 +33,7 @@ namespace Quanonia
       set { _card_id = value; }
     }
     private long _rarity = default(long);
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rarity", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rarity", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long rarity
     {
@@ -41,7 +41,7 @@ namespace Quanonia
       set { _rarity = value; }
     }
     private long _weight = default(long);
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"weight", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"weight", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long weight
     {
@@ -49,7 +49,7 @@ namespace Quanonia
       set { _weight = value; }
     }
     private long _picture_release_id = default(long);
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"picture_release_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"picture_release_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long picture_release_id
     {
@@ -57,7 +57,7 @@ namespace Quanonia
       set { _picture_release_id = value; }
     }
     private long _level_growth_id = default(long);
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"level_growth_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"level_growth_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long level_growth_id
     {
@@ -73,7 +73,7 @@ namespace Quanonia
       set { _score_attribute_lot_weight = value; }
     }
     private long _active_skill_weight_id = default(long);
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"active_skill_weight_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"active_skill_weight_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long active_skill_weight_id
     {
@@ -81,7 +81,7 @@ namespace Quanonia
       set { _active_skill_weight_id = value; }
     }
     private long _passive_skill_weight_id = default(long);
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"passive_skill_weight_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"passive_skill_weight_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long passive_skill_weight_id
     {
@@ -89,7 +89,7 @@ namespace Quanonia
       set { _passive_skill_weight_id = value; }
     }
     private long _passive_skill_growth_id_no1 = default(long);
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"passive_skill_growth_id_no1", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"passive_skill_growth_id_no1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long passive_skill_growth_id_no1
     {
@@ -97,7 +97,7 @@ namespace Quanonia
       set { _passive_skill_growth_id_no1 = value; }
     }
     private long _passive_skill_growth_id_no2 = default(long);
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"passive_skill_growth_id_no2", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"passive_skill_growth_id_no2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long passive_skill_growth_id_no2
     {
@@ -105,7 +105,7 @@ namespace Quanonia
       set { _passive_skill_growth_id_no2 = value; }
     }
     private long _min_score_range_lower = default(long);
-    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"min_score_range_lower", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"min_score_range_lower", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long min_score_range_lower
     {
@@ -113,7 +113,7 @@ namespace Quanonia
       set { _min_score_range_lower = value; }
     }
     private long _min_score_range_upper = default(long);
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"min_score_range_upper", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"min_score_range_upper", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long min_score_range_upper
     {
@@ -121,7 +121,7 @@ namespace Quanonia
       set { _min_score_range_upper = value; }
     }
     private long _max_score_range_lower = default(long);
-    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"max_score_range_lower", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"max_score_range_lower", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long max_score_range_lower
     {
@@ -129,7 +129,7 @@ namespace Quanonia
       set { _max_score_range_lower = value; }
     }
     private long _max_score_range_upper = default(long);
-    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"max_score_range_upper", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"max_score_range_upper", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long max_score_range_upper
     {
@@ -137,7 +137,7 @@ namespace Quanonia
       set { _max_score_range_upper = value; }
     }
     private double _score_coefficient = default(double);
-    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"score_coefficient", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"score_coefficient", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(double))]
     public double score_coefficient
     {
@@ -161,7 +161,7 @@ namespace Quanonia
       set { _picture_count_lot_weight = value; }
     }
     private long _picture_add_price = default(long);
-    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"picture_add_price", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"picture_add_price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long picture_add_price
     {
@@ -185,7 +185,7 @@ namespace Quanonia
       set { _voice_count_lot_weight = value; }
     }
     private long _voice_add_price = default(long);
-    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"voice_add_price", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"voice_add_price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long voice_add_price
     {
@@ -193,7 +193,7 @@ namespace Quanonia
       set { _voice_add_price = value; }
     }
     private long _exchange_reward_id = default(long);
-    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"exchange_reward_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"exchange_reward_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long exchange_reward_id
     {
@@ -201,7 +201,7 @@ namespace Quanonia
       set { _exchange_reward_id = value; }
     }
     private long _kirameki_awakening_receipe_id = default(long);
-    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"kirameki_awakening_receipe_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"kirameki_awakening_receipe_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long kirameki_awakening_receipe_id
     {
@@ -209,7 +209,7 @@ namespace Quanonia
       set { _kirameki_awakening_receipe_id = value; }
     }
     private long _tokimeki_awakening_receipe_id = default(long);
-    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"tokimeki_awakening_receipe_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"tokimeki_awakening_receipe_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long tokimeki_awakening_receipe_id
     {
@@ -217,7 +217,7 @@ namespace Quanonia
       set { _tokimeki_awakening_receipe_id = value; }
     }
     private long _reawakening_receipe_id = default(long);
-    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"reawakening_receipe_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"reawakening_receipe_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long reawakening_receipe_id
     {
@@ -225,7 +225,7 @@ namespace Quanonia
       set { _reawakening_receipe_id = value; }
     }
     private long _exp = default(long);
-    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"exp", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long exp
     {
@@ -233,7 +233,7 @@ namespace Quanonia
       set { _exp = value; }
     }
     private long _leaf = default(long);
-    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"leaf", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"leaf", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long leaf
     {
@@ -241,7 +241,7 @@ namespace Quanonia
       set { _leaf = value; }
     }
     private long _fragment = default(long);
-    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"fragment", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"fragment", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long fragment
     {
@@ -249,7 +249,7 @@ namespace Quanonia
       set { _fragment = value; }
     }
     private long _learn_reward_group_id = default(long);
-    [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"learn_reward_group_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"learn_reward_group_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long learn_reward_group_id
     {
@@ -257,7 +257,7 @@ namespace Quanonia
       set { _learn_reward_group_id = value; }
     }
     private long _growth_reward_group_id = default(long);
-    [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name=@"growth_reward_group_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name=@"growth_reward_group_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long growth_reward_group_id
     {

@@ -17,7 +17,7 @@ namespace Quanonia
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     
     private long _card_id = default(long);
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"card_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"card_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long card_id
     {
@@ -25,7 +25,7 @@ namespace Quanonia
       set { _card_id = value; }
     }
     private long _pattern = default(long);
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"pattern", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"pattern", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long pattern
     {
@@ -33,7 +33,7 @@ namespace Quanonia
       set { _pattern = value; }
     }
     private long _target_card_id = default(long);
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"target_card_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"target_card_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long target_card_id
     {
@@ -41,7 +41,7 @@ namespace Quanonia
       set { _target_card_id = value; }
     }
     private long _target_pattern = default(long);
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"target_pattern", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"target_pattern", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long target_pattern
     {

@@ -17,7 +17,7 @@ namespace Quanonia
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     
     private long _id = default(long);
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long id
     {
@@ -25,7 +25,7 @@ namespace Quanonia
       set { _id = value; }
     }
     private long _group = default(long);
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"group", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long group
     {
@@ -33,7 +33,7 @@ namespace Quanonia
       set { _group = value; }
     }
     private long _type = default(long);
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long type
     {
@@ -41,7 +41,7 @@ namespace Quanonia
       set { _type = value; }
     }
     private long _priority = default(long);
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"priority", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"priority", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long priority
     {
@@ -49,7 +49,7 @@ namespace Quanonia
       set { _priority = value; }
     }
     private long _name_text_id = default(long);
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"name_text_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"name_text_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long name_text_id
     {
@@ -57,7 +57,7 @@ namespace Quanonia
       set { _name_text_id = value; }
     }
     private long _target_type = default(long);
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"target_type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"target_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long target_type
     {
@@ -65,7 +65,7 @@ namespace Quanonia
       set { _target_type = value; }
     }
     private long _category = default(long);
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"category", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"category", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long category
     {
@@ -73,7 +73,7 @@ namespace Quanonia
       set { _category = value; }
     }
     private long _target_a = default(long);
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"target_a", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"target_a", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long target_a
     {
@@ -81,7 +81,7 @@ namespace Quanonia
       set { _target_a = value; }
     }
     private long _target_b = default(long);
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"target_b", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"target_b", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long target_b
     {
@@ -89,7 +89,7 @@ namespace Quanonia
       set { _target_b = value; }
     }
     private long _start_value = default(long);
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"start_value", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"start_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long start_value
     {
@@ -97,7 +97,7 @@ namespace Quanonia
       set { _start_value = value; }
     }
     private long _end_value = default(long);
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"end_value", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"end_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long end_value
     {
@@ -105,7 +105,7 @@ namespace Quanonia
       set { _end_value = value; }
     }
     private long _step_value = default(long);
-    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"step_value", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"step_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long step_value
     {
@@ -113,7 +113,7 @@ namespace Quanonia
       set { _step_value = value; }
     }
     private long _reward_id = default(long);
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"reward_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"reward_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long reward_id
     {
@@ -121,7 +121,7 @@ namespace Quanonia
       set { _reward_id = value; }
     }
     private long _condition = default(long);
-    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"condition", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"condition", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long condition
     {
@@ -129,7 +129,7 @@ namespace Quanonia
       set { _condition = value; }
     }
     private long _condition_value = default(long);
-    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"condition_value", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"condition_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long condition_value
     {
@@ -137,7 +137,7 @@ namespace Quanonia
       set { _condition_value = value; }
     }
     private long _condition_step = default(long);
-    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"condition_step", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"condition_step", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long condition_step
     {

@@ -17,7 +17,7 @@ namespace Quanonia
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     
     private long _id = default(long);
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long id
     {
@@ -25,7 +25,7 @@ namespace Quanonia
       set { _id = value; }
     }
     private long _type = default(long);
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long type
     {
@@ -33,7 +33,7 @@ namespace Quanonia
       set { _type = value; }
     }
     private long _rank = default(long);
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long rank
     {
@@ -41,7 +41,7 @@ namespace Quanonia
       set { _rank = value; }
     }
     private long _paid_only = default(long);
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"paid_only", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"paid_only", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long paid_only
     {
@@ -57,7 +57,7 @@ namespace Quanonia
       set { _title = value; }
     }
     private long _banner_resource_id = default(long);
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"banner_resource_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"banner_resource_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long banner_resource_id
     {
