@@ -13,8 +13,11 @@ using Xunit;
 /// </summary>
 static class ProtoCheck
 {
-    public static Type[] KnownTypes(TypeModel model) =>
-        (Type[]) model.GetType().GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+    public static Type[] KnownTypes(TypeModel model)
+    {
+        var table = model.GetType().GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        return table as Type[] ?? ((System.Collections.Generic.Dictionary<Type, int>) table).OrderBy(e => e.Value).Select(e => e.Key).ToArray();
+    }
 
     public static byte[] Write(TypeModel model, object value)
     {
