@@ -12,9 +12,7 @@ namespace System.Collections.Generic {
             if (count < 0) {
                 throw new ArgumentOutOfRangeException("count", count, "Count must be >= 0.");
             }
-            // An index equal to Count throws even when count is zero, so an empty list always
-            // throws.
-            if (index >= list.Count) {
+            if (index > list.Count) {
                 throw new ArgumentException(string.Format("Index must be <= count of list. (index: {0}, count of list: {1})", index, list.Count));
             }
             if (index + count > list.Count) {
