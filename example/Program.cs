@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using UniRxExtensions;
 
 static class Program
 {
@@ -7,6 +9,9 @@ static class Program
     {
         Common();
         User();
+        Misc();
+        Master();
+        UniRxHelpers();
         ApiResult();
     }
 
@@ -43,6 +48,75 @@ static class Program
             Console.WriteLine($"  chapter {chapter.chapter_id}: status={chapter.status}");
         foreach (var stage in read.stages)
             Console.WriteLine($"  stage {stage.stage_id}: status={stage.status} score={stage.score} rank={stage.rank}");
+    }
+
+    // Pmisc: a present list written with MiscProtoSerializer and read back.
+    static void Misc()
+    {
+        var presents = new Pmisc.PresentList();
+        presents.list.Add(new Pmisc.Present { id = 1, uid = 1001, reward_id = 300, quantity = 5, message = "Welcome!", expire_date = "2024-01-31" });
+        presents.list.Add(new Pmisc.Present { id = 2, uid = 1001, reward_id = 301, quantity = 1, message = "Sorry for the wait", reason = "maintenance" });
+        var serializer = new MiscProtoSerializer();
+        var stream = new MemoryStream();
+        serializer.Serialize(stream, presents);
+        stream.Position = 0;
+        var read = (Pmisc.PresentList) serializer.Deserialize(stream, null, typeof(Pmisc.PresentList));
+        Console.WriteLine($"Pmisc.PresentList: {stream.Length} bytes, {read.list.Count} presents read back");
+        foreach (var present in read.list)
+            Console.WriteLine($"  #{present.id} for {present.uid}: reward {present.reward_id} x{present.quantity} \"{present.message}\" reason={present.reason} expires={present.expire_date}");
+    }
+
+    // Quanonia: master data with rows in three tables written with MasterProtoSerializer and read back.
+    static void Master()
+    {
+        var all = new Quanonia.All();
+        all.banner.Add(new Quanonia.Banner { id = 1, title = "Spring festival", open_date = "2024-04-01 00:00:00" });
+        all.banner.Add(new Quanonia.Banner { id = 2, title = "Summer live", priority = 5 });
+        all.bgm.Add(new Quanonia.Bgm { id = 10, title = "Opening", filename = "bgm_010" });
+        all.version.Add(new Quanonia.Version { platform = "android", application = "1.4.2", master = 31 });
+        var serializer = new MasterProtoSerializer();
+        var stream = new MemoryStream();
+        serializer.Serialize(stream, all);
+        stream.Position = 0;
+        var read = (Quanonia.All) serializer.Deserialize(stream, null, typeof(Quanonia.All));
+        Console.WriteLine($"Quanonia.All: {stream.Length} bytes, {read.banner.Count} banners, {read.bgm.Count} bgm, {read.version.Count} versions read back");
+        foreach (var banner in read.banner)
+            Console.WriteLine($"  banner {banner.id}: {banner.title} priority={banner.priority} open={banner.open_date}");
+        foreach (var bgm in read.bgm)
+            Console.WriteLine($"  bgm {bgm.id}: {bgm.title} ({bgm.filename})");
+        foreach (var version in read.version)
+            Console.WriteLine($"  version {version.platform}: application {version.application}, master {version.master}");
+    }
+
+    // Part 008 on the UniRx and engine stand-ins; the example plays the engine: it runs the frames
+    // and queues the key events.
+    static void UniRxHelpers()
+    {
+        var download = new UniRx.Subject<string>();
+        var install = new UniRx.Subject<string>();
+        new IObservable<string>[] { download, install }.ChainAll(UniRxExtensions.EventFilter.All).Subscribe(
+            e => Console.WriteLine($"ChainAll progress {e.Progress}: [{string.Join(" | ", e.Events.Select(step => string.Join(",", step)))}]"),
+            () => Console.WriteLine("ChainAll completed"));
+        download.OnNext("part1");
+        download.OnNext("part2");
+        download.OnCompleted();
+        install.OnNext("done");
+        install.OnCompleted();
+
+        var queue = new Assets.Plugins.UniRxExtensions.ReactiveQueue<string>();
+        queue.ObserveCount().Subscribe(count => Console.WriteLine($"ReactiveQueue count: {count}"));
+        queue.Enqueue("a");
+        queue.Enqueue("b");
+        Console.WriteLine($"ReactiveQueue dequeued {queue.Dequeue()}, count event waits for the next frame");
+        UnityEngine.EngineLoop.RunFrame();
+        queue.Clear();
+
+        var field = new Assets.Plugins.InputFields.AmendedInputField();
+        field.ActivateInputField();
+        foreach (var c in "hello\n")
+            UnityEngine.EngineLoop.QueueEvent(new UnityEngine.Event { type = UnityEngine.EventType.KeyDown, character = c });
+        UnityEngine.EngineLoop.RunFrame();
+        Console.WriteLine($"AmendedInputField text: \"{field.text}\", focused: {field.isFocused}");
     }
 
     // Proto: an appointment result (its stored data and rewards) written with ProtoSerializer and read back.
