@@ -15,18 +15,24 @@ static class Program
         ApiResult();
     }
 
+    // Writes value with serializer and reads it back, as a caller of a serializer does.
+    static T RoundTrip<T>(ProtoBuf.Meta.TypeModel serializer, T value, out long length)
+    {
+        var stream = new MemoryStream();
+        serializer.Serialize(stream, value);
+        length = stream.Length;
+        stream.Position = 0;
+        return (T) serializer.Deserialize(stream, null, typeof(T));
+    }
+
     // Pcommon: a resource list written with CommonProtoSerializer and read back.
     static void Common()
     {
         var resources = new Pcommon.Resources();
         resources.resource.Add(new Pcommon.Resources.ResourceEntry { key = "bgm/title", value = new Pcommon.ResourceInfo { hash = "9f2c", size = 48213 } });
         resources.resource.Add(new Pcommon.Resources.ResourceEntry { key = "card/0001", value = new Pcommon.ResourceInfo { hash = "a71e", size = 1024 } });
-        var serializer = new CommonProtoSerializer();
-        var stream = new MemoryStream();
-        serializer.Serialize(stream, resources);
-        stream.Position = 0;
-        var read = (Pcommon.Resources) serializer.Deserialize(stream, null, typeof(Pcommon.Resources));
-        Console.WriteLine($"Pcommon.Resources: {stream.Length} bytes, {read.resource.Count} entries read back");
+        var read = RoundTrip(new CommonProtoSerializer(), resources, out var length);
+        Console.WriteLine($"Pcommon.Resources: {length} bytes, {read.resource.Count} entries read back");
         foreach (var entry in read.resource)
             Console.WriteLine($"  {entry.key}: hash={entry.value.hash} size={entry.value.size}");
     }
@@ -38,12 +44,8 @@ static class Program
         quest.chapters.Add(new Puser.Chapter { uid = 1001, chapter_id = 3, status = 2 });
         quest.stages.Add(new Puser.Stage { uid = 1001, stage_id = 301, status = 2, score = 98000, rank = 4 });
         quest.stages.Add(new Puser.Stage { uid = 1001, stage_id = 302, status = 1, score = 45500, rank = 2 });
-        var serializer = new UserProtoSerializer();
-        var stream = new MemoryStream();
-        serializer.Serialize(stream, quest);
-        stream.Position = 0;
-        var read = (Puser.Quest) serializer.Deserialize(stream, null, typeof(Puser.Quest));
-        Console.WriteLine($"Puser.Quest: {stream.Length} bytes, {read.chapters.Count} chapter(s) and {read.stages.Count} stage(s) read back");
+        var read = RoundTrip(new UserProtoSerializer(), quest, out var length);
+        Console.WriteLine($"Puser.Quest: {length} bytes, {read.chapters.Count} chapter(s) and {read.stages.Count} stage(s) read back");
         foreach (var chapter in read.chapters)
             Console.WriteLine($"  chapter {chapter.chapter_id}: status={chapter.status}");
         foreach (var stage in read.stages)
@@ -56,12 +58,8 @@ static class Program
         var presents = new Pmisc.PresentList();
         presents.list.Add(new Pmisc.Present { id = 1, uid = 1001, reward_id = 300, quantity = 5, message = "Welcome!", expire_date = "2024-01-31" });
         presents.list.Add(new Pmisc.Present { id = 2, uid = 1001, reward_id = 301, quantity = 1, message = "Sorry for the wait", reason = "maintenance" });
-        var serializer = new MiscProtoSerializer();
-        var stream = new MemoryStream();
-        serializer.Serialize(stream, presents);
-        stream.Position = 0;
-        var read = (Pmisc.PresentList) serializer.Deserialize(stream, null, typeof(Pmisc.PresentList));
-        Console.WriteLine($"Pmisc.PresentList: {stream.Length} bytes, {read.list.Count} presents read back");
+        var read = RoundTrip(new MiscProtoSerializer(), presents, out var length);
+        Console.WriteLine($"Pmisc.PresentList: {length} bytes, {read.list.Count} presents read back");
         foreach (var present in read.list)
             Console.WriteLine($"  #{present.id} for {present.uid}: reward {present.reward_id} x{present.quantity} \"{present.message}\" reason={present.reason} expires={present.expire_date}");
     }
@@ -74,12 +72,8 @@ static class Program
         all.banner.Add(new Quanonia.Banner { id = 2, title = "Summer live", priority = 5 });
         all.bgm.Add(new Quanonia.Bgm { id = 10, title = "Opening", filename = "bgm_010" });
         all.version.Add(new Quanonia.Version { platform = "android", application = "1.4.2", master = 31 });
-        var serializer = new MasterProtoSerializer();
-        var stream = new MemoryStream();
-        serializer.Serialize(stream, all);
-        stream.Position = 0;
-        var read = (Quanonia.All) serializer.Deserialize(stream, null, typeof(Quanonia.All));
-        Console.WriteLine($"Quanonia.All: {stream.Length} bytes, {read.banner.Count} banners, {read.bgm.Count} bgm, {read.version.Count} versions read back");
+        var read = RoundTrip(new MasterProtoSerializer(), all, out var length);
+        Console.WriteLine($"Quanonia.All: {length} bytes, {read.banner.Count} banners, {read.bgm.Count} bgm, {read.version.Count} versions read back");
         foreach (var banner in read.banner)
             Console.WriteLine($"  banner {banner.id}: {banner.title} priority={banner.priority} open={banner.open_date}");
         foreach (var bgm in read.bgm)
@@ -126,12 +120,8 @@ static class Program
         result.stored_data.unlock_stories.Add(new Proto.StoredData.UnlockStoriesEntry { key = 5, value = 2 });
         result.rewards.Add(new Proto.Goods { catetory = 1, target_id = 1001, quantity = 2 });
         result.rewards.Add(new Proto.Goods { catetory = 3, target_id = 7, quantity = 1, card_param = new Proto.GoodsCardParam { level = 30, limibreak_rank = 2 } });
-        var serializer = new ProtoSerializer();
-        var stream = new MemoryStream();
-        serializer.Serialize(stream, result);
-        stream.Position = 0;
-        var read = (Proto.AppointmentResult) serializer.Deserialize(stream, null, typeof(Proto.AppointmentResult));
-        Console.WriteLine($"Proto.AppointmentResult: {stream.Length} bytes, dearpoint={read.dearpoint}, present_count={read.stored_data.present_count}, {read.rewards.Count} reward(s) read back");
+        var read = RoundTrip(new ProtoSerializer(), result, out var length);
+        Console.WriteLine($"Proto.AppointmentResult: {length} bytes, dearpoint={read.dearpoint}, present_count={read.stored_data.present_count}, {read.rewards.Count} reward(s) read back");
         foreach (var entry in read.stored_data.unlock_stories)
             Console.WriteLine($"  unlocked story {entry.key}: {entry.value}");
         foreach (var goods in read.rewards)
