@@ -269,6 +269,7 @@ public class UniRxExtensionsTests
         Assert.Equal(new[] { "some 6", "none" }, matched);
         Assert.Equal(("Option(6)", "Option(None)"), (some.ToString(), none.ToString()));
         Assert.False(Option.Some<string>(null).IsNone);
+        Assert.Equal("Option()", Option.Some<string>(null).ToString());
     }
 
     [Fact]

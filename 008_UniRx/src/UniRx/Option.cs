@@ -74,8 +74,8 @@ namespace UniRx
 
         public override string ToString()
         {
-            // Throws NullReferenceException for a set option holding null.
-            return IsNone ? "Option(None)" : string.Format("Option({0})", __Value.ToString());
+            // A set option holding null formats with an empty value.
+            return IsNone ? "Option(None)" : string.Format("Option({0})", __Value);
         }
     }
 
