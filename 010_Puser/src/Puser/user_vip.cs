@@ -48,10 +48,10 @@ namespace Puser
       }
       
       /// <summary>
-      /// DefaultValue does not initialise the field, so a new Vip holds null here until a value is
-      /// set or read.
+      /// DefaultValue does not initialise the field, so it starts as the empty string to match the
+      /// declared default.
       /// </summary>
-      private string _item_id_queue;
+      private string _item_id_queue = "";
       [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"item_id_queue", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue("")]
       public string item_id_queue {
@@ -67,7 +67,7 @@ namespace Puser
         set {_add_count = value;} 
       }
 
-      private string _expire_date; 
+      private string _expire_date = ""; 
 
       [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"expire_date", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue("")]
