@@ -82,7 +82,7 @@ static class Program
             Console.WriteLine($"  version {version.platform}: application {version.application}, master {version.master}");
     }
 
-    // Part 008 on the UniRx and engine stand-ins; the example plays the engine: it runs the frames
+    // The Rx and UI helpers on the UniRx and engine stand-ins; the example plays the engine: it runs the frames
     // and queues the key events.
     static void UniRxHelpers()
     {

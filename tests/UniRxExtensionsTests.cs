@@ -12,7 +12,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using Xunit;
 
-// Part 008 on the UniRx and engine stand-ins. The engine's state (time, frames, input queue) is
+// The Rx and UI helpers on the UniRx and engine stand-ins. The engine's state (time, frames, input queue) is
 // static, so these tests stay in one class and run one after another.
 public class UniRxExtensionsTests
 {

@@ -1,5 +1,5 @@
 // Stand-in for UniRx, not the real library: the factories and operators of UniRx's Observable that
-// part 008 calls, handing the work on to System.Reactive. Time-based ones run on frame time: a
+// the Rx helpers call, handing the work on to System.Reactive. Time-based ones run on frame time: a
 // System.Reactive HistoricalScheduler that the engine stand-in's frames (EngineLoop.RunFrame) advance
 // to Time.time, as UniRx's main-thread scheduler runs on Unity's frames.
 using System;

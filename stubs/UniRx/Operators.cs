@@ -1,4 +1,4 @@
-// Stand-in for UniRx, not the real library: the operator base classes that part 008's operators
+// Stand-in for UniRx, not the real library: the operator base classes that the Rx helpers' operators
 // derive from. Subscribing runs on System.Reactive's current-thread trampoline where UniRx does.
 using System;
 using System.Reactive;

@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine, not the real engine: UnityEngine.UI.InputField as a single-line field
 // that edits its text from key events (characters typed over the selection, '\b' deletes, '\n' or '\r'
-// finishes), with only the members part 008 calls or overrides, and ActivateInputField to focus it.
+// finishes), with only the members the helpers call or override, and ActivateInputField to focus it.
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI

@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine, not the real engine: UnityEngine.Object, Component, MonoBehaviour and
-// Time with only what part 008 uses (Destroy, Time.time).
+// Time with only what the helpers use (Destroy, Time.time).
 using System;
 
 namespace UnityEngine
