@@ -27,31 +27,31 @@ namespace Puser
 
 
 
-    private long _uid = (long)0L;
-    private long _quest_id = (long)0L;
-    private long _stage_id = (long)0L;
-    private long _round_id = (long)0L;
-    private long _difficulty = (long)0L;
+    private long _uid = 0L;
+    private long _quest_id = 0L;
+    private long _stage_id = 0L;
+    private long _round_id = 0L;
+    private long _difficulty = 0L;
     private string _puid = "";
-    private long _status = (long)0L;
-    private long _continue_count = (long)0L;
-    private long _score = (long)0L;
-    private long _current_step = (long)0L;
-    private long _last_step = (long)0L;
-    private long _helper_uid = (long)0L;
-    private long _helper_use = (long)0L;
-    private long _unit_skill_use = (long)0L;
-    private long _midway_point_use = (long)0L;
-    private long _oshimen_up = (long)0L;
-    private long _gold_treasure = (long)0L;
-    private long _silver_treasure = (long)0L;
-    private long _bronze_treasure = (long)0L;
-    private long _step_gold_treasure = (long)0L;
-    private long _step_silver_treasure = (long)0L;
-    private long _step_bronze_treasure = (long)0L;
-    private long _last_gold_treasure = (long)0L;
-    private long _last_silver_treasure = (long)0L;
-    private long _last_bronze_treasure = (long)0L;
+    private long _status = 0L;
+    private long _continue_count = 0L;
+    private long _score = 0L;
+    private long _current_step = 0L;
+    private long _last_step = 0L;
+    private long _helper_uid = 0L;
+    private long _helper_use = 0L;
+    private long _unit_skill_use = 0L;
+    private long _midway_point_use = 0L;
+    private long _oshimen_up = 0L;
+    private long _gold_treasure = 0L;
+    private long _silver_treasure = 0L;
+    private long _bronze_treasure = 0L;
+    private long _step_gold_treasure = 0L;
+    private long _step_silver_treasure = 0L;
+    private long _step_bronze_treasure = 0L;
+    private long _last_gold_treasure = 0L;
+    private long _last_silver_treasure = 0L;
+    private long _last_bronze_treasure = 0L;
     private string _started_at = "";
     
     /// <summary>
@@ -59,7 +59,7 @@ namespace Puser
     /// Renumbering a member, or reusing a number after removing one, breaks reading of data already
     /// stored or sent.
     /// </summary>
-    [ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long uid
     {
       get { return _uid; }
@@ -71,7 +71,7 @@ namespace Puser
     /// DefaultValue, and a reader leaves an absent field at its initializer. If the two differed, a
     /// written default would come back as the initializer.
     /// </summary>
-    [ProtoMember(2, IsRequired = false, Name=@"quest_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(2, IsRequired = false, Name=@"quest_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long quest_id
     {
       get { return _quest_id; }
@@ -82,21 +82,21 @@ namespace Puser
     /// TwosComplement writes a plain varint. 300 takes 2 bytes, but any negative value takes 10.
     /// Switching to ZigZag changes the bytes and breaks existing readers.
     /// </summary>
-    [ProtoMember(3, IsRequired = false, Name=@"stage_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(3, IsRequired = false, Name=@"stage_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long stage_id
     {
       get { return _stage_id; }
       set { _stage_id = value; }
     }
 
-    [ProtoMember(4, IsRequired = false, Name=@"round_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(4, IsRequired = false, Name=@"round_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long round_id
     {
       get { return _round_id; }
       set { _round_id = value; }
     }
 
-    [ProtoMember(5, IsRequired = false, Name=@"difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(5, IsRequired = false, Name=@"difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long difficulty
     {
       get { return _difficulty; }
@@ -114,70 +114,70 @@ namespace Puser
       set { _puid = value; }
     }
 
-    [ProtoMember(7, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(7, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long status
     {
       get { return _status; }
       set { _status = value; }
     }
 
-    [ProtoMember(8, IsRequired = false, Name=@"continue_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(8, IsRequired = false, Name=@"continue_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long continue_count
     {
       get { return _continue_count; }
       set { _continue_count = value; }
     }
 
-    [ProtoMember(9, IsRequired = false, Name=@"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(9, IsRequired = false, Name=@"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long score
     {
       get { return _score; }
       set { _score = value; }
     }
 
-    [ProtoMember(10, IsRequired = false, Name=@"current_step", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(10, IsRequired = false, Name=@"current_step", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long current_step
     {
       get { return _current_step; }
       set { _current_step = value; }
     }
 
-    [ProtoMember(11, IsRequired = false, Name=@"last_step", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(11, IsRequired = false, Name=@"last_step", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long last_step
     {
       get { return _last_step; }
       set { _last_step = value; }
     }
 
-    [ProtoMember(12, IsRequired = false, Name=@"helper_uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(12, IsRequired = false, Name=@"helper_uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long helper_uid
     {
       get { return _helper_uid; }
       set { _helper_uid = value; }
     }
 
-    [ProtoMember(13, IsRequired = false, Name=@"helper_use", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(13, IsRequired = false, Name=@"helper_use", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long helper_use
     {
       get { return _helper_use; }
       set { _helper_use = value; }
     }
 
-    [ProtoMember(14, IsRequired = false, Name=@"unit_skill_use", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(14, IsRequired = false, Name=@"unit_skill_use", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long unit_skill_use
     {
       get { return _unit_skill_use; }
       set { _unit_skill_use = value; }
     }
 
-    [ProtoMember(15, IsRequired = false, Name=@"midway_point_use", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(15, IsRequired = false, Name=@"midway_point_use", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long midway_point_use
     {
       get { return _midway_point_use; }
       set { _midway_point_use = value; }
     }
 
-    [ProtoMember(16, IsRequired = false, Name=@"oshimen_up", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(16, IsRequired = false, Name=@"oshimen_up", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long oshimen_up
     {
       get { return _oshimen_up; }
@@ -188,63 +188,63 @@ namespace Puser
     /// Tags 17 to 25 hold three gold/silver/bronze groups as nine independent fields. Nothing here
     /// keeps them consistent with each other.
     /// </summary>
-    [ProtoMember(17, IsRequired = false, Name=@"gold_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(17, IsRequired = false, Name=@"gold_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long gold_treasure
     {
       get { return _gold_treasure; }
       set { _gold_treasure = value; }
     }
 
-    [ProtoMember(18, IsRequired = false, Name=@"silver_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(18, IsRequired = false, Name=@"silver_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long silver_treasure
     {
       get { return _silver_treasure; }
       set { _silver_treasure = value; }
     }
 
-    [ProtoMember(19, IsRequired = false, Name=@"bronze_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(19, IsRequired = false, Name=@"bronze_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long bronze_treasure
     {
       get { return _bronze_treasure; }
       set { _bronze_treasure = value; }
     }
 
-    [ProtoMember(20, IsRequired = false, Name=@"step_gold_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(20, IsRequired = false, Name=@"step_gold_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long step_gold_treasure
     {
       get { return _step_gold_treasure; }
       set { _step_gold_treasure = value; }
     }
 
-    [ProtoMember(21, IsRequired = false, Name=@"step_silver_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(21, IsRequired = false, Name=@"step_silver_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long step_silver_treasure
     {
       get { return _step_silver_treasure; }
       set { _step_silver_treasure = value; }
     }
 
-    [ProtoMember(22, IsRequired = false, Name=@"step_bronze_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(22, IsRequired = false, Name=@"step_bronze_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long step_bronze_treasure
     {
       get { return _step_bronze_treasure; }
       set { _step_bronze_treasure = value; }
     }
 
-    [ProtoMember(23, IsRequired = false, Name=@"last_gold_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(23, IsRequired = false, Name=@"last_gold_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long last_gold_treasure
     {
       get { return _last_gold_treasure; }
       set { _last_gold_treasure = value; }
     }
 
-    [ProtoMember(24, IsRequired = false, Name=@"last_silver_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(24, IsRequired = false, Name=@"last_silver_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long last_silver_treasure
     {
       get { return _last_silver_treasure; }
       set { _last_silver_treasure = value; }
     }
 
-    [ProtoMember(25, IsRequired = false, Name=@"last_bronze_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(25, IsRequired = false, Name=@"last_bronze_treasure", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long last_bronze_treasure
     {
       get { return _last_bronze_treasure; }
@@ -305,30 +305,30 @@ namespace Puser
 
 
 
-    private long _quest_id = (long)0L;
-    private long _uid = (long)0L;
-    private long _status = (long)0L;
+    private long _quest_id = 0L;
+    private long _uid = 0L;
+    private long _status = 0L;
     /// <summary>
     /// The rewards are carried as one string. This class neither splits nor validates it, so its
     /// layout is set by the writer.
     /// </summary>
     private string _rewards = "";
     
-    [ProtoMember(1, IsRequired = false, Name=@"quest_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(1, IsRequired = false, Name=@"quest_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long quest_id
     {
       get { return _quest_id; }
       set { _quest_id = value; }
     }
 
-    [ProtoMember(2, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(2, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long uid
     {
       get { return _uid; }
       set { _uid = value; }
     }
 
-    [ProtoMember(3, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(3, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long status
     {
       get { return _status; }
@@ -373,49 +373,49 @@ namespace Puser
 
 
 
-    private long _uid = (long)0L;
-    private long _stage_id = (long)0L;
-    private long _status = (long)0L;
-    private long _score = (long)0L;
-    private long _rank = (long)0L;
-    private long _difficulty = (long)0L;
+    private long _uid = 0L;
+    private long _stage_id = 0L;
+    private long _status = 0L;
+    private long _score = 0L;
+    private long _rank = 0L;
+    private long _difficulty = 0L;
     
-    [ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long uid
     {
       get { return _uid; }
       set { _uid = value; }
     }
 
-    [ProtoMember(2, IsRequired = false, Name=@"stage_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(2, IsRequired = false, Name=@"stage_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long stage_id
     {
       get { return _stage_id; }
       set { _stage_id = value; }
     }
 
-    [ProtoMember(3, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(3, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long status
     {
       get { return _status; }
       set { _status = value; }
     }
 
-    [ProtoMember(4, IsRequired = false, Name=@"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(4, IsRequired = false, Name=@"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long score
     {
       get { return _score; }
       set { _score = value; }
     }
 
-    [ProtoMember(5, IsRequired = false, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(5, IsRequired = false, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long rank
     {
       get { return _rank; }
       set { _rank = value; }
     }
 
-    [ProtoMember(6, IsRequired = false, Name=@"difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(6, IsRequired = false, Name=@"difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long difficulty
     {
       get { return _difficulty; }
@@ -453,22 +453,22 @@ namespace Puser
 
 
 
-    private long _uid = (long)0L;
-    private long _chapter_id = (long)0L;
+    private long _uid = 0L;
+    private long _chapter_id = 0L;
     /// <summary>
     /// This holds several stage ids in one string. Nothing here parses it, so the separator and
     /// ordering are whatever the writer produced; "" means none and is not sent.
     /// </summary>
     private string _stage_ids = "";
     
-    [ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long uid
     {
       get { return _uid; }
       set { _uid = value; }
     }
 
-    [ProtoMember(2, IsRequired = false, Name=@"chapter_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(2, IsRequired = false, Name=@"chapter_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long chapter_id
     {
       get { return _chapter_id; }
@@ -512,34 +512,34 @@ namespace Puser
 
 
 
-    private long _uid = (long)0L;
-    private long _stage_id = (long)0L;
+    private long _uid = 0L;
+    private long _stage_id = 0L;
     /// <summary>
     /// A count of 0 equals the default and is not written, so a reader sees an unsent count as 0.
     /// </summary>
-    private long _skip_cnt = (long)0L;
+    private long _skip_cnt = 0L;
     /// <summary>
     /// The timestamp is stored as text and not parsed here. "" means not set.
     /// </summary>
     private string _skipped_at = "";
-    private long _reset_cnt = (long)0L;
+    private long _reset_cnt = 0L;
     private string _reset_at = "";
     
-    [ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long uid
     {
       get { return _uid; }
       set { _uid = value; }
     }
 
-    [ProtoMember(2, IsRequired = false, Name=@"stage_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(2, IsRequired = false, Name=@"stage_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long stage_id
     {
       get { return _stage_id; }
       set { _stage_id = value; }
     }
 
-    [ProtoMember(3, IsRequired = false, Name=@"skip_cnt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(3, IsRequired = false, Name=@"skip_cnt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long skip_cnt
     {
       get { return _skip_cnt; }
@@ -553,7 +553,7 @@ namespace Puser
       set { _skipped_at = value; }
     }
 
-    [ProtoMember(5, IsRequired = false, Name=@"reset_cnt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(5, IsRequired = false, Name=@"reset_cnt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long reset_cnt
     {
       get { return _reset_cnt; }
@@ -598,17 +598,17 @@ namespace Puser
 
 
 
-    private long _uid = (long)0L;
-    private long _stamp_pack_id = (long)0L;
+    private long _uid = 0L;
+    private long _stamp_pack_id = 0L;
     
-    [ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long uid
     {
       get { return _uid; }
       set { _uid = value; }
     }
 
-    [ProtoMember(2, IsRequired = false, Name=@"stamp_pack_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((long)0L)]
+    [ProtoMember(2, IsRequired = false, Name=@"stamp_pack_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(0L)]
     public long stamp_pack_id
     {
       get { return _stamp_pack_id; }
