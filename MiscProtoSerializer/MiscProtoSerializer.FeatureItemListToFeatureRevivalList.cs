@@ -30,14 +30,11 @@
                         var __ownerlist = obj.list;
                         if (__ownerlist is null)
                             __ownerlist = new global::System.Collections.Generic.List<global::Pmisc.FeatureItem>();
-                        // The field number is captured so the do/while below keeps consuming
-                        // entries only while the next header carries the same number. Entries of
-                        // field 1 that are split by other fields re-enter this case and continue
-                        // into the same list.
-                        var __key1 = reader.FieldNumber;
+                        // The do/while below keeps consuming entries only while the next header
+                        // carries the same field number. Entries of field 1 that are split by
+                        // other fields re-enter this case and continue into the same list.
                         do
                         {
-                            var __oblist1 = __ownerlist;
                             // Each entry is length-delimited. StartSubItem limits the nested Read
                             // to that entry's bytes, and EndSubItem checks that exactly those
                             // bytes were consumed.
@@ -46,8 +43,8 @@
                             // entry, so entries never share an instance.
                             var __item1 = Read((global::Pmisc.FeatureItem)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(__tok1, reader);
-                            __oblist1.Add(__item1);
-                        } while (reader.TryReadFieldHeader(__key1));
+                            __ownerlist.Add(__item1);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if (obj == null)
@@ -125,16 +122,14 @@
                             __ownerlist = new global::System.Collections.Generic.List<global::Pmisc.Feature>();
                         // This keeps reading consecutive field-1 entries until a different field
                         // number or the end of the message is seen.
-                        var __key1 = reader.FieldNumber;
                         do
                         {
-                            var __oblist1 = __ownerlist;
                             var __tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each Feature entry is read into a new instance.
                             var __item1 = Read((global::Pmisc.Feature)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(__tok1, reader);
-                            __oblist1.Add(__item1);
-                        } while (reader.TryReadFieldHeader(__key1));
+                            __ownerlist.Add(__item1);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if (obj == null)
@@ -335,16 +330,14 @@
                             __ownerlist = new global::System.Collections.Generic.List<global::Pmisc.FeatureLotteryBatchHistory>();
                         // Consecutive field-1 headers are consumed in this inner loop without
                         // returning to the outer switch.
-                        var __key1 = reader.FieldNumber;
                         do
                         {
-                            var __oblist1 = __ownerlist;
                             var __tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // A new FeatureLotteryBatchHistory is built for each entry.
                             var __item1 = Read((global::Pmisc.FeatureLotteryBatchHistory)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(__tok1, reader);
-                            __oblist1.Add(__item1);
-                        } while (reader.TryReadFieldHeader(__key1));
+                            __ownerlist.Add(__item1);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if (obj == null)
@@ -481,15 +474,13 @@
                         if (__ownerlist is null)
                             __ownerlist = new global::System.Collections.Generic.List<global::Pmisc.FeatureLotteryEntry>();
                         // The inner loop stops at the first header whose number is not 1.
-                        var __key1 = reader.FieldNumber;
                         do
                         {
-                            var __oblist1 = __ownerlist;
                             var __tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var __item1 = Read((global::Pmisc.FeatureLotteryEntry)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(__tok1, reader);
-                            __oblist1.Add(__item1);
-                        } while (reader.TryReadFieldHeader(__key1));
+                            __ownerlist.Add(__item1);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if (obj == null)
@@ -690,15 +681,13 @@
                             __ownerlist = new global::System.Collections.Generic.List<global::Pmisc.FeatureLotteryResult>();
                         // Subsequent entries with the same field number are read in the inner
                         // loop.
-                        var __key1 = reader.FieldNumber;
                         do
                         {
-                            var __oblist1 = __ownerlist;
                             var __tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var __item1 = Read((global::Pmisc.FeatureLotteryResult)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(__tok1, reader);
-                            __oblist1.Add(__item1);
-                        } while (reader.TryReadFieldHeader(__key1));
+                            __ownerlist.Add(__item1);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if (obj == null)
@@ -882,16 +871,14 @@
                         var __ownerlist = obj.list;
                         if (__ownerlist is null)
                             __ownerlist = new global::System.Collections.Generic.List<global::Pmisc.FeatureRevival>();
-                        var __key1 = reader.FieldNumber;
                         do
                         {
-                            var __oblist1 = __ownerlist;
                             var __tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // A new FeatureRevival is built for each entry.
                             var __item1 = Read((global::Pmisc.FeatureRevival)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(__tok1, reader);
-                            __oblist1.Add(__item1);
-                        } while (reader.TryReadFieldHeader(__key1));
+                            __ownerlist.Add(__item1);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if (obj == null)

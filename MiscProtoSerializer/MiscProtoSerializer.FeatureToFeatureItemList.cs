@@ -245,10 +245,9 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
    private static void Write(Pmisc.FeatureAppointmentList instance, ProtoBuf.ProtoWriter writer)
    {
       if (instance.GetType() != typeof(Pmisc.FeatureAppointmentList)) ThrowUnexpectedSubtype(typeof(Pmisc.FeatureAppointmentList), instance.GetType());
-      List<Pmisc.FeatureAppointment> x = instance.list;
-      if (x != null)
+      List<Pmisc.FeatureAppointment> list = instance.list;
+      if (list != null)
       {
-         List<Pmisc.FeatureAppointment> list = (List<Pmisc.FeatureAppointment>)x;
          foreach (Pmisc.FeatureAppointment item in list)
          {
             // Every element gets its own field-1 header with the length-delimited wire type, so
@@ -257,9 +256,9 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             // StartSubItem and EndSubItem must stay paired around the nested Write, because the
             // token is how the element's length prefix gets filled in.
-            ProtoBuf.SubItemToken st = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             MiscProtoSerializer.Write(item, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
          }
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -281,8 +280,8 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Pmisc.FeatureAppointmentList(), reader);
                // Elements are added to whatever list the instance already holds, so reading into
                // an existing instance appends to its entries instead of replacing them.
-               List<Pmisc.FeatureAppointment> cfg = instance.list;
-               if (cfg == null) cfg = new List<Pmisc.FeatureAppointment>();
+               List<Pmisc.FeatureAppointment> list = instance.list;
+               if (list == null) list = new List<Pmisc.FeatureAppointment>();
                // The field number is captured once, before the loop, so every later header is
                // compared against this list's own field.
                int explicitFieldNum = reader.FieldNumber;
@@ -293,12 +292,12 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                // well.
                do
                {
-                  ProtoBuf.SubItemToken g = ProtoBuf.ProtoReader.StartSubItem(reader);
+                  ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                   // A null target is passed so each element is read into a fresh object. The
                   // sub-item token limits the nested Read to that element's bytes only.
-                  Pmisc.FeatureAppointment y = MiscProtoSerializer.Read((Pmisc.FeatureAppointment)null, reader);
-                  ProtoBuf.ProtoReader.EndSubItem(g, reader);
-                  cfg.Add(y);
+                  Pmisc.FeatureAppointment item = MiscProtoSerializer.Read((Pmisc.FeatureAppointment)null, reader);
+                  ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                  list.Add(item);
                }
                while (reader.TryReadFieldHeader(explicitFieldNum));
                break;
@@ -421,16 +420,15 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
    private static void Write(Pmisc.FeatureBatchHistoryList instance, ProtoBuf.ProtoWriter writer)
    {
       if (instance.GetType() != typeof(Pmisc.FeatureBatchHistoryList)) ThrowUnexpectedSubtype(typeof(Pmisc.FeatureBatchHistoryList), instance.GetType());
-      List<Pmisc.FeatureBatchHistory> x = instance.list;
-      if (x != null)
+      List<Pmisc.FeatureBatchHistory> list = instance.list;
+      if (list != null)
       {
-         List<Pmisc.FeatureBatchHistory> list = (List<Pmisc.FeatureBatchHistory>)x;
          foreach (Pmisc.FeatureBatchHistory item in list)
          {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken st = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             MiscProtoSerializer.Write(item, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
          }
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -449,15 +447,15 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
             case 1:
             {
                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Pmisc.FeatureBatchHistoryList(), reader);
-               List<Pmisc.FeatureBatchHistory> cfg = instance.list;
-               if (cfg == null) cfg = new List<Pmisc.FeatureBatchHistory>();
+               List<Pmisc.FeatureBatchHistory> list = instance.list;
+               if (list == null) list = new List<Pmisc.FeatureBatchHistory>();
                int explicitFieldNum = reader.FieldNumber;
                do
                {
-                  ProtoBuf.SubItemToken g = ProtoBuf.ProtoReader.StartSubItem(reader);
-                  Pmisc.FeatureBatchHistory y = MiscProtoSerializer.Read((Pmisc.FeatureBatchHistory)null, reader);
-                  ProtoBuf.ProtoReader.EndSubItem(g, reader);
-                  cfg.Add(y);
+                  ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                  Pmisc.FeatureBatchHistory item = MiscProtoSerializer.Read((Pmisc.FeatureBatchHistory)null, reader);
+                  ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                  list.Add(item);
                }
                while (reader.TryReadFieldHeader(explicitFieldNum));
                break;
@@ -606,16 +604,15 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
    private static void Write(Pmisc.FeatureCouponList instance, ProtoBuf.ProtoWriter writer)
    {
       if (instance.GetType() != typeof(Pmisc.FeatureCouponList)) ThrowUnexpectedSubtype(typeof(Pmisc.FeatureCouponList), instance.GetType());
-      List<Pmisc.FeatureCoupon> x = instance.list;
-      if (x != null)
+      List<Pmisc.FeatureCoupon> list = instance.list;
+      if (list != null)
       {
-         List<Pmisc.FeatureCoupon> list = (List<Pmisc.FeatureCoupon>)x;
          foreach (Pmisc.FeatureCoupon item in list)
          {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken st = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             MiscProtoSerializer.Write(item, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
          }
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -634,15 +631,15 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
             case 1:
             {
                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Pmisc.FeatureCouponList(), reader);
-               List<Pmisc.FeatureCoupon> cfg = instance.list;
-               if (cfg == null) cfg = new List<Pmisc.FeatureCoupon>();
+               List<Pmisc.FeatureCoupon> list = instance.list;
+               if (list == null) list = new List<Pmisc.FeatureCoupon>();
                int explicitFieldNum = reader.FieldNumber;
                do
                {
-                  ProtoBuf.SubItemToken g = ProtoBuf.ProtoReader.StartSubItem(reader);
-                  Pmisc.FeatureCoupon y = MiscProtoSerializer.Read((Pmisc.FeatureCoupon)null, reader);
-                  ProtoBuf.ProtoReader.EndSubItem(g, reader);
-                  cfg.Add(y);
+                  ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                  Pmisc.FeatureCoupon item = MiscProtoSerializer.Read((Pmisc.FeatureCoupon)null, reader);
+                  ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                  list.Add(item);
                }
                while (reader.TryReadFieldHeader(explicitFieldNum));
                break;
@@ -764,16 +761,15 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
    private static void Write(Pmisc.FeatureItemList instance, ProtoBuf.ProtoWriter writer)
    {
       if (instance.GetType() != typeof(Pmisc.FeatureItemList)) ThrowUnexpectedSubtype(typeof(Pmisc.FeatureItemList), instance.GetType());
-      List<Pmisc.FeatureItem> x = instance.list;
-      if (x != null)
+      List<Pmisc.FeatureItem> list = instance.list;
+      if (list != null)
       {
-         List<Pmisc.FeatureItem> list = (List<Pmisc.FeatureItem>)x;
          foreach (Pmisc.FeatureItem item in list)
          {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken st = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             MiscProtoSerializer.Write(item, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(st, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
          }
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);

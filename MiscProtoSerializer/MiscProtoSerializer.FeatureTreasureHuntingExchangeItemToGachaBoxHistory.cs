@@ -176,7 +176,7 @@
 		            	}
 		            	// The field number just read. The do-while keeps taking elements only
 		            	// while the next header has this same number.
-		            	int __key = reader.FieldNumber;
+		            	int fieldNumber = reader.FieldNumber;
 		            	do
 		           		{
 		               	
@@ -190,7 +190,7 @@
 			               list.Add(instance);
 			            }
 
-			            while(reader.TryReadFieldHeader(__key));
+			            while(reader.TryReadFieldHeader(fieldNumber));
 						// A later field 1 that is not adjacent comes back into this case through
 						// the outer loop.
 						break;
@@ -367,7 +367,7 @@
 		                	list = new List<Pmisc.FeatureTreasureHuntingStage>();
 		                	
 		            	}
-		            	int __key = reader.FieldNumber;
+		            	int fieldNumber = reader.FieldNumber;
 		            	do
 		           		{
 		               	
@@ -377,7 +377,7 @@
 			               list.Add(instance);
 			            }
 
-			            while(reader.TryReadFieldHeader(__key));
+			            while(reader.TryReadFieldHeader(fieldNumber));
 						break;
 					default:
 						if(obj == null) { obj = new Pmisc.FeatureTreasureHuntingStageList(); ProtoReader.NoteObject(obj, reader); }
@@ -503,7 +503,7 @@
 		                	list = new List<Pmisc.FuncTutorial>();
 		                	
 		            	}
-		            	int __key = reader.FieldNumber;
+		            	int fieldNumber = reader.FieldNumber;
 		            	do
 		           		{
 		               	
@@ -513,7 +513,7 @@
 			               list.Add(instance);
 			            }
 
-			            while(reader.TryReadFieldHeader(__key));
+			            while(reader.TryReadFieldHeader(fieldNumber));
 						break;
 					default:
 						if(obj == null) { obj = new Pmisc.FuncTutorialList(); ProtoReader.NoteObject(obj, reader); }
@@ -679,7 +679,7 @@
 		                	list = new List<Pmisc.GachaBonusChoice>();
 		                	
 		            	}
-		            	int __key = reader.FieldNumber;
+		            	int fieldNumber = reader.FieldNumber;
 		            	do
 		           		{
 		               	
@@ -689,7 +689,7 @@
 			               list.Add(instance);
 			            }
 
-			            while(reader.TryReadFieldHeader(__key));
+			            while(reader.TryReadFieldHeader(fieldNumber));
 						break;
 					default:
 						if(obj == null) { obj = new Pmisc.GachaBonusChoiceList(); ProtoReader.NoteObject(obj, reader); }

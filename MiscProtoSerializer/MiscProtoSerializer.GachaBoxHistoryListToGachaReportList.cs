@@ -61,9 +61,6 @@ public sealed partial class MiscProtoSerializer : TypeModel
                     if (obj == null) ProtoReader.NoteObject(obj = new Pmisc.GachaBoxHistoryList(), source);
                     var lst = obj.list;
                     if (lst == null) lst = new List<Pmisc.GachaBoxHistory>();
-                    // The current field number is saved so the inner loop only consumes repeats of
-                    // this same field.
-                    int readToken3 = source.FieldNumber;
                     // Adjacent field-1 entries are read in one tight loop. If another field comes
                     // between them, the switch reaches case 1 again and carries on adding
                     // elements.
@@ -75,7 +72,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
                         var child = Read((Pmisc.GachaBoxHistory)null, source);
                         ProtoReader.EndSubItem(token, source);
                         lst.Add(child);
-                    } while (source.TryReadFieldHeader(readToken3));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 // Any field number not listed above is stored on obj instead of being skipped,
                 // which is what lets Write re-emit it.
@@ -399,14 +396,13 @@ public sealed partial class MiscProtoSerializer : TypeModel
                     if (obj == null) ProtoReader.NoteObject(obj = new Pmisc.GachaHistoryList(), source);
                     var lst = obj.list;
                     if (lst == null) lst = new List<Pmisc.GachaHistory>();
-                    int readToken3 = source.FieldNumber;
                     do
                     {
                         var token = ProtoReader.StartSubItem(source);
                         var child = Read((Pmisc.GachaHistory)null, source);
                         ProtoReader.EndSubItem(token, source);
                         lst.Add(child);
-                    } while (source.TryReadFieldHeader(readToken3));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     if (obj == null) ProtoReader.NoteObject(obj = new Pmisc.GachaHistoryList(), source);
@@ -567,14 +563,13 @@ public sealed partial class MiscProtoSerializer : TypeModel
                     if (obj == null) ProtoReader.NoteObject(obj = new Pmisc.GachaOmakeHistoryList(), source);
                     var lst = obj.list;
                     if (lst == null) lst = new List<Pmisc.GachaOmakeHistory>();
-                    int readToken3 = source.FieldNumber;
                     do
                     {
                         var token = ProtoReader.StartSubItem(source);
                         var child = Read((Pmisc.GachaOmakeHistory)null, source);
                         ProtoReader.EndSubItem(token, source);
                         lst.Add(child);
-                    } while (source.TryReadFieldHeader(readToken3));
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     if (obj == null) ProtoReader.NoteObject(obj = new Pmisc.GachaOmakeHistoryList(), source);

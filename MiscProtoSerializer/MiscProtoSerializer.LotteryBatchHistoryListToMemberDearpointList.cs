@@ -55,7 +55,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                 	// moves on only when the next header has the same field number; any other
                 	// header is left for the outer loop. Field-1 entries anywhere in the message
                 	// are appended, never replaced.
-                	int keyf = reader.FieldNumber;
+                	int fieldNumber = reader.FieldNumber;
                 	do {List<Pmisc.LotteryBatchHistory> typedValue = list;
                     	// This bounds the reader to this element's length prefix, so the nested
                     	// Read stops at the element's end and not at the end of the list.
@@ -65,7 +65,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                     	Pmisc.LotteryBatchHistory newItem = Read((Pmisc.LotteryBatchHistory)null, reader);
                     	ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     	typedValue.Add(newItem);
-                    	} while (reader.TryReadFieldHeader(keyf));} continue;
+                    	} while (reader.TryReadFieldHeader(fieldNumber));} continue;
 		}
 	
             // Any field number not handled above is stored on obj as extension data instead of
@@ -215,13 +215,13 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Pmisc.LotteryEntryList(), reader); { List<Pmisc.LotteryEntry> list = obj.list;
                 	if (list == null) list = new List<Pmisc.LotteryEntry>(); 
-                	int keyf = reader.FieldNumber;
+                	int fieldNumber = reader.FieldNumber;
                 	do {List<Pmisc.LotteryEntry> typedValue = list;
                     	ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     	Pmisc.LotteryEntry newItem = Read((Pmisc.LotteryEntry)null, reader);
                     	ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     	typedValue.Add(newItem);
-                    	} while (reader.TryReadFieldHeader(keyf));} continue;
+                    	} while (reader.TryReadFieldHeader(fieldNumber));} continue;
 		}
 	
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Pmisc.LotteryEntryList(), reader); reader.AppendExtensionData(obj);
@@ -379,13 +379,13 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Pmisc.LotteryResultList(), reader); { List<Pmisc.LotteryResult> list = obj.list;
                 	if (list == null) list = new List<Pmisc.LotteryResult>(); 
-                	int keyf = reader.FieldNumber;
+                	int fieldNumber = reader.FieldNumber;
                 	do {List<Pmisc.LotteryResult> typedValue = list;
                     	ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     	Pmisc.LotteryResult newItem = Read((Pmisc.LotteryResult)null, reader);
                     	ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     	typedValue.Add(newItem);
-                    	} while (reader.TryReadFieldHeader(keyf));} continue;
+                    	} while (reader.TryReadFieldHeader(fieldNumber));} continue;
 		}
 	
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Pmisc.LotteryResultList(), reader); reader.AppendExtensionData(obj);
@@ -488,13 +488,13 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Pmisc.LotteryTermList(), reader); { List<Pmisc.LotteryTerm> list = obj.list;
                 	if (list == null) list = new List<Pmisc.LotteryTerm>(); 
-                	int keyf = reader.FieldNumber;
+                	int fieldNumber = reader.FieldNumber;
                 	do {List<Pmisc.LotteryTerm> typedValue = list;
                     	ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     	Pmisc.LotteryTerm newItem = Read((Pmisc.LotteryTerm)null, reader);
                     	ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     	typedValue.Add(newItem);
-                    	} while (reader.TryReadFieldHeader(keyf));} continue;
+                    	} while (reader.TryReadFieldHeader(fieldNumber));} continue;
 		}
 	
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Pmisc.LotteryTermList(), reader); reader.AppendExtensionData(obj);
@@ -655,13 +655,13 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Pmisc.MemberDearpointList(), reader); { List<Pmisc.MemberDearpoint> list = obj.list;
                 	if (list == null) list = new List<Pmisc.MemberDearpoint>(); 
-                	int keyf = reader.FieldNumber;
+                	int fieldNumber = reader.FieldNumber;
                 	do {List<Pmisc.MemberDearpoint> typedValue = list;
                     	ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     	Pmisc.MemberDearpoint newItem = Read((Pmisc.MemberDearpoint)null, reader);
                     	ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     	typedValue.Add(newItem);
-                    	} while (reader.TryReadFieldHeader(keyf));} continue;
+                    	} while (reader.TryReadFieldHeader(fieldNumber));} continue;
 		}
 	
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Pmisc.MemberDearpointList(), reader); reader.AppendExtensionData(obj);

@@ -321,9 +321,9 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 // StartSubItem and EndSubItem must always be paired around the nested write. The
                 // token ties the length prefix to the bytes that the nested Write produced.
-                ProtoBuf.SubItemToken __token_list = ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
+                ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
                 Write(__item, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(__token_list, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -340,20 +340,18 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                     obj = new Puser.ActiveUnitLeaderCardList();
                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                var __tmp_this_list = obj.list ?? new global::System.Collections.Generic.List<Puser.ActiveUnitLeaderCard>();
-                var __tmp_field_list = fieldNumber;
+                var __list = obj.list ?? new global::System.Collections.Generic.List<Puser.ActiveUnitLeaderCard>();
                 // Reads one run of consecutive field 1 items. TryReadFieldHeader consumes the next
                 // header only when it is field 1 again. Any other header is left for the outer
                 // loop, and a later run of field 1 re-enters this case and keeps appending.
                 do {
-                    global::System.Collections.Generic.List<Puser.ActiveUnitLeaderCard> __tmp_x = __tmp_this_list;
-                    ProtoBuf.SubItemToken __tmp_field_token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    ProtoBuf.SubItemToken __token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Passing null makes every element a fresh instance, and an empty element
                     // becomes an all-zero card.
-                    Puser.ActiveUnitLeaderCard __tmp_item = Read((Puser.ActiveUnitLeaderCard)null, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(__tmp_field_token, reader);
-                    __tmp_x.Add(__tmp_item);
-                } while (reader.TryReadFieldHeader(__tmp_field_list));
+                    Puser.ActiveUnitLeaderCard __item = Read((Puser.ActiveUnitLeaderCard)null, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(__token, reader);
+                    __list.Add(__item);
+                } while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             default:
                 if(obj == null) {
@@ -474,9 +472,9 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if(__list != null) {
             foreach(Puser.Appointment __item in __list) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken __token_list = ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
+                ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
                 Write(__item, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(__token_list, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -493,16 +491,14 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                     obj = new Puser.AppointmentList();
                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                var __tmp_this_list = obj.list ?? new global::System.Collections.Generic.List<Puser.Appointment>();
-                var __tmp_field_list = fieldNumber;
+                var __list = obj.list ?? new global::System.Collections.Generic.List<Puser.Appointment>();
                 // Consumes consecutive field 1 items without going back through the outer switch.
                 do {
-                    global::System.Collections.Generic.List<Puser.Appointment> __tmp_x = __tmp_this_list;
-                    ProtoBuf.SubItemToken __tmp_field_token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    Puser.Appointment __tmp_item = Read((Puser.Appointment)null, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(__tmp_field_token, reader);
-                    __tmp_x.Add(__tmp_item);
-                } while (reader.TryReadFieldHeader(__tmp_field_list));
+                    ProtoBuf.SubItemToken __token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    Puser.Appointment __item = Read((Puser.Appointment)null, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(__token, reader);
+                    __list.Add(__item);
+                } while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             default:
                 if(obj == null) {
@@ -624,9 +620,9 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if(__list != null) {
             foreach(Puser.AppointmentSurprise __item in __list) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken __token_list = ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
+                ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
                 Write(__item, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(__token_list, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -643,15 +639,13 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                     obj = new Puser.AppointmentSurpriseList();
                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                var __tmp_this_list = obj.list ?? new global::System.Collections.Generic.List<Puser.AppointmentSurprise>();
-                var __tmp_field_list = fieldNumber;
+                var __list = obj.list ?? new global::System.Collections.Generic.List<Puser.AppointmentSurprise>();
                 do {
-                    global::System.Collections.Generic.List<Puser.AppointmentSurprise> __tmp_x = __tmp_this_list;
-                    ProtoBuf.SubItemToken __tmp_field_token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    Puser.AppointmentSurprise __tmp_item = Read((Puser.AppointmentSurprise)null, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(__tmp_field_token, reader);
-                    __tmp_x.Add(__tmp_item);
-                } while (reader.TryReadFieldHeader(__tmp_field_list));
+                    ProtoBuf.SubItemToken __token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    Puser.AppointmentSurprise __item = Read((Puser.AppointmentSurprise)null, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(__token, reader);
+                    __list.Add(__item);
+                } while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             default:
                 if(obj == null) {
