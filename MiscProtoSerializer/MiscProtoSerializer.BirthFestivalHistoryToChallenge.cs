@@ -133,8 +133,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
         // A null list and an empty list both write nothing, so a reader cannot tell them apart.
         if (list != null)
         {
-            List<Pmisc.BirthFestivalHistory> obj = list;
-            foreach (Pmisc.BirthFestivalHistory value in obj)
+            foreach (Pmisc.BirthFestivalHistory value in list)
             {
                 // Each element is its own length-delimited entry under field 1, with header (1 <<
                 // 3) | 2 = 0x0A, so the repeated field is not packed.
@@ -173,10 +172,9 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
                     }
                     // This holds the number of the field being read so that only entries with the
                     // same number are taken in the inner loop.
-                    int num1 = b.FieldNumber;
+                    int fieldNumber = b.FieldNumber;
                     do
                     {
-                        List<Pmisc.BirthFestivalHistory> obj = list;
                         // StartSubItem reads the length prefix and limits the reader to it, so the
                         // nested Read's loop sees 0 at the entry's end instead of running on into
                         // the parent's fields. EndSubItem must follow before the next header is
@@ -186,8 +184,8 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
                         // entries are never merged into one object.
                         Pmisc.BirthFestivalHistory value = Read((Pmisc.BirthFestivalHistory)null, b);
                         ProtoReader.EndSubItem(token, b);
-                        obj.Add(value);
-                    } while (b.TryReadFieldHeader(num1));
+                        list.Add(value);
+                    } while (b.TryReadFieldHeader(fieldNumber));
                     continue;
                 default:
                     if (a == null)
@@ -568,8 +566,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
         List<Pmisc.BookManageDetail> list = a.list;
         if (list != null)
         {
-            List<Pmisc.BookManageDetail> obj = list;
-            foreach (Pmisc.BookManageDetail value in obj)
+            foreach (Pmisc.BookManageDetail value in list)
             {
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
                 SubItemToken token = ProtoWriter.StartSubItem(value, b);
@@ -602,15 +599,14 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
                     {
                         list = new List<Pmisc.BookManageDetail>();
                     }
-                    int num1 = b.FieldNumber;
+                    int fieldNumber = b.FieldNumber;
                     do
                     {
-                        List<Pmisc.BookManageDetail> obj = list;
                         SubItemToken token = ProtoReader.StartSubItem(b);
                         Pmisc.BookManageDetail value = Read((Pmisc.BookManageDetail)null, b);
                         ProtoReader.EndSubItem(token, b);
-                        obj.Add(value);
-                    } while (b.TryReadFieldHeader(num1));
+                        list.Add(value);
+                    } while (b.TryReadFieldHeader(fieldNumber));
                     continue;
                 default:
                     if (a == null)
@@ -645,8 +641,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
         List<Pmisc.BookManage> list = a.list;
         if (list != null)
         {
-            List<Pmisc.BookManage> obj = list;
-            foreach (Pmisc.BookManage value in obj)
+            foreach (Pmisc.BookManage value in list)
             {
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
                 SubItemToken token = ProtoWriter.StartSubItem(value, b);
@@ -680,15 +675,14 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
                     {
                         list = new List<Pmisc.BookManage>();
                     }
-                    int num1 = b.FieldNumber;
+                    int fieldNumber = b.FieldNumber;
                     do
                     {
-                        List<Pmisc.BookManage> obj = list;
                         SubItemToken token = ProtoReader.StartSubItem(b);
                         Pmisc.BookManage value = Read((Pmisc.BookManage)null, b);
                         ProtoReader.EndSubItem(token, b);
-                        obj.Add(value);
-                    } while (b.TryReadFieldHeader(num1));
+                        list.Add(value);
+                    } while (b.TryReadFieldHeader(fieldNumber));
                     continue;
                 default:
                     if (a == null)
@@ -800,8 +794,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
         List<Pmisc.CardSerialNumber> list = a.list;
         if (list != null)
         {
-            List<Pmisc.CardSerialNumber> obj = list;
-            foreach (Pmisc.CardSerialNumber value in obj)
+            foreach (Pmisc.CardSerialNumber value in list)
             {
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
                 SubItemToken token = ProtoWriter.StartSubItem(value, b);
@@ -834,15 +827,14 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel{
                     {
                         list = new List<Pmisc.CardSerialNumber>();
                     }
-                    int num1 = b.FieldNumber;
+                    int fieldNumber = b.FieldNumber;
                     do
                     {
-                        List<Pmisc.CardSerialNumber> obj = list;
                         SubItemToken token = ProtoReader.StartSubItem(b);
                         Pmisc.CardSerialNumber value = Read((Pmisc.CardSerialNumber)null, b);
                         ProtoReader.EndSubItem(token, b);
-                        obj.Add(value);
-                    } while (b.TryReadFieldHeader(num1));
+                        list.Add(value);
+                    } while (b.TryReadFieldHeader(fieldNumber));
                     continue;
                 default:
                     if (a == null)

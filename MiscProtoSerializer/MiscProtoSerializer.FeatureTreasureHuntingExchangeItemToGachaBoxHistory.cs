@@ -88,31 +88,31 @@
 						if(obj == null) { obj = new Pmisc.FeatureTreasureHuntingExchangeItem(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.uid
-							obj.uid = (long)reader.ReadInt64();
+							obj.uid = reader.ReadInt64();
 						break;
 					case 2:
 						if(obj == null) { obj = new Pmisc.FeatureTreasureHuntingExchangeItem(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.feature_id
-							obj.feature_id = (long)reader.ReadInt64();
+							obj.feature_id = reader.ReadInt64();
 						break;
 					case 3:
 						if(obj == null) { obj = new Pmisc.FeatureTreasureHuntingExchangeItem(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.chapter_id
-							obj.chapter_id = (long)reader.ReadInt64();
+							obj.chapter_id = reader.ReadInt64();
 						break;
 					case 4:
 						if(obj == null) { obj = new Pmisc.FeatureTreasureHuntingExchangeItem(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.reward_idx
-							obj.reward_idx = (long)reader.ReadInt64();
+							obj.reward_idx = reader.ReadInt64();
 						break;
 					case 5:
 						if(obj == null) { obj = new Pmisc.FeatureTreasureHuntingExchangeItem(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.exchanged_count
-							obj.exchanged_count = (long)reader.ReadInt64();
+							obj.exchanged_count = reader.ReadInt64();
 						break;
 					// Unrecognised field numbers are stored as extension data instead of being
 					// skipped, so the matching Write can emit them again.
@@ -185,9 +185,9 @@
 			               SubItemToken token = ProtoReader.StartSubItem(reader);
 			               // Passing null makes a new element for each entry, so an entry never
 			               // shares an instance with another.
-			               Pmisc.FeatureTreasureHuntingExchangeItem instance = Read((Pmisc.FeatureTreasureHuntingExchangeItem)null, reader);
+			               Pmisc.FeatureTreasureHuntingExchangeItem item = Read((Pmisc.FeatureTreasureHuntingExchangeItem)null, reader);
 			               ProtoReader.EndSubItem(token, reader);
-			               list.Add(instance);
+			               list.Add(item);
 			            }
 
 			            while(reader.TryReadFieldHeader(fieldNumber));
@@ -283,37 +283,37 @@
 						if(obj == null) { obj = new Pmisc.FeatureTreasureHuntingStage(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.uid
-							obj.uid = (long)reader.ReadInt64();
+							obj.uid = reader.ReadInt64();
 						break;
 					case 2:
 						if(obj == null) { obj = new Pmisc.FeatureTreasureHuntingStage(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.feature_id
-							obj.feature_id = (long)reader.ReadInt64();
+							obj.feature_id = reader.ReadInt64();
 						break;
 					case 3:
 						if(obj == null) { obj = new Pmisc.FeatureTreasureHuntingStage(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.chapter_id
-							obj.chapter_id = (long)reader.ReadInt64();
+							obj.chapter_id = reader.ReadInt64();
 						break;
 					case 4:
 						if(obj == null) { obj = new Pmisc.FeatureTreasureHuntingStage(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.stage_id
-							obj.stage_id = (long)reader.ReadInt64();
+							obj.stage_id = reader.ReadInt64();
 						break;
 					case 5:
 						if(obj == null) { obj = new Pmisc.FeatureTreasureHuntingStage(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.box_id
-							obj.box_id = (long)reader.ReadInt64();
+							obj.box_id = reader.ReadInt64();
 						break;
 					case 6:
 						if(obj == null) { obj = new Pmisc.FeatureTreasureHuntingStage(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.status
-							obj.status = (long)reader.ReadInt64();
+							obj.status = reader.ReadInt64();
 						break;
 					default:
 						if(obj == null) { obj = new Pmisc.FeatureTreasureHuntingStage(); ProtoReader.NoteObject(obj, reader); }
@@ -372,9 +372,9 @@
 		           		{
 		               	
 			               SubItemToken token = ProtoReader.StartSubItem(reader);
-			               Pmisc.FeatureTreasureHuntingStage instance = Read((Pmisc.FeatureTreasureHuntingStage)null, reader);
+			               Pmisc.FeatureTreasureHuntingStage item = Read((Pmisc.FeatureTreasureHuntingStage)null, reader);
 			               ProtoReader.EndSubItem(token, reader);
-			               list.Add(instance);
+			               list.Add(item);
 			            }
 
 			            while(reader.TryReadFieldHeader(fieldNumber));
@@ -438,19 +438,19 @@
 						if(obj == null) { obj = new Pmisc.FuncTutorial(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.uid
-							obj.uid = (long)reader.ReadInt64();
+							obj.uid = reader.ReadInt64();
 						break;
 					case 2:
 						if(obj == null) { obj = new Pmisc.FuncTutorial(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.id
-							obj.id = (long)reader.ReadInt64();
+							obj.id = reader.ReadInt64();
 						break;
 					case 3:
 						if(obj == null) { obj = new Pmisc.FuncTutorial(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.is_done
-							obj.is_done = (long)reader.ReadInt64();
+							obj.is_done = reader.ReadInt64();
 						break;
 					default:
 						if(obj == null) { obj = new Pmisc.FuncTutorial(); ProtoReader.NoteObject(obj, reader); }
@@ -508,9 +508,9 @@
 		           		{
 		               	
 			               SubItemToken token = ProtoReader.StartSubItem(reader);
-			               Pmisc.FuncTutorial instance = Read((Pmisc.FuncTutorial)null, reader);
+			               Pmisc.FuncTutorial item = Read((Pmisc.FuncTutorial)null, reader);
 			               ProtoReader.EndSubItem(token, reader);
-			               list.Add(instance);
+			               list.Add(item);
 			            }
 
 			            while(reader.TryReadFieldHeader(fieldNumber));
@@ -598,19 +598,19 @@
 						if(obj == null) { obj = new Pmisc.GachaBonusChoice(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.uid
-							obj.uid = (long)reader.ReadInt64();
+							obj.uid = reader.ReadInt64();
 						break;
 					case 2:
 						if(obj == null) { obj = new Pmisc.GachaBonusChoice(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.gacha_id
-							obj.gacha_id = (long)reader.ReadInt64();
+							obj.gacha_id = reader.ReadInt64();
 						break;
 					case 3:
 						if(obj == null) { obj = new Pmisc.GachaBonusChoice(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.seq_id
-							obj.seq_id = (long)reader.ReadInt64();
+							obj.seq_id = reader.ReadInt64();
 						break;
 					case 4:
 						if(obj == null) { obj = new Pmisc.GachaBonusChoice(); ProtoReader.NoteObject(obj, reader); }
@@ -684,9 +684,9 @@
 		           		{
 		               	
 			               SubItemToken token = ProtoReader.StartSubItem(reader);
-			               Pmisc.GachaBonusChoice instance = Read((Pmisc.GachaBonusChoice)null, reader);
+			               Pmisc.GachaBonusChoice item = Read((Pmisc.GachaBonusChoice)null, reader);
 			               ProtoReader.EndSubItem(token, reader);
-			               list.Add(instance);
+			               list.Add(item);
 			            }
 
 			            while(reader.TryReadFieldHeader(fieldNumber));
@@ -761,25 +761,25 @@
 						if(obj == null) { obj = new Pmisc.GachaBoxHistory(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.uid
-							obj.uid = (long)reader.ReadInt64();
+							obj.uid = reader.ReadInt64();
 						break;
 					case 2:
 						if(obj == null) { obj = new Pmisc.GachaBoxHistory(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.gacha_id
-							obj.gacha_id = (long)reader.ReadInt64();
+							obj.gacha_id = reader.ReadInt64();
 						break;
 					case 3:
 						if(obj == null) { obj = new Pmisc.GachaBoxHistory(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.box_id
-							obj.box_id = (long)reader.ReadInt64();
+							obj.box_id = reader.ReadInt64();
 						break;
 					case 4:
 						if(obj == null) { obj = new Pmisc.GachaBoxHistory(); ProtoReader.NoteObject(obj, reader); }
 						
 							// obj.reset_cnt
-							obj.reset_cnt = (long)reader.ReadInt64();
+							obj.reset_cnt = reader.ReadInt64();
 						break;
 					default:
 						if(obj == null) { obj = new Pmisc.GachaBoxHistory(); ProtoReader.NoteObject(obj, reader); }

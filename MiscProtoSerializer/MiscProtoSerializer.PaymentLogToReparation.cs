@@ -72,13 +72,13 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
             List<global::Pmisc.PaymentLog> list = instance.list;
             // A null element in the list is passed to StartSubItem and Write as is; this loop does
             // not skip it.
-            if(list != null) { foreach(var obj in list) { 
+            if(list != null) { foreach(var item in list) { 
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             // StartSubItem reserves the length prefix, and EndSubItem fills it in once the
             // element's bytes are known. The two calls must stay paired around exactly one nested
             // Write.
-            global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
-            Write(obj, dest);
+            global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(writeToken, dest);
              } }
         }
@@ -215,10 +215,10 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
         
         {
             List<global::Pmisc.PlayerTitleSummary> list = instance.list;
-            if(list != null) { foreach(var obj in list) { 
+            if(list != null) { foreach(var item in list) { 
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
-            Write(obj, dest);
+            global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(writeToken, dest);
              } }
         }
@@ -551,10 +551,10 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
         
         {
             List<global::Pmisc.Present> list = instance.list;
-            if(list != null) { foreach(var obj in list) { 
+            if(list != null) { foreach(var item in list) { 
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
-            Write(obj, dest);
+            global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(writeToken, dest);
              } }
         }

@@ -44,7 +44,6 @@ using scg = global::System.Collections.Generic;
                 // that arrives after some other field re-enters this case and goes through the
                 // same steps again.
                 do {
-                    global::System.Collections.Generic.List<global::Puser.CardSpecialSlotStatus> obj = list;
                     // StartSubItem reads the length prefix and limits the nested Read to that many
                     // bytes. EndSubItem must follow it to check that the body was fully consumed
                     // and to restore the outer limit.
@@ -52,7 +51,7 @@ using scg = global::System.Collections.Generic;
                     // Passing null makes every element a new instance; no element is reused.
                     global::Puser.CardSpecialSlotStatus val = Read((global::Puser.CardSpecialSlotStatus)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    obj.Add(val);
+                    list.Add(val);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
                 break;
@@ -244,13 +243,12 @@ using scg = global::System.Collections.Generic;
                   list = new global::System.Collections.Generic.List<global::Puser.CardStory>();
                 int fieldNumber = source.FieldNumber;
                 do {
-                    global::System.Collections.Generic.List<global::Puser.CardStory> obj = list;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // Each element is read as a complete CardStory body bounded by its own length
                     // prefix.
                     global::Puser.CardStory val = Read((global::Puser.CardStory)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    obj.Add(val);
+                    list.Add(val);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
                 break;
@@ -504,11 +502,10 @@ using scg = global::System.Collections.Generic;
                   list = new global::System.Collections.Generic.List<global::Puser.ChapterExpire>();
                 int fieldNumber = source.FieldNumber;
                 do {
-                    global::System.Collections.Generic.List<global::Puser.ChapterExpire> obj = list;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::Puser.ChapterExpire val = Read((global::Puser.ChapterExpire)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    obj.Add(val);
+                    list.Add(val);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
                 break;
@@ -579,11 +576,10 @@ using scg = global::System.Collections.Generic;
                   list = new global::System.Collections.Generic.List<global::Puser.Chapter>();
                 int fieldNumber = source.FieldNumber;
                 do {
-                    global::System.Collections.Generic.List<global::Puser.Chapter> obj = list;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::Puser.Chapter val = Read((global::Puser.Chapter)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    obj.Add(val);
+                    list.Add(val);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
                 break;
@@ -786,11 +782,10 @@ using scg = global::System.Collections.Generic;
                   list = new global::System.Collections.Generic.List<global::Puser.Collection>();
                 int fieldNumber = source.FieldNumber;
                 do {
-                    global::System.Collections.Generic.List<global::Puser.Collection> obj = list;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::Puser.Collection val = Read((global::Puser.Collection)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    obj.Add(val);
+                    list.Add(val);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
                 break;
@@ -1007,11 +1002,10 @@ using scg = global::System.Collections.Generic;
                   list = new global::System.Collections.Generic.List<global::Puser.CollectionPage>();
                 int fieldNumber = source.FieldNumber;
                 do {
-                    global::System.Collections.Generic.List<global::Puser.CollectionPage> obj = list;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::Puser.CollectionPage val = Read((global::Puser.CollectionPage)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    obj.Add(val);
+                    list.Add(val);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
                 break;

@@ -90,7 +90,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
     long val = instance.idx; { if (val != default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(val, dest); } }
     // Wire type String marks a length-delimited sub-message. StartSubItem reserves the length
     // prefix, and EndSubItem fills it in once the nested bytes are known.
-    var tmp = instance.card; { if (tmp == default(global::Puser.ProfileCard)) { /* intentionally blank */ } else { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); var tmp2 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest); UserProtoSerializer.Write(tmp, dest); global::ProtoBuf.ProtoWriter.EndSubItem(tmp2, dest); } }
+    var card = instance.card; { if (card == default(global::Puser.ProfileCard)) { /* intentionally blank */ } else { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(card, dest); UserProtoSerializer.Write(card, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest); } }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   /// <summary>
@@ -181,7 +181,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
     if (instance.GetType() != typeof(global::Puser.PuzzleList)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.PuzzleList), instance.GetType()); }
     // Each element gets its own field-1 header, the unpacked form for repeated messages. Three
     // puzzles produce three separate length-delimited entries.
-    var tmp = instance.list; { if (tmp == default(global::System.Collections.Generic.List<global::Puser.Puzzle>)) { /* intentionally blank */ } else { foreach (var obj in tmp) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); var tmp2 = global::ProtoBuf.ProtoWriter.StartSubItem(obj, dest); UserProtoSerializer.Write(obj, dest); global::ProtoBuf.ProtoWriter.EndSubItem(tmp2, dest); } } }
+    var list = instance.list; { if (list == default(global::System.Collections.Generic.List<global::Puser.Puzzle>)) { /* intentionally blank */ } else { foreach (var item in list) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); UserProtoSerializer.Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest); } } }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   /// <summary>
@@ -207,8 +207,8 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
     if (instance.GetType() != typeof(global::Puser.Quest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.Quest), instance.GetType()); }
     // Each chapter is a separate field-1 sub-message. Chapter's own writer is resolved by
     // overload.
-    var tmp = instance.chapters; { if (tmp == default(global::System.Collections.Generic.List<global::Puser.Chapter>)) { /* intentionally blank */ } else { foreach (var obj in tmp) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); var tmp2 = global::ProtoBuf.ProtoWriter.StartSubItem(obj, dest); UserProtoSerializer.Write(obj, dest); global::ProtoBuf.ProtoWriter.EndSubItem(tmp2, dest); } } }
-    var tmp3 = instance.stages; { if (tmp3 == default(global::System.Collections.Generic.List<global::Puser.Stage>)) { /* intentionally blank */ } else { foreach (var obj in tmp3) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); var tmp4 = global::ProtoBuf.ProtoWriter.StartSubItem(obj, dest); UserProtoSerializer.Write(obj, dest); global::ProtoBuf.ProtoWriter.EndSubItem(tmp4, dest); } } }
+    var chapters = instance.chapters; { if (chapters == default(global::System.Collections.Generic.List<global::Puser.Chapter>)) { /* intentionally blank */ } else { foreach (var item in chapters) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); UserProtoSerializer.Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest); } } }
+    var stages = instance.stages; { if (stages == default(global::System.Collections.Generic.List<global::Puser.Stage>)) { /* intentionally blank */ } else { foreach (var item in stages) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); UserProtoSerializer.Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest); } } }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   /// <summary>
@@ -262,7 +262,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(global::Puser.ResponseChallengeList instance, global::ProtoBuf.ProtoWriter dest) {
     if (instance.GetType() != typeof(global::Puser.ResponseChallengeList)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.ResponseChallengeList), instance.GetType()); }
-    var tmp = instance.list; { if (tmp == default(global::System.Collections.Generic.List<global::Puser.ResponseChallenge>)) { /* intentionally blank */ } else { foreach (var obj in tmp) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); var tmp2 = global::ProtoBuf.ProtoWriter.StartSubItem(obj, dest); UserProtoSerializer.Write(obj, dest); global::ProtoBuf.ProtoWriter.EndSubItem(tmp2, dest); } } }
+    var list = instance.list; { if (list == default(global::System.Collections.Generic.List<global::Puser.ResponseChallenge>)) { /* intentionally blank */ } else { foreach (var item in list) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); UserProtoSerializer.Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest); } } }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   /// <summary>

@@ -23,10 +23,9 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           }
       }
       {
-          global::System.Collections.Generic.List<global::Puser.SpecialTryProbabilityUp> val = obj.item;
-          if (val != null)
+          global::System.Collections.Generic.List<global::Puser.SpecialTryProbabilityUp> list = obj.item;
+          if (list != null)
           {
-            global::System.Collections.Generic.List<global::Puser.SpecialTryProbabilityUp> list = val;
             foreach(global::Puser.SpecialTryProbabilityUp item in list)
             {
               // Each element becomes its own length-delimited field 2, with header byte 12 hex,
@@ -73,12 +72,11 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           // started it.
           int field = source.FieldNumber;
           do {
-            global::System.Collections.Generic.List<global::Puser.SpecialTryProbabilityUp> list = items;
             ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source);
             // Passing null makes every element a new instance.
             global::Puser.SpecialTryProbabilityUp val = Read((global::Puser.SpecialTryProbabilityUp)null, source);
             ProtoBuf.ProtoReader.EndSubItem(tok, source);
-            list.Add(val);
+            items.Add(val);
           } while (source.TryReadFieldHeader(field));
         break;
         // Fields this code does not know are stored on the object rather than dropped, and Write
@@ -243,10 +241,9 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
     if ((object)obj.GetType() != typeof(global::Puser.RetryableChapterList))
       ThrowUnexpectedSubtype(typeof(global::Puser.RetryableChapterList), obj.GetType());
       {
-          global::System.Collections.Generic.List<global::Puser.RetryableChapter> val = obj.list;
-          if (val != null)
+          global::System.Collections.Generic.List<global::Puser.RetryableChapter> list = obj.list;
+          if (list != null)
           {
-            global::System.Collections.Generic.List<global::Puser.RetryableChapter> list = val;
             foreach(global::Puser.RetryableChapter item in list)
             {
               ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -272,11 +269,10 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           if(items == null) items = new global::System.Collections.Generic.List<global::Puser.RetryableChapter>();
           int field = source.FieldNumber;
           do {
-            global::System.Collections.Generic.List<global::Puser.RetryableChapter> list = items;
             ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source);
             global::Puser.RetryableChapter val = Read((global::Puser.RetryableChapter)null, source);
             ProtoBuf.ProtoReader.EndSubItem(tok, source);
-            list.Add(val);
+            items.Add(val);
           } while (source.TryReadFieldHeader(field));
         break;
         default: if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Puser.RetryableChapterList(), source);
@@ -511,10 +507,9 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
     if ((object)obj.GetType() != typeof(global::Puser.RetryablePuzzleList))
       ThrowUnexpectedSubtype(typeof(global::Puser.RetryablePuzzleList), obj.GetType());
       {
-          global::System.Collections.Generic.List<global::Puser.RetryablePuzzle> val = obj.list;
-          if (val != null)
+          global::System.Collections.Generic.List<global::Puser.RetryablePuzzle> list = obj.list;
+          if (list != null)
           {
-            global::System.Collections.Generic.List<global::Puser.RetryablePuzzle> list = val;
             foreach(global::Puser.RetryablePuzzle item in list)
             {
               ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
@@ -538,11 +533,10 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
           if(items == null) items = new global::System.Collections.Generic.List<global::Puser.RetryablePuzzle>();
           int field = source.FieldNumber;
           do {
-            global::System.Collections.Generic.List<global::Puser.RetryablePuzzle> list = items;
             ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source);
             global::Puser.RetryablePuzzle val = Read((global::Puser.RetryablePuzzle)null, source);
             ProtoBuf.ProtoReader.EndSubItem(tok, source);
-            list.Add(val);
+            items.Add(val);
           } while (source.TryReadFieldHeader(field));
         break;
         default: if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Puser.RetryablePuzzleList(), source);
@@ -641,10 +635,9 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel
     if ((object)obj.GetType() != typeof(global::Puser.RetryableQuestList))
       ThrowUnexpectedSubtype(typeof(global::Puser.RetryableQuestList), obj.GetType());
       {
-          global::System.Collections.Generic.List<global::Puser.RetryableQuest> val = obj.list;
-          if (val != null)
+          global::System.Collections.Generic.List<global::Puser.RetryableQuest> list = obj.list;
+          if (list != null)
           {
-            global::System.Collections.Generic.List<global::Puser.RetryableQuest> list = val;
             foreach(global::Puser.RetryableQuest item in list)
             {
               ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);

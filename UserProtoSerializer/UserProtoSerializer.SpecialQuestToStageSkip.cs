@@ -132,8 +132,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoReader.NoteObject(instance,reader);
             obj = instance;
         }
-        Puser.SpecialQuest returnObj = (obj);
-        return returnObj;
+        return obj;
     }
     /// <summary>
     /// Writes a SpecialQuestList as repeated field 1, one sub-message per element in list order,
@@ -143,17 +142,17 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if ((ReferenceEquals((obj.GetType()), (typeof(Puser.SpecialQuestList)))) == false) {
             TypeModel.ThrowUnexpectedSubtype((typeof(Puser.SpecialQuestList)), (obj.GetType()));
         }
-        var value = obj.list;
+        var list = obj.list;
         // A null list writes nothing, exactly as an empty one does. After the elements, retained
         // unknown fields follow.
-        if ((null) != value) {
-            foreach (var value0 in value) {
+        if ((null) != list) {
+            foreach (var item in list) {
                 // Each element gets its own field 1 header with wire type String, because nested
                 // messages are length-delimited. Header byte 0x0A is (1 << 3) | 2. StartSubItem
                 // and EndSubItem bracket the body so its length prefix can be written.
                 ProtoWriter.WriteFieldHeader(1,(global::ProtoBuf.WireType.String),writer);
-                SubItemToken token = ProtoWriter.StartSubItem(value0,writer);
-                Write(value0,writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item,writer);
+                Write(item,writer);
                 ProtoWriter.EndSubItem(token,writer);
             }
         }
@@ -212,8 +211,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoReader.NoteObject(instance,reader);
             obj = instance;
         }
-        Puser.SpecialQuestList returnObj = (obj);
-        return returnObj;
+        return obj;
     }
     /// <summary>
     /// Writes a SpecialStage as six varint fields numbered 1 to 6: uid, stage_id, status, score,
@@ -346,8 +344,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoReader.NoteObject(instance,reader);
             obj = instance;
         }
-        Puser.SpecialStage returnObj = (obj);
-        return returnObj;
+        return obj;
     }
     /// <summary>
     /// Writes a SpecialStageList with the same layout as SpecialQuestList: repeated sub-messages
@@ -357,12 +354,12 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if ((ReferenceEquals((obj.GetType()), (typeof(Puser.SpecialStageList)))) == false) {
             TypeModel.ThrowUnexpectedSubtype((typeof(Puser.SpecialStageList)), (obj.GetType()));
         }
-        var value = obj.list;
-        if ((null) != value) {
-            foreach (var value0 in value) {
+        var list = obj.list;
+        if ((null) != list) {
+            foreach (var item in list) {
                 ProtoWriter.WriteFieldHeader(1,(global::ProtoBuf.WireType.String),writer);
-                SubItemToken token = ProtoWriter.StartSubItem(value0,writer);
-                Write(value0,writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item,writer);
+                Write(item,writer);
                 ProtoWriter.EndSubItem(token,writer);
             }
         }
@@ -411,8 +408,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoReader.NoteObject(instance,reader);
             obj = instance;
         }
-        Puser.SpecialStageList returnObj = (obj);
-        return returnObj;
+        return obj;
     }
     /// <summary>
     /// Writes a SpecialTryProbabilityUp as three varint fields: item_id as 1, quantity as 2 and
@@ -494,8 +490,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoReader.NoteObject(instance,reader);
             obj = instance;
         }
-        Puser.SpecialTryProbabilityUp returnObj = (obj);
-        return returnObj;
+        return obj;
     }
     /// <summary>
     /// Writes a Stage with the same field numbers 1 to 5 as SpecialStage. It has no difficulty
@@ -612,8 +607,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoReader.NoteObject(instance,reader);
             obj = instance;
         }
-        Puser.Stage returnObj = (obj);
-        return returnObj;
+        return obj;
     }
     /// <summary>
     /// Writes a StageFailLock: uid as field 1, chapter_id as field 2 and stage_ids as field 3.
@@ -698,8 +692,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoReader.NoteObject(instance,reader);
             obj = instance;
         }
-        Puser.StageFailLock returnObj = (obj);
-        return returnObj;
+        return obj;
     }
     /// <summary>
     /// Writes a StageFailLockList as repeated field 1, one length-delimited StageFailLock per
@@ -709,12 +702,12 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if ((ReferenceEquals((obj.GetType()), (typeof(Puser.StageFailLockList)))) == false) {
             TypeModel.ThrowUnexpectedSubtype((typeof(Puser.StageFailLockList)), (obj.GetType()));
         }
-        var value = obj.list;
-        if ((null) != value) {
-            foreach (var value0 in value) {
+        var list = obj.list;
+        if ((null) != list) {
+            foreach (var item in list) {
                 ProtoWriter.WriteFieldHeader(1,(global::ProtoBuf.WireType.String),writer);
-                SubItemToken token = ProtoWriter.StartSubItem(value0,writer);
-                Write(value0,writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item,writer);
+                Write(item,writer);
                 ProtoWriter.EndSubItem(token,writer);
             }
         }
@@ -763,8 +756,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoReader.NoteObject(instance,reader);
             obj = instance;
         }
-        Puser.StageFailLockList returnObj = (obj);
-        return returnObj;
+        return obj;
     }
     /// <summary>
     /// Writes a StageList as repeated field 1, one length-delimited Stage per element, in list
@@ -774,12 +766,12 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if ((ReferenceEquals((obj.GetType()), (typeof(Puser.StageList)))) == false) {
             TypeModel.ThrowUnexpectedSubtype((typeof(Puser.StageList)), (obj.GetType()));
         }
-        var value = obj.list;
-        if ((null) != value) {
-            foreach (var value0 in value) {
+        var list = obj.list;
+        if ((null) != list) {
+            foreach (var item in list) {
                 ProtoWriter.WriteFieldHeader(1,(global::ProtoBuf.WireType.String),writer);
-                SubItemToken token = ProtoWriter.StartSubItem(value0,writer);
-                Write(value0,writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item,writer);
+                Write(item,writer);
                 ProtoWriter.EndSubItem(token,writer);
             }
         }
@@ -826,8 +818,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoReader.NoteObject(instance,reader);
             obj = instance;
         }
-        Puser.StageList returnObj = (obj);
-        return returnObj;
+        return obj;
     }
     /// <summary>
     /// Writes a StageSkip in which varints and strings alternate. Fields 1, 2, 3 and 5 are varints,
