@@ -160,11 +160,10 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
 				int fieldNumber = reader.FieldNumber;
 
 				do {
-					List<Pmisc.MemberLoginBonus> target = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					Pmisc.MemberLoginBonus item = Read((Pmisc.MemberLoginBonus)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					target.Add(item);
+					list.Add(item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 
@@ -298,11 +297,10 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
 				int fieldNumber = reader.FieldNumber;
 
 				do {
-					List<Pmisc.NewsHistory> target = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					Pmisc.NewsHistory item = Read((Pmisc.NewsHistory)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					target.Add(item);
+					list.Add(item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 
@@ -650,11 +648,10 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
 				int fieldNumber = reader.FieldNumber;
 
 				do {
-					List<Pmisc.NewsMaster> target = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					Pmisc.NewsMaster item = Read((Pmisc.NewsMaster)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					target.Add(item);
+					list.Add(item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 

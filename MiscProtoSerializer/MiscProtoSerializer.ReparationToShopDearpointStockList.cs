@@ -27,10 +27,9 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(x, source);
                         value = x;
                     }
-                    System.Int64 val0;
                     // If the same field number appears more than once, each occurrence overwrites
                     // the last, so the final one wins.
-                    value.uid=val0=source.ReadInt64();
+                    value.uid=source.ReadInt64();
                     continue;
                 }
                 case 2:
@@ -41,8 +40,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(x, source);
                         value = x;
                     }
-                    System.Int64 val0;
-                    value.reparation_id=val0=source.ReadInt64();
+                    value.reparation_id=source.ReadInt64();
                     continue;
                 }
                 // Unknown field numbers are not skipped. They are stored on the object as
@@ -80,12 +78,12 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
         // base type.
         if((object)value.GetType()!=(object)typeof(Pmisc.ReparationList))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Pmisc.ReparationList), value.GetType());
         {
-            System.Collections.Generic.List<Pmisc.Reparation> val = value.list;
+            System.Collections.Generic.List<Pmisc.Reparation> list = value.list;
             // A null list writes nothing, producing the same bytes as an empty list.
-            if(val!=null)
+            if(list!=null)
             {
                 {
-                    System.Collections.Generic.List<Pmisc.Reparation>.Enumerator enumerator = val.GetEnumerator();
+                    System.Collections.Generic.List<Pmisc.Reparation>.Enumerator enumerator = list.GetEnumerator();
                     while(enumerator.MoveNext())
                     {
                         Pmisc.Reparation nestedValue = enumerator.Current;
@@ -283,8 +281,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(x, source);
                         value = x;
                     }
-                    System.Int64 val0;
-                    value.id=val0=source.ReadInt64();
+                    value.id=source.ReadInt64();
                     continue;
                 }
                 case 2:
@@ -295,8 +292,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(x, source);
                         value = x;
                     }
-                    System.Int64 val0;
-                    value.reparation_user_type=val0=source.ReadInt64();
+                    value.reparation_user_type=source.ReadInt64();
                     continue;
                 }
                 case 3:
@@ -428,11 +424,11 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact ReparationMasterList type is written. A subclass throws.
         if((object)value.GetType()!=(object)typeof(Pmisc.ReparationMasterList))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Pmisc.ReparationMasterList), value.GetType());
         {
-            System.Collections.Generic.List<Pmisc.ReparationMaster> val = value.list;
-            if(val!=null)
+            System.Collections.Generic.List<Pmisc.ReparationMaster> list = value.list;
+            if(list!=null)
             {
                 {
-                    System.Collections.Generic.List<Pmisc.ReparationMaster>.Enumerator enumerator = val.GetEnumerator();
+                    System.Collections.Generic.List<Pmisc.ReparationMaster>.Enumerator enumerator = list.GetEnumerator();
                     while(enumerator.MoveNext())
                     {
                         Pmisc.ReparationMaster nestedValue = enumerator.Current;
@@ -576,8 +572,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(x, source);
                         value = x;
                     }
-                    System.Int64 val0;
-                    value.uid=val0=source.ReadInt64();
+                    value.uid=source.ReadInt64();
                     continue;
                 }
                 case 2:
@@ -613,8 +608,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(x, source);
                         value = x;
                     }
-                    System.Int64 val0;
-                    value.status=val0=source.ReadInt64();
+                    value.status=source.ReadInt64();
                     continue;
                 }
                 case 5:
@@ -659,11 +653,11 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         if((object)value.GetType()!=(object)typeof(Pmisc.ReviewList))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Pmisc.ReviewList), value.GetType());
         {
-            System.Collections.Generic.List<Pmisc.Review> val = value.list;
-            if(val!=null)
+            System.Collections.Generic.List<Pmisc.Review> list = value.list;
+            if(list!=null)
             {
                 {
-                    System.Collections.Generic.List<Pmisc.Review>.Enumerator enumerator = val.GetEnumerator();
+                    System.Collections.Generic.List<Pmisc.Review>.Enumerator enumerator = list.GetEnumerator();
                     while(enumerator.MoveNext())
                     {
                         Pmisc.Review nestedValue = enumerator.Current;
@@ -807,8 +801,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(x, source);
                         value = x;
                     }
-                    System.Int64 val0;
-                    value.id=val0=source.ReadInt64();
+                    value.id=source.ReadInt64();
                     continue;
                 }
                 case 2:
@@ -819,10 +812,9 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(x, source);
                         value = x;
                     }
-                    System.Int64 val0;
                     // This is a direct assignment, so a later occurrence of field 2 replaces the
                     // earlier one instead of adding to it.
-                    value.all_stock_remain=val0=source.ReadInt64();
+                    value.all_stock_remain=source.ReadInt64();
                     continue;
                 }
                 case 3:
@@ -833,8 +825,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(x, source);
                         value = x;
                     }
-                    System.Int64 val0;
-                    value.user_stock_remain=val0=source.ReadInt64();
+                    value.user_stock_remain=source.ReadInt64();
                     continue;
                 }
                 case 4:
@@ -956,8 +947,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(x, source);
                         value = x;
                     }
-                    System.Int64 val0;
-                    value.uid=val0=source.ReadInt64();
+                    value.uid=source.ReadInt64();
                     continue;
                 }
                 case 2:
@@ -968,8 +958,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(x, source);
                         value = x;
                     }
-                    System.Int64 val0;
-                    value.shop_dearpoint_id=val0=source.ReadInt64();
+                    value.shop_dearpoint_id=source.ReadInt64();
                     continue;
                 }
                 case 3:
@@ -980,10 +969,9 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(x, source);
                         value = x;
                     }
-                    System.Int64 val0;
                     // The value is read as a plain varint, so a negative count round-trips only
                     // because the writer also uses WriteInt64.
-                    value.purchase_num=val0=source.ReadInt64();
+                    value.purchase_num=source.ReadInt64();
                     continue;
                 }
                 case 4:
@@ -994,8 +982,7 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(x, source);
                         value = x;
                     }
-                    System.Int64 val0;
-                    value.unlocked_count=val0=source.ReadInt64();
+                    value.unlocked_count=source.ReadInt64();
                     continue;
                 }
                 case 5:
@@ -1041,11 +1028,11 @@ public sealed partial class MiscProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         if((object)value.GetType()!=(object)typeof(Pmisc.ShopDearpointStockList))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Pmisc.ShopDearpointStockList), value.GetType());
         {
-            System.Collections.Generic.List<Pmisc.ShopDearpointStock> val = value.list;
-            if(val!=null)
+            System.Collections.Generic.List<Pmisc.ShopDearpointStock> list = value.list;
+            if(list!=null)
             {
                 {
-                    System.Collections.Generic.List<Pmisc.ShopDearpointStock>.Enumerator enumerator = val.GetEnumerator();
+                    System.Collections.Generic.List<Pmisc.ShopDearpointStock>.Enumerator enumerator = list.GetEnumerator();
                     while(enumerator.MoveNext())
                     {
                         Pmisc.ShopDearpointStock nestedValue = enumerator.Current;

@@ -149,19 +149,19 @@ public sealed partial class MiscProtoSerializer : TypeModel
     {
         if (Model.GetType() != typeof(Pmisc.SupplyBatchUserHistoryList)) ThrowUnexpectedSubtype(typeof(Pmisc.SupplyBatchUserHistoryList), Model.GetType());
         {
-            global::System.Collections.Generic.List<global::Pmisc.SupplyBatchUserHistory> scratch = Model.list;
-            if (scratch != null)
+            global::System.Collections.Generic.List<global::Pmisc.SupplyBatchUserHistory> list = Model.list;
+            if (list != null)
             {
-                foreach (global::Pmisc.SupplyBatchUserHistory subitem in scratch)
+                foreach (global::Pmisc.SupplyBatchUserHistory item in list)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     // StartSubItem and EndSubItem must pair and nest in this order. The token ties
                     // the length prefix to the bytes the element writes.
-                    SubItemToken subScratch = ProtoWriter.StartSubItem(subitem, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
                     // Overload resolution sends this to the element writer, which also rejects
                     // subtypes of the element type.
-                    Write(subitem, dest);
-                    ProtoWriter.EndSubItem(subScratch, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -181,28 +181,27 @@ public sealed partial class MiscProtoSerializer : TypeModel
                 case 1:
                     {
                         if (Model == null) { global::Pmisc.SupplyBatchUserHistoryList tmp = new global::Pmisc.SupplyBatchUserHistoryList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                        global::System.Collections.Generic.List<global::Pmisc.SupplyBatchUserHistory> scratch = Model.list;
-                        if (scratch == null) { scratch = new global::System.Collections.Generic.List<global::Pmisc.SupplyBatchUserHistory>(); }
+                        global::System.Collections.Generic.List<global::Pmisc.SupplyBatchUserHistory> list = Model.list;
+                        if (list == null) { list = new global::System.Collections.Generic.List<global::Pmisc.SupplyBatchUserHistory>(); }
                         {
                             // This keeps field 1 so the loop below goes on consuming adjacent
                             // entries with the same number. A field 1 entry that comes after some
                             // other field re-enters this case through the outer loop.
-                            int num2 = source.FieldNumber;
+                            int fieldNumber = source.FieldNumber;
                             do
                             {
-                                global::System.Collections.Generic.List<global::Pmisc.SupplyBatchUserHistory> subscratch = scratch;
-                                SubItemToken subscratch2 = ProtoReader.StartSubItem(source);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
                                 {
                                     // Passing default makes Read create a fresh instance for each
                                     // element, so two elements never merge into one object.
-                                    global::Pmisc.SupplyBatchUserHistory subitem = Read(default(global::Pmisc.SupplyBatchUserHistory), source);
+                                    global::Pmisc.SupplyBatchUserHistory item = Read(default(global::Pmisc.SupplyBatchUserHistory), source);
                                     // EndSubItem must run before the element is added and before
                                     // the next header is read. Otherwise the reader would still be
                                     // positioned inside the element's bytes.
-                                    ProtoReader.EndSubItem(subscratch2, source);
-                                    subscratch.Add(subitem);
+                                    ProtoReader.EndSubItem(token, source);
+                                    list.Add(item);
                                 }
-                            } while (source.TryReadFieldHeader(num2));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
                         break;
                     }
@@ -275,15 +274,15 @@ public sealed partial class MiscProtoSerializer : TypeModel
     {
         if (Model.GetType() != typeof(Pmisc.SupplyUserList)) ThrowUnexpectedSubtype(typeof(Pmisc.SupplyUserList), Model.GetType());
         {
-            global::System.Collections.Generic.List<global::Pmisc.SupplyUser> scratch = Model.list;
-            if (scratch != null)
+            global::System.Collections.Generic.List<global::Pmisc.SupplyUser> list = Model.list;
+            if (list != null)
             {
-                foreach (global::Pmisc.SupplyUser subitem in scratch)
+                foreach (global::Pmisc.SupplyUser item in list)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    SubItemToken subScratch = ProtoWriter.StartSubItem(subitem, dest);
-                    Write(subitem, dest);
-                    ProtoWriter.EndSubItem(subScratch, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -303,20 +302,19 @@ public sealed partial class MiscProtoSerializer : TypeModel
                 case 1:
                     {
                         if (Model == null) { global::Pmisc.SupplyUserList tmp = new global::Pmisc.SupplyUserList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                        global::System.Collections.Generic.List<global::Pmisc.SupplyUser> scratch = Model.list;
-                        if (scratch == null) { scratch = new global::System.Collections.Generic.List<global::Pmisc.SupplyUser>(); }
+                        global::System.Collections.Generic.List<global::Pmisc.SupplyUser> list = Model.list;
+                        if (list == null) { list = new global::System.Collections.Generic.List<global::Pmisc.SupplyUser>(); }
                         {
-                            int num2 = source.FieldNumber;
+                            int fieldNumber = source.FieldNumber;
                             do
                             {
-                                global::System.Collections.Generic.List<global::Pmisc.SupplyUser> subscratch = scratch;
-                                SubItemToken subscratch2 = ProtoReader.StartSubItem(source);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
                                 {
-                                    global::Pmisc.SupplyUser subitem = Read(default(global::Pmisc.SupplyUser), source);
-                                    ProtoReader.EndSubItem(subscratch2, source);
-                                    subscratch.Add(subitem);
+                                    global::Pmisc.SupplyUser item = Read(default(global::Pmisc.SupplyUser), source);
+                                    ProtoReader.EndSubItem(token, source);
+                                    list.Add(item);
                                 }
-                            } while (source.TryReadFieldHeader(num2));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
                         break;
                     }
@@ -425,15 +423,15 @@ public sealed partial class MiscProtoSerializer : TypeModel
     {
         if (Model.GetType() != typeof(Pmisc.SuspendHistoryList)) ThrowUnexpectedSubtype(typeof(Pmisc.SuspendHistoryList), Model.GetType());
         {
-            global::System.Collections.Generic.List<global::Pmisc.SuspendHistory> scratch = Model.list;
-            if (scratch != null)
+            global::System.Collections.Generic.List<global::Pmisc.SuspendHistory> list = Model.list;
+            if (list != null)
             {
-                foreach (global::Pmisc.SuspendHistory subitem in scratch)
+                foreach (global::Pmisc.SuspendHistory item in list)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    SubItemToken subScratch = ProtoWriter.StartSubItem(subitem, dest);
-                    Write(subitem, dest);
-                    ProtoWriter.EndSubItem(subScratch, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -453,20 +451,19 @@ public sealed partial class MiscProtoSerializer : TypeModel
                 case 1:
                     {
                         if (Model == null) { global::Pmisc.SuspendHistoryList tmp = new global::Pmisc.SuspendHistoryList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                        global::System.Collections.Generic.List<global::Pmisc.SuspendHistory> scratch = Model.list;
-                        if (scratch == null) { scratch = new global::System.Collections.Generic.List<global::Pmisc.SuspendHistory>(); }
+                        global::System.Collections.Generic.List<global::Pmisc.SuspendHistory> list = Model.list;
+                        if (list == null) { list = new global::System.Collections.Generic.List<global::Pmisc.SuspendHistory>(); }
                         {
-                            int num2 = source.FieldNumber;
+                            int fieldNumber = source.FieldNumber;
                             do
                             {
-                                global::System.Collections.Generic.List<global::Pmisc.SuspendHistory> subscratch = scratch;
-                                SubItemToken subscratch2 = ProtoReader.StartSubItem(source);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
                                 {
-                                    global::Pmisc.SuspendHistory subitem = Read(default(global::Pmisc.SuspendHistory), source);
-                                    ProtoReader.EndSubItem(subscratch2, source);
-                                    subscratch.Add(subitem);
+                                    global::Pmisc.SuspendHistory item = Read(default(global::Pmisc.SuspendHistory), source);
+                                    ProtoReader.EndSubItem(token, source);
+                                    list.Add(item);
                                 }
-                            } while (source.TryReadFieldHeader(num2));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
                         break;
                     }
@@ -639,15 +636,15 @@ public sealed partial class MiscProtoSerializer : TypeModel
     {
         if (Model.GetType() != typeof(Pmisc.ToolWithdrawHistoryList)) ThrowUnexpectedSubtype(typeof(Pmisc.ToolWithdrawHistoryList), Model.GetType());
         {
-            global::System.Collections.Generic.List<global::Pmisc.ToolWithdrawHistory> scratch = Model.list;
-            if (scratch != null)
+            global::System.Collections.Generic.List<global::Pmisc.ToolWithdrawHistory> list = Model.list;
+            if (list != null)
             {
-                foreach (global::Pmisc.ToolWithdrawHistory subitem in scratch)
+                foreach (global::Pmisc.ToolWithdrawHistory item in list)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    SubItemToken subScratch = ProtoWriter.StartSubItem(subitem, dest);
-                    Write(subitem, dest);
-                    ProtoWriter.EndSubItem(subScratch, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -667,20 +664,19 @@ public sealed partial class MiscProtoSerializer : TypeModel
                 case 1:
                     {
                         if (Model == null) { global::Pmisc.ToolWithdrawHistoryList tmp = new global::Pmisc.ToolWithdrawHistoryList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                        global::System.Collections.Generic.List<global::Pmisc.ToolWithdrawHistory> scratch = Model.list;
-                        if (scratch == null) { scratch = new global::System.Collections.Generic.List<global::Pmisc.ToolWithdrawHistory>(); }
+                        global::System.Collections.Generic.List<global::Pmisc.ToolWithdrawHistory> list = Model.list;
+                        if (list == null) { list = new global::System.Collections.Generic.List<global::Pmisc.ToolWithdrawHistory>(); }
                         {
-                            int num2 = source.FieldNumber;
+                            int fieldNumber = source.FieldNumber;
                             do
                             {
-                                global::System.Collections.Generic.List<global::Pmisc.ToolWithdrawHistory> subscratch = scratch;
-                                SubItemToken subscratch2 = ProtoReader.StartSubItem(source);
+                                SubItemToken token = ProtoReader.StartSubItem(source);
                                 {
-                                    global::Pmisc.ToolWithdrawHistory subitem = Read(default(global::Pmisc.ToolWithdrawHistory), source);
-                                    ProtoReader.EndSubItem(subscratch2, source);
-                                    subscratch.Add(subitem);
+                                    global::Pmisc.ToolWithdrawHistory item = Read(default(global::Pmisc.ToolWithdrawHistory), source);
+                                    ProtoReader.EndSubItem(token, source);
+                                    list.Add(item);
                                 }
-                            } while (source.TryReadFieldHeader(num2));
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
                         break;
                     }

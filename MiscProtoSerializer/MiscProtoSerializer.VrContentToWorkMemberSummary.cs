@@ -95,7 +95,6 @@ public sealed partial class MiscProtoSerializer : TypeModel {
                     // again after some other field comes back through this case.
                     do
                     {
-                        List<Pmisc.VrContent> list2 = list;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // Passing null makes the nested Read build a fresh element for every
                         // entry, so list items never share one instance. The token bounds that
@@ -103,7 +102,7 @@ public sealed partial class MiscProtoSerializer : TypeModel {
                         // before the next header is read.
                         Pmisc.VrContent val = Read((Pmisc.VrContent)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list2.Add(val);
+                        list.Add(val);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
@@ -555,11 +554,10 @@ public sealed partial class MiscProtoSerializer : TypeModel {
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<Pmisc.WorkLineup> list2 = list;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         Pmisc.WorkLineup val = Read((Pmisc.WorkLineup)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list2.Add(val);
+                        list.Add(val);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
@@ -607,11 +605,10 @@ public sealed partial class MiscProtoSerializer : TypeModel {
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<Pmisc.Work> list2 = list;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         Pmisc.Work val = Read((Pmisc.Work)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list2.Add(val);
+                        list.Add(val);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:

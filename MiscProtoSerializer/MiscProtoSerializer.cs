@@ -93,23 +93,23 @@ public sealed partial class MiscProtoSerializer : global::ProtoBuf.Meta.TypeMode
         // ThrowUnexpectedSubtype throws, so nothing below runs for a subclass instance.
         if ((object)instance.GetType() != typeof(Pmisc.WorkMemberSummaryList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Pmisc.WorkMemberSummaryList), instance.GetType());
         {
-            var tmp = instance.list;
-            if (tmp != null)
+            var list = instance.list;
+            if (list != null)
             {
                 // The count is taken once, before the loop. The number of elements written is the
                 // count at the start of the write.
-                int index = 0, count = tmp.Count;
+                int index = 0, count = list.Count;
                 while (index < count)
                 {
-                    var tmp2 = tmp[index++];
+                    var item = list[index++];
                     // WireType.String is the length-delimited wire type, used here for an embedded
                     // message rather than text.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                     // StartSubItem reserves the length prefix, and EndSubItem fills it in once the
                     // element's bytes are known. The two calls must pair one to one and nest in
                     // order, or the prefix and the stream go out of step.
-                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp2, dest);
-                    Write(tmp2, dest);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -139,12 +139,12 @@ public sealed partial class MiscProtoSerializer : global::ProtoBuf.Meta.TypeMode
                             instance = new Pmisc.WorkMemberSummaryList();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        var tmp = instance.list;
+                        var list = instance.list;
                         // The list taken here is the one the elements are added to. When
                         // instance.list is null, the elements go into a new list created on this
                         // line.
-                        if (tmp == null)
-                            tmp = new global::System.Collections.Generic.List<Pmisc.WorkMemberSummary>();
+                        if (list == null)
+                            list = new global::System.Collections.Generic.List<Pmisc.WorkMemberSummary>();
                         // Repeated elements usually arrive back to back under the same field
                         // number. TryReadFieldHeader consumes the next header only when its number
                         // matches, so a run of elements is read in this inner loop. Any other
@@ -153,7 +153,6 @@ public sealed partial class MiscProtoSerializer : global::ProtoBuf.Meta.TypeMode
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            var tmp2 = tmp;
                             // StartSubItem limits the reader to this element's length prefix.
                             // Inside the element, ReadFieldHeader then returns 0 at that boundary
                             // rather than running into the parent's remaining fields. EndSubItem
@@ -163,9 +162,9 @@ public sealed partial class MiscProtoSerializer : global::ProtoBuf.Meta.TypeMode
                             // Passing null makes each element a fresh object rather than a merge
                             // into an earlier one. Read always returns an instance, so no null
                             // entries are ever added.
-                            var tmp3 = Read((Pmisc.WorkMemberSummary)null, source);
+                            var item = Read((Pmisc.WorkMemberSummary)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            tmp2.Add(tmp3);
+                            list.Add(item);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
 
@@ -197,9 +196,9 @@ public sealed partial class MiscProtoSerializer : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     protected override int GetKeyImpl(System.Type type)
     {
-        int tmp;
-        if (knownTypes.TryGetValue(type, out tmp))
-            return tmp;
+        int key;
+        if (knownTypes.TryGetValue(type, out key))
+            return key;
 
         return -1;
     }

@@ -112,53 +112,43 @@ using ProtoBuf.Meta;
             // is merged into and fields absent from the input keep the values it already had.
             // NoteObject registers the new instance with the reader.
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.HomePicture(), source);
-            long xis1 = source.ReadInt64();
-            obj.uid = xis1;
+            obj.uid = source.ReadInt64();
             continue;
           case 2:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.HomePicture(), source);
-            long xis2 = source.ReadInt64();
-            obj.random_all = xis2;
+            obj.random_all = source.ReadInt64();
             continue;
           case 3:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.HomePicture(), source);
-            long xis3 = source.ReadInt64();
-            obj.priority_oshimen = xis3;
+            obj.priority_oshimen = source.ReadInt64();
             continue;
           case 4:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.HomePicture(), source);
-            long xis4 = source.ReadInt64();
-            obj.priority_new = xis4;
+            obj.priority_new = source.ReadInt64();
             continue;
           case 5:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.HomePicture(), source);
-            long xis5 = source.ReadInt64();
-            obj.member_id_1 = xis5;
+            obj.member_id_1 = source.ReadInt64();
             continue;
           case 6:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.HomePicture(), source);
-            long xis6 = source.ReadInt64();
-            obj.member_picture_id_1 = xis6;
+            obj.member_picture_id_1 = source.ReadInt64();
             continue;
           case 7:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.HomePicture(), source);
-            long xis7 = source.ReadInt64();
-            obj.member_id_2 = xis7;
+            obj.member_id_2 = source.ReadInt64();
             continue;
           case 8:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.HomePicture(), source);
-            long xis8 = source.ReadInt64();
-            obj.member_picture_id_2 = xis8;
+            obj.member_picture_id_2 = source.ReadInt64();
             continue;
           case 9:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.HomePicture(), source);
-            long xis9 = source.ReadInt64();
-            obj.member_id_3 = xis9;
+            obj.member_id_3 = source.ReadInt64();
             continue;
           case 10:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.HomePicture(), source);
-            long xis10 = source.ReadInt64();
-            obj.member_picture_id_3 = xis10;
+            obj.member_picture_id_3 = source.ReadInt64();
             continue;
         }
       }
@@ -173,18 +163,17 @@ using ProtoBuf.Meta;
     private static void Write(global::Puser.HomePictureList obj, ProtoBuf.ProtoWriter dest) {
       if(((object)obj).GetType() != typeof(global::Puser.HomePictureList)) ThrowUnexpectedSubtype(typeof(global::Puser.HomePictureList), ((object)obj).GetType());
       {
-        System.Collections.Generic.List<Puser.HomePicture> val = obj.list;
+        System.Collections.Generic.List<Puser.HomePicture> list = obj.list;
         // A null list and an empty list both write nothing for field 1, so they read back the same
         // way.
-        if (val != null) {
-          System.Collections.Generic.List<global::Puser.HomePicture> lst = val;
-          int i = 0, count = lst.Count; while(i < count) {
+        if (list != null) {
+          int i = 0, count = list.Count; while(i < count) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             // Each element is written as its own length-delimited entry under field 1 (header byte
             // 0x0A), not as one packed block. The length prefix is settled in EndSubItem, so
             // tokens must be closed in the same nesting order they were opened.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(lst[i], dest);
-            Write(lst[i], dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(list[i], dest);
+            Write(list[i], dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           ++i; }
         }
@@ -208,12 +197,12 @@ using ProtoBuf.Meta;
           if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.HomePictureList(), source);
           // When obj.list already exists, new elements are appended to it rather than replacing
           // it.
-          System.Collections.Generic.List<Puser.HomePicture> tmp2 = obj.list;
-          if(tmp2 == null) tmp2 = new System.Collections.Generic.List<global::Puser.HomePicture>();
+          System.Collections.Generic.List<Puser.HomePicture> list = obj.list;
+          if(list == null) list = new System.Collections.Generic.List<global::Puser.HomePicture>();
           // The field number is captured so the do/while below consumes only consecutive entries
           // of this same repeated field. A field-1 entry that turns up later, after some other
           // field, is picked up by a later pass of the outer loop.
-          int fieldNumber1 = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
             // StartSubItem bounds the reader to this element's length prefix, so the element's own
             // ReadFieldHeader returns 0 at the element's end instead of reading into the next one.
@@ -223,8 +212,8 @@ using ProtoBuf.Meta;
             // list elements are never merged into one another.
             global::Puser.HomePicture item = Read((global::Puser.HomePicture)null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            tmp2.Add(item);
-          } while(source.TryReadFieldHeader(fieldNumber1));
+            list.Add(item);
+          } while(source.TryReadFieldHeader(fieldNumber));
           break;
           }
       }
@@ -292,31 +281,27 @@ using ProtoBuf.Meta;
             continue;
           case 1:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Item(), source);
-            long xis1 = source.ReadInt64();
-            obj.uid = xis1;
+            obj.uid = source.ReadInt64();
             continue;
           case 2:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Item(), source);
-            long xis2 = source.ReadInt64();
-            obj.item_id = xis2;
+            obj.item_id = source.ReadInt64();
             continue;
           case 3:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Item(), source);
-            long xis3 = source.ReadInt64();
-            obj.quantity = xis3;
+            obj.quantity = source.ReadInt64();
             continue;
           case 4:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Item(), source);
-            long xis4 = source.ReadInt64();
-            obj.duration = xis4;
+            obj.duration = source.ReadInt64();
             continue;
           case 5:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Item(), source);
-            string xis5 = source.ReadString();
+            string val5 = source.ReadString();
             // An empty string on the wire is stored as ""; only a null result leaves expire_date
             // untouched.
-            if (xis5 != null) {
-                obj.expire_date = xis5;
+            if (val5 != null) {
+                obj.expire_date = val5;
             }
             continue;
         }
@@ -328,13 +313,12 @@ using ProtoBuf.Meta;
     private static void Write(global::Puser.ItemList obj, ProtoBuf.ProtoWriter dest) {
       if(((object)obj).GetType() != typeof(global::Puser.ItemList)) ThrowUnexpectedSubtype(typeof(global::Puser.ItemList), ((object)obj).GetType());
       {
-        System.Collections.Generic.List<Puser.Item> val = obj.list;
-        if (val != null) {
-          System.Collections.Generic.List<global::Puser.Item> lst = val;
-          int i = 0, count = lst.Count; while(i < count) {
+        System.Collections.Generic.List<Puser.Item> list = obj.list;
+        if (list != null) {
+          int i = 0, count = list.Count; while(i < count) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(lst[i], dest);
-            Write(lst[i], dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(list[i], dest);
+            Write(list[i], dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           ++i; }
         }
@@ -353,15 +337,15 @@ using ProtoBuf.Meta;
         case 1:
           {
           if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.ItemList(), source);
-          System.Collections.Generic.List<Puser.Item> tmp2 = obj.list;
-          if(tmp2 == null) tmp2 = new System.Collections.Generic.List<global::Puser.Item>();
-          int fieldNumber1 = source.FieldNumber;
+          System.Collections.Generic.List<Puser.Item> list = obj.list;
+          if(list == null) list = new System.Collections.Generic.List<global::Puser.Item>();
+          int fieldNumber = source.FieldNumber;
           do {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             global::Puser.Item item = Read((global::Puser.Item)null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            tmp2.Add(item);
-          } while(source.TryReadFieldHeader(fieldNumber1));
+            list.Add(item);
+          } while(source.TryReadFieldHeader(fieldNumber));
           break;
           }
       }
@@ -469,65 +453,57 @@ using ProtoBuf.Meta;
             continue;
           case 1:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Member(), source);
-            long xis1 = source.ReadInt64();
-            obj.uid = xis1;
+            obj.uid = source.ReadInt64();
             continue;
           case 2:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Member(), source);
-            long xis2 = source.ReadInt64();
-            obj.member_id = xis2;
+            obj.member_id = source.ReadInt64();
             continue;
           case 3:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Member(), source);
-            long xis3 = source.ReadInt64();
-            obj.member_picture_id = xis3;
+            obj.member_picture_id = source.ReadInt64();
             continue;
           case 4:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Member(), source);
-            string xis4 = source.ReadString();
+            string val4 = source.ReadString();
             // An empty string on the wire is stored as ""; a null result leaves the member
             // unchanged.
-            if (xis4 != null) {
-                obj.except_home_message_ids = xis4;
+            if (val4 != null) {
+                obj.except_home_message_ids = val4;
             }
             continue;
           case 5:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Member(), source);
-            long xis5 = source.ReadInt64();
-            obj.dearlevel = xis5;
+            obj.dearlevel = source.ReadInt64();
             continue;
           case 6:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Member(), source);
-            long xis6 = source.ReadInt64();
-            obj.dearpoint = xis6;
+            obj.dearpoint = source.ReadInt64();
             continue;
           case 7:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Member(), source);
-            long xis7 = source.ReadInt64();
-            obj.name_rank = xis7;
+            obj.name_rank = source.ReadInt64();
             continue;
           case 8:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Member(), source);
-            long xis8 = source.ReadInt64();
-            obj.item_id = xis8;
+            obj.item_id = source.ReadInt64();
             continue;
           case 9:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Member(), source);
-            string xis9 = source.ReadString();
-            if (xis9 != null) {
-                obj.item_id_queue = xis9;
+            string val9 = source.ReadString();
+            if (val9 != null) {
+                obj.item_id_queue = val9;
             }
             continue;
           case 10:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Member(), source);
-            long xis10 = source.ReadInt64();
-            obj.add_count = xis10;
+            obj.add_count = source.ReadInt64();
             continue;
           case 11:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.Member(), source);
-            string xis11 = source.ReadString();
-            if (xis11 != null) {
-                obj.expire_date = xis11;
+            string val11 = source.ReadString();
+            if (val11 != null) {
+                obj.expire_date = val11;
             }
             continue;
         }
@@ -593,28 +569,23 @@ using ProtoBuf.Meta;
             continue;
           case 1:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.MemberDearlevelFlag(), source);
-            long xis1 = source.ReadInt64();
-            obj.uid = xis1;
+            obj.uid = source.ReadInt64();
             continue;
           case 2:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.MemberDearlevelFlag(), source);
-            long xis2 = source.ReadInt64();
-            obj.surprise = xis2;
+            obj.surprise = source.ReadInt64();
             continue;
           case 3:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.MemberDearlevelFlag(), source);
-            long xis3 = source.ReadInt64();
-            obj.appointment = xis3;
+            obj.appointment = source.ReadInt64();
             continue;
           case 4:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.MemberDearlevelFlag(), source);
-            long xis4 = source.ReadInt64();
-            obj.login_bonus = xis4;
+            obj.login_bonus = source.ReadInt64();
             continue;
           case 5:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.MemberDearlevelFlag(), source);
-            long xis5 = source.ReadInt64();
-            obj.home_member = xis5;
+            obj.home_member = source.ReadInt64();
             continue;
         }
       }
@@ -629,13 +600,12 @@ using ProtoBuf.Meta;
     private static void Write(global::Puser.MemberDearlevelFlagList obj, ProtoBuf.ProtoWriter dest) {
       if(((object)obj).GetType() != typeof(global::Puser.MemberDearlevelFlagList)) ThrowUnexpectedSubtype(typeof(global::Puser.MemberDearlevelFlagList), ((object)obj).GetType());
       {
-        System.Collections.Generic.List<Puser.MemberDearlevelFlag> val = obj.list;
-        if (val != null) {
-          System.Collections.Generic.List<global::Puser.MemberDearlevelFlag> lst = val;
-          int i = 0, count = lst.Count; while(i < count) {
+        System.Collections.Generic.List<Puser.MemberDearlevelFlag> list = obj.list;
+        if (list != null) {
+          int i = 0, count = list.Count; while(i < count) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(lst[i], dest);
-            Write(lst[i], dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(list[i], dest);
+            Write(list[i], dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           ++i; }
         }
@@ -658,15 +628,15 @@ using ProtoBuf.Meta;
         case 1:
           {
           if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.MemberDearlevelFlagList(), source);
-          System.Collections.Generic.List<Puser.MemberDearlevelFlag> tmp2 = obj.list;
-          if(tmp2 == null) tmp2 = new System.Collections.Generic.List<global::Puser.MemberDearlevelFlag>();
-          int fieldNumber1 = source.FieldNumber;
+          System.Collections.Generic.List<Puser.MemberDearlevelFlag> list = obj.list;
+          if(list == null) list = new System.Collections.Generic.List<global::Puser.MemberDearlevelFlag>();
+          int fieldNumber = source.FieldNumber;
           do {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             global::Puser.MemberDearlevelFlag item = Read((global::Puser.MemberDearlevelFlag)null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            tmp2.Add(item);
-          } while(source.TryReadFieldHeader(fieldNumber1));
+            list.Add(item);
+          } while(source.TryReadFieldHeader(fieldNumber));
           break;
           }
       }
@@ -680,13 +650,12 @@ using ProtoBuf.Meta;
     private static void Write(global::Puser.MemberList obj, ProtoBuf.ProtoWriter dest) {
       if(((object)obj).GetType() != typeof(global::Puser.MemberList)) ThrowUnexpectedSubtype(typeof(global::Puser.MemberList), ((object)obj).GetType());
       {
-        System.Collections.Generic.List<Puser.Member> val = obj.list;
-        if (val != null) {
-          System.Collections.Generic.List<global::Puser.Member> lst = val;
-          int i = 0, count = lst.Count; while(i < count) {
+        System.Collections.Generic.List<Puser.Member> list = obj.list;
+        if (list != null) {
+          int i = 0, count = list.Count; while(i < count) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(lst[i], dest);
-            Write(lst[i], dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(list[i], dest);
+            Write(list[i], dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           ++i; }
         }
@@ -709,15 +678,15 @@ using ProtoBuf.Meta;
         case 1:
           {
           if(obj == null) ProtoBuf.ProtoReader.NoteObject (obj = new global::Puser.MemberList(), source);
-          System.Collections.Generic.List<Puser.Member> tmp2 = obj.list;
-          if(tmp2 == null) tmp2 = new System.Collections.Generic.List<global::Puser.Member>();
-          int fieldNumber1 = source.FieldNumber;
+          System.Collections.Generic.List<Puser.Member> list = obj.list;
+          if(list == null) list = new System.Collections.Generic.List<global::Puser.Member>();
+          int fieldNumber = source.FieldNumber;
           do {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             global::Puser.Member item = Read((global::Puser.Member)null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            tmp2.Add(item);
-          } while(source.TryReadFieldHeader(fieldNumber1));
+            list.Add(item);
+          } while(source.TryReadFieldHeader(fieldNumber));
           break;
           }
       }

@@ -99,15 +99,15 @@
     }
     private static void Write(Puser.MemberPictureList obj, ProtoBuf.ProtoWriter writer) {
       if(obj.GetType()!=typeof(Puser.MemberPictureList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.MemberPictureList),obj.GetType());
-      List<Puser.MemberPicture> tmp0=obj.list;
+      List<Puser.MemberPicture> list=obj.list;
       // A null list writes nothing, which is the same as an empty list. Each element becomes its
       // own field 1 entry, not a packed block.
-      if(tmp0!=null) foreach(Puser.MemberPicture tmp in tmp0) {
+      if(list!=null) foreach(Puser.MemberPicture item in list) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.String,writer);
         // WireType.String means length-delimited. StartSubItem and EndSubItem wrap the nested
         // record with its byte length, and they must stay paired around the inner Write.
-        ProtoBuf.SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(tmp,writer);
-        Write(tmp,writer);
+        ProtoBuf.SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(item,writer);
+        Write(item,writer);
         ProtoBuf.ProtoWriter.EndSubItem(token,writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
@@ -122,12 +122,12 @@
               ProtoBuf.ProtoReader.NoteObject(tmp_0=new Puser.MemberPictureList(),reader);
               obj=tmp_0;
             }
-            List<Puser.MemberPicture> tmp0=obj.list;
-            if(tmp0==null) tmp0=new List<Puser.MemberPicture>();
+            List<Puser.MemberPicture> list=obj.list;
+            if(list==null) list=new List<Puser.MemberPicture>();
             // The field number is remembered so the loop can pull consecutive field 1 headers
             // without leaving this case. For example, three adjacent entries are read in one pass.
             // A field 1 that comes after some other field re-enters this case from the outer loop.
-            int field0=reader.FieldNumber;
+            int fieldNumber=reader.FieldNumber;
             do {
             // Each element is read inside its own length-limited sub-item, so the inner Read stops
             // at the element's end rather than at the end of the list message.
@@ -136,8 +136,8 @@
             // earlier one.
             Puser.MemberPicture item=Read((Puser.MemberPicture)null,reader);
             ProtoBuf.ProtoReader.EndSubItem(token,reader);
-              tmp0.Add(item);
-            } while(reader.TryReadFieldHeader(field0));
+              list.Add(item);
+            } while(reader.TryReadFieldHeader(fieldNumber));
             break;
           default:
             if(obj==null) {
@@ -344,13 +344,13 @@
     }
     private static void Write(Puser.OptionsList obj, ProtoBuf.ProtoWriter writer) {
       if(obj.GetType()!=typeof(Puser.OptionsList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.OptionsList),obj.GetType());
-      List<Puser.Options> tmp0=obj.list;
+      List<Puser.Options> list=obj.list;
       // Each Options entry is written as a separate length-delimited field 1, in list order. The
       // reader relies on that order to rebuild the list.
-      if(tmp0!=null) foreach(Puser.Options tmp in tmp0) {
+      if(list!=null) foreach(Puser.Options item in list) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.String,writer);
-        ProtoBuf.SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(tmp,writer);
-        Write(tmp,writer);
+        ProtoBuf.SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(item,writer);
+        Write(item,writer);
         ProtoBuf.ProtoWriter.EndSubItem(token,writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
@@ -365,17 +365,17 @@
               ProtoBuf.ProtoReader.NoteObject(tmp_0=new Puser.OptionsList(),reader);
               obj=tmp_0;
             }
-            List<Puser.Options> tmp0=obj.list;
-            if(tmp0==null) tmp0=new List<Puser.Options>();
-            int field0=reader.FieldNumber;
+            List<Puser.Options> list=obj.list;
+            if(list==null) list=new List<Puser.Options>();
+            int fieldNumber=reader.FieldNumber;
             do {
             ProtoBuf.SubItemToken token=ProtoBuf.ProtoReader.StartSubItem(reader);
             // A new Options object is created for each entry, so two entries with the same uid
             // stay separate items and are not combined.
             Puser.Options item=Read((Puser.Options)null,reader);
             ProtoBuf.ProtoReader.EndSubItem(token,reader);
-              tmp0.Add(item);
-            } while(reader.TryReadFieldHeader(field0));
+              list.Add(item);
+            } while(reader.TryReadFieldHeader(fieldNumber));
             break;
           default:
             if(obj==null) {
@@ -547,9 +547,8 @@
             ProtoBuf.SubItemToken token=ProtoBuf.ProtoReader.StartSubItem(reader);
             Puser.Follow item=Read(val8,reader);
             ProtoBuf.ProtoReader.EndSubItem(token,reader);
-            Puser.Follow tmp2=item;
-            if(tmp2!=null) {
-              obj.following=tmp2;
+            if(item!=null) {
+              obj.following=item;
             }
             break;
           case 9:
@@ -589,12 +588,12 @@
     }
     private static void Write(Puser.OtherUserList obj, ProtoBuf.ProtoWriter writer) {
       if(obj.GetType()!=typeof(Puser.OtherUserList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.OtherUserList),obj.GetType());
-      List<Puser.OtherUser> tmp0=obj.list;
+      List<Puser.OtherUser> list=obj.list;
       // Entries are written in list order, and each is length-prefixed on its own.
-      if(tmp0!=null) foreach(Puser.OtherUser tmp in tmp0) {
+      if(list!=null) foreach(Puser.OtherUser item in list) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.String,writer);
-        ProtoBuf.SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(tmp,writer);
-        Write(tmp,writer);
+        ProtoBuf.SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(item,writer);
+        Write(item,writer);
         ProtoBuf.ProtoWriter.EndSubItem(token,writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
@@ -609,17 +608,17 @@
               ProtoBuf.ProtoReader.NoteObject(tmp_0=new Puser.OtherUserList(),reader);
               obj=tmp_0;
             }
-            List<Puser.OtherUser> tmp0=obj.list;
-            if(tmp0==null) tmp0=new List<Puser.OtherUser>();
-            int field0=reader.FieldNumber;
+            List<Puser.OtherUser> list=obj.list;
+            if(list==null) list=new List<Puser.OtherUser>();
+            int fieldNumber=reader.FieldNumber;
             do {
             ProtoBuf.SubItemToken token=ProtoBuf.ProtoReader.StartSubItem(reader);
             // Each user entry is read into a fresh object, so duplicate uids become separate list
             // items.
             Puser.OtherUser item=Read((Puser.OtherUser)null,reader);
             ProtoBuf.ProtoReader.EndSubItem(token,reader);
-              tmp0.Add(item);
-            } while(reader.TryReadFieldHeader(field0));
+              list.Add(item);
+            } while(reader.TryReadFieldHeader(fieldNumber));
             break;
           default:
             if(obj==null) {
@@ -698,10 +697,10 @@
       List<Puser.ProfileUnit> tmp9=obj.unit;
       // Each unit is written as its own field 10 entry. A null list and an empty list both produce
       // no output for this field.
-      if(tmp9!=null) foreach(Puser.ProfileUnit tmp in tmp9) {
+      if(tmp9!=null) foreach(Puser.ProfileUnit item in tmp9) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(10,ProtoBuf.WireType.String,writer);
-        ProtoBuf.SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(tmp,writer);
-        Write(tmp,writer);
+        ProtoBuf.SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(item,writer);
+        Write(item,writer);
         ProtoBuf.ProtoWriter.EndSubItem(token,writer);
       }
       // Unknown Profile fields go last, after the unit entries, just as in every other record

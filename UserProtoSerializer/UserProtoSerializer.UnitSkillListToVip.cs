@@ -38,20 +38,19 @@ public sealed partial class UserProtoSerializer : TypeModel
 				// Remembers the field number that started this run. TryReadFieldHeader only
 				// consumes the next header when it has this same number, so back-to-back repeats
 				// are read in one pass and any other header is left for the outer loop.
-				int fn = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::Puser.UnitSkill> val = list;
 					// StartSubItem limits the reader to this element's length-prefixed bytes;
 					// EndSubItem pairs with it and moves the reader past the element.
-					SubItemToken val2 = ProtoReader.StartSubItem(source);
+					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Passing null makes each element a fresh UnitSkill, created on its first
 					// field or returned empty when the sub-item holds no fields.
 					global::Puser.UnitSkill item = Read((global::Puser.UnitSkill)null, source);
-					ProtoReader.EndSubItem(val2, source);
-					val.Add(item);
+					ProtoReader.EndSubItem(token, source);
+					list.Add(item);
 				}
-				while (source.TryReadFieldHeader(fn));
+				while (source.TryReadFieldHeader(fieldNumber));
 				break;
 			default:
 				if (instance == null)
@@ -898,9 +897,9 @@ public sealed partial class UserProtoSerializer : TypeModel
 					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 					// StartSubItem reserves the length prefix and EndSubItem fills it in once the
 					// user is written, so the nested Write must run between them.
-					SubItemToken val = ProtoWriter.StartSubItem(current, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(current, dest);
 					Write(current, dest);
-					ProtoWriter.EndSubItem(val, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
@@ -931,17 +930,16 @@ public sealed partial class UserProtoSerializer : TypeModel
 				}
 				// Consecutive field-1 entries are read in one pass; any other header goes back to
 				// the outer loop.
-				int fn = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<global::Puser.User> val = list;
-					SubItemToken val2 = ProtoReader.StartSubItem(source);
+					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Each element starts from null, so each one is a separate User object.
 					global::Puser.User item = Read((global::Puser.User)null, source);
-					ProtoReader.EndSubItem(val2, source);
-					val.Add(item);
+					ProtoReader.EndSubItem(token, source);
+					list.Add(item);
 				}
-				while (source.TryReadFieldHeader(fn));
+				while (source.TryReadFieldHeader(fieldNumber));
 				break;
 			default:
 				if (instance == null)

@@ -831,21 +831,21 @@ using System.Collections.Generic;
       {
         // The enumerator is disposed in the finally block, so the list's enumerator is released
         // even when a child write throws.
-        IEnumerator<Puser.Vip> elem = ((IEnumerable<Puser.Vip>)list).GetEnumerator();
+        IEnumerator<Puser.Vip> enumerator = ((IEnumerable<Puser.Vip>)list).GetEnumerator();
         try {
-          while (elem.MoveNext()) {
-            Puser.Vip echild = elem.Current;
+          while (enumerator.MoveNext()) {
+            Puser.Vip item = enumerator.Current;
             // Each Vip goes out as its own length-delimited field 1. An empty list writes no field
             // at all and reads back as an empty list.
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             // StartSubItem and EndSubItem must pair around the child write, since the token ties
             // the length of the bytes written between them to this child.
-            SubItemToken ct1 = ProtoWriter.StartSubItem(echild, dest);
-            Write(echild, dest);
-            ProtoWriter.EndSubItem(ct1, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
+            ProtoWriter.EndSubItem(token, dest);
           }
         } finally {
-          if(elem != null) elem.Dispose();
+          if(enumerator != null) enumerator.Dispose();
         }
       }
       // Unknown fields kept from an earlier read go after the list, so reading and then writing
@@ -875,10 +875,10 @@ using System.Collections.Generic;
             // header only if it is also field 1. Entries separated by other fields come back
             // through this case and append to the same list.
             do {
-              SubItemToken ct1 = ProtoReader.StartSubItem(source);
+              SubItemToken token = ProtoReader.StartSubItem(source);
               // Passing null makes each element a new Vip.
               Puser.Vip item = Read((Puser.Vip) null, source);
-              ProtoReader.EndSubItem(ct1, source);
+              ProtoReader.EndSubItem(token, source);
               list.Add(item);
             } while (source.TryReadFieldHeader(fieldNumber));
             continue;
