@@ -7,285 +7,285 @@ using Puser;
 public sealed partial class UserProtoSerializer : TypeModel
 {
     /// <summary>
-    /// Fills ___s, or a new Book if it is null, from the fields of one message. The instance is
+    /// Fills obj, or a new Book if it is null, from the fields of one message. The instance is
     /// created on the first field seen, or at the end if there are no fields, so the result is
     /// never null. Tag numbers here are separate from Card's. Tag 4 is card_premium_id here but
     /// card_unique_id on Card, so tags cannot be copied from one type to the other.
     /// </summary>
-    private static Book Read(Book ___s, ProtoReader __r)
+    private static Book Read(Book obj, ProtoReader reader)
     {
         int num;
         // ReadFieldHeader returns 0 at the end of the current message or stream, which ends the
         // loop. If a tag appears more than once, the later value overwrites the earlier one.
-        while ((num = __r.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             //tag=1
             if (num == 1)
             {
                 // NoteObject registers the new instance with the reader as soon as it exists,
                 // before any of its fields are set.
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.id = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.id = reader.ReadInt64();
             }
             //tag=2
             else if (num == 2)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.uid = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.uid = reader.ReadInt64();
             }
             //tag=3
             else if (num == 3)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.card_id = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.card_id = reader.ReadInt64();
             }
             //tag=4
             else if (num == 4)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.card_premium_id = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.card_premium_id = reader.ReadInt64();
             }
             //tag=5
             else if (num == 5)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.is_pair_card = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.is_pair_card = reader.ReadInt64();
             }
             //tag=6
             else if (num == 6)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.is_signed_card = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.is_signed_card = reader.ReadInt64();
             }
             //tag=7
             else if (num == 7)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.serial_number = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.serial_number = reader.ReadInt64();
             }
             //tag=8
             else if (num == 8)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.level = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.level = reader.ReadInt64();
             }
             //tag=9
             else if (num == 9)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.active_skill_level = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.active_skill_level = reader.ReadInt64();
             }
             //tag=10
             else if (num == 10)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.limitbreak_rank = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.limitbreak_rank = reader.ReadInt64();
             }
             //tag=11
             else if (num == 11)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.kirameki = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.kirameki = reader.ReadInt64();
             }
             //tag=12
             else if (num == 12)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.tokimeki = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.tokimeki = reader.ReadInt64();
             }
             //tag=13
             else if (num == 13)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.kiratoki = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.kiratoki = reader.ReadInt64();
             }
             //tag=14
             else if (num == 14)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.limitbreak_rank_signed = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.limitbreak_rank_signed = reader.ReadInt64();
             }
             //tag=15
             else if (num == 15)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.kirameki_signed = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.kirameki_signed = reader.ReadInt64();
             }
             //tag=16
             else if (num == 16)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.tokimeki_signed = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.tokimeki_signed = reader.ReadInt64();
             }
             //tag=17
             else if (num == 17)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.kiratoki_signed = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.kiratoki_signed = reader.ReadInt64();
             }
             //tag=18
             else if (num == 18)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.picture_resource_idx1 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.picture_resource_idx1 = reader.ReadInt64();
             }
             //tag=19
             else if (num == 19)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.picture_resource_idx6 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.picture_resource_idx6 = reader.ReadInt64();
             }
             //tag=20
             else if (num == 20)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.picture_resource_idx7 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.picture_resource_idx7 = reader.ReadInt64();
             }
             //tag=21
             else if (num == 21)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.picture_resource_idx8 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.picture_resource_idx8 = reader.ReadInt64();
             }
             //tag=22
             else if (num == 22)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.interlude_voice1 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.interlude_voice1 = reader.ReadInt64();
             }
             //tag=23
             else if (num == 23)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.interlude_voice2 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.interlude_voice2 = reader.ReadInt64();
             }
             //tag=24
             else if (num == 24)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.interlude_voice3 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.interlude_voice3 = reader.ReadInt64();
             }
             //tag=25
             else if (num == 25)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.interlude_voice4 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.interlude_voice4 = reader.ReadInt64();
             }
             //tag=26
             else if (num == 26)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.interlude_voice5 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.interlude_voice5 = reader.ReadInt64();
             }
             //tag=27
             else if (num == 27)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.interlude_voice6 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.interlude_voice6 = reader.ReadInt64();
             }
             //tag=28
             else if (num == 28)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.interlude_voice7 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.interlude_voice7 = reader.ReadInt64();
             }
             //tag=29
             else if (num == 29)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.sell = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.sell = reader.ReadInt64();
             }
             //tag=30
             else if (num == 30)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.buy_back = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.buy_back = reader.ReadInt64();
             }
             //tag=31
             else if (num == 31)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.all_card_id = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.all_card_id = reader.ReadInt64();
             }
             //tag=32
             else if (num == 32)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.member_card_id = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.member_card_id = reader.ReadInt64();
             }
             //tag=33
             else if (num == 33)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
-                ___s.costume_card_id = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
+                obj.costume_card_id = reader.ReadInt64();
             }
             //tag=34
             else if (num == 34)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
                 // A null result leaves any existing group_card_id in place. An empty string is
                 // stored as it is.
-                string __v = __r.ReadString();
-                if (__v != null)
-                    ___s.group_card_id = __v;
+                string text = reader.ReadString();
+                if (text != null)
+                    obj.group_card_id = text;
             }
             else
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Book(), __r);
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Book(), reader);
                 // Any tag not listed above, such as 35, is stored as extension data on the
                 // instance rather than dropped, so it can be written out again.
-                __r.AppendExtensionData((IExtensible) ___s);
+                reader.AppendExtensionData((IExtensible) obj);
             }
         }
         // A message with no fields still yields a Book with default values. A zero-length list
         // item is one such case.
-        if (___s == null)
-            ProtoReader.NoteObject(___s = new Book(), __r);
-        return ___s;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new Book(), reader);
+        return obj;
     }
 
-    private static void Write(BookList ___s, ProtoWriter __w)
+    private static void Write(BookList obj, ProtoWriter writer)
     {
         // Only the exact BookList type is accepted. A subclass throws instead of being written
         // without its extra members.
-        if ((object) ___s.GetType() != (object) typeof (BookList))
-            TypeModel.ThrowUnexpectedSubtype(typeof (BookList), ___s.GetType());
-        List<Book> list = ___s.list;
+        if ((object) obj.GetType() != (object) typeof (BookList))
+            TypeModel.ThrowUnexpectedSubtype(typeof (BookList), obj.GetType());
+        List<Book> list = obj.list;
         if (list != null)
         {
             List<Book>.Enumerator enumerator = list.GetEnumerator();
@@ -294,64 +294,64 @@ public sealed partial class UserProtoSerializer : TypeModel
                 // Each element is written as its own length-delimited field 1, which makes a
                 // repeated field. Three books produce three field-1 entries, and an empty or null
                 // list produces none.
-                ProtoWriter.WriteFieldHeader(1, WireType.String, __w);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 // StartSubItem and EndSubItem bracket the item so that its length prefix can be
                 // written. The two calls must stay paired on the same writer.
-                SubItemToken token = ProtoWriter.StartSubItem((object) enumerator.Current, __w);
-                UserProtoSerializer.Write(enumerator.Current, __w);
-                ProtoWriter.EndSubItem(token, __w);
+                SubItemToken token = ProtoWriter.StartSubItem((object) enumerator.Current, writer);
+                UserProtoSerializer.Write(enumerator.Current, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Unknown fields collected by Read are written back after the list entries, so they
         // survive a round trip.
-        ProtoWriter.AppendExtensionData((IExtensible) ___s, __w);
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
     }
 
     /// <summary>
     /// Each tag-1 entry is one Book sub-message. Any other tag is kept as extension data on the
     /// BookList.
     /// </summary>
-    private static BookList Read(BookList ___s, ProtoReader __r)
+    private static BookList Read(BookList obj, ProtoReader reader)
     {
         int num;
-        while ((num = __r.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             //tag=1
             if (num == 1)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new BookList(), __r);
-                List<Book> __v = ___s.list ?? new List<Book>();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new BookList(), reader);
+                List<Book> list = obj.list ?? new List<Book>();
                 // This is the tag of the item being read. TryReadFieldHeader consumes the next
                 // header only if it carries this same tag. A run of consecutive items is therefore
                 // read in one pass, and any other header is left for the outer loop.
-                int field = __r.FieldNumber;
+                int field = reader.FieldNumber;
                 do
                 {
                     // StartSubItem limits the reader to this item's length prefix, so the Book
                     // reader's field loop stops at the end of the item instead of running into the
                     // next list entry. EndSubItem then moves the reader back out to the list
                     // level.
-                    SubItemToken token = ProtoReader.StartSubItem(__r);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Passing null gives every item its own new Book, so two consecutive items are
                     // never merged into one object.
-                    Book item = UserProtoSerializer.Read((Book) null, __r);
-                    ProtoReader.EndSubItem(token, __r);
-                    __v.Add(item);
+                    Book item = UserProtoSerializer.Read((Book) null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    list.Add(item);
                 }
-                while (__r.TryReadFieldHeader(field));
+                while (reader.TryReadFieldHeader(field));
             }
             else
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new BookList(), __r);
-                __r.AppendExtensionData((IExtensible) ___s);
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new BookList(), reader);
+                reader.AppendExtensionData((IExtensible) obj);
             }
         }
         // An empty payload still yields a BookList instance.
-        if (___s == null)
-            ProtoReader.NoteObject(___s = new BookList(), __r);
-        return ___s;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new BookList(), reader);
+        return obj;
     }
     /// <summary>
     /// Only values other than 0, and strings other than null or "", are written. Reading merges
@@ -359,205 +359,205 @@ public sealed partial class UserProtoSerializer : TypeModel
     /// example, a Card written with level 0 and read into an existing Card whose level is 5 keeps
     /// level 5. Read into a new Card, it keeps whatever level that Card starts with.
     /// </summary>
-    private static void Write(Card ___s, ProtoWriter __w)
+    private static void Write(Card obj, ProtoWriter writer)
     {
         // A subclass of Card throws here, so its extra members are never silently left out.
-        if ((object) ___s.GetType() != (object) typeof (Card))
-            TypeModel.ThrowUnexpectedSubtype(typeof (Card), ___s.GetType());
+        if ((object) obj.GetType() != (object) typeof (Card))
+            TypeModel.ThrowUnexpectedSubtype(typeof (Card), obj.GetType());
         // Int64 values are written as varints. The value 300 takes 2 bytes, while any negative
         // value, such as -1, takes 10 bytes because it is encoded as its 64-bit two's-complement
         // form.
-        long num1 = ___s.id;
+        long num1 = obj.id;
         if (num1 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num1, __w);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num1, writer);
         }
-        long num2 = ___s.uid;
+        long num2 = obj.uid;
         if (num2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num2, __w);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num2, writer);
         }
-        long num3 = ___s.card_id;
+        long num3 = obj.card_id;
         if (num3 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num3, __w);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num3, writer);
         }
-        string cardUniqueId = ___s.card_unique_id;
+        string cardUniqueId = obj.card_unique_id;
         // Null and "" are both skipped, so a reader cannot tell them apart. After a round trip,
         // the member keeps whatever value the target Card started with.
         if (cardUniqueId != null && cardUniqueId != "")
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, __w);
-            ProtoWriter.WriteString(cardUniqueId, __w);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            ProtoWriter.WriteString(cardUniqueId, writer);
         }
-        long num4 = ___s.card_property_id;
+        long num4 = obj.card_property_id;
         if (num4 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num4, __w);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num4, writer);
         }
-        long propertyId2 = ___s.card_property_id_2;
+        long propertyId2 = obj.card_property_id_2;
         if (propertyId2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(propertyId2, __w);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(propertyId2, writer);
         }
-        long num5 = ___s.card_premium_id;
+        long num5 = obj.card_premium_id;
         if (num5 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num5, __w);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num5, writer);
         }
-        long num6 = ___s.is_pair_card;
+        long num6 = obj.is_pair_card;
         if (num6 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num6, __w);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num6, writer);
         }
-        long num7 = ___s.is_signed_card;
+        long num7 = obj.is_signed_card;
         if (num7 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num7, __w);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num7, writer);
         }
-        long num8 = ___s.serial_number;
+        long num8 = obj.serial_number;
         if (num8 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num8, __w);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num8, writer);
         }
-        long num9 = ___s.exp;
+        long num9 = obj.exp;
         if (num9 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num9, __w);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num9, writer);
         }
-        long num10 = ___s.level;
+        long num10 = obj.level;
         if (num10 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num10, __w);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num10, writer);
         }
-        long levelAwake = ___s.level_awake;
+        long levelAwake = obj.level_awake;
         if (levelAwake != 0L)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(levelAwake, __w);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(levelAwake, writer);
         }
-        long num11 = ___s.active_skill_exp;
+        long num11 = obj.active_skill_exp;
         if (num11 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num11, __w);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num11, writer);
         }
-        long num12 = ___s.active_skill_level;
+        long num12 = obj.active_skill_level;
         if (num12 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num12, __w);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num12, writer);
         }
-        long num13 = ___s.limitbreak_rank;
+        long num13 = obj.limitbreak_rank;
         if (num13 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num13, __w);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num13, writer);
         }
-        long num14 = ___s.awake_priority;
+        long num14 = obj.awake_priority;
         if (num14 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num14, __w);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num14, writer);
         }
-        long kirameki = ___s.kirameki;
+        long kirameki = obj.kirameki;
         if (kirameki != 0L)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(kirameki, __w);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(kirameki, writer);
         }
-        long tokimeki = ___s.tokimeki;
+        long tokimeki = obj.tokimeki;
         if (tokimeki != 0L)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(tokimeki, __w);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(tokimeki, writer);
         }
-        long num15 = ___s.interlude_voice1;
+        long num15 = obj.interlude_voice1;
         if (num15 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num15, __w);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num15, writer);
         }
-        long num16 = ___s.interlude_voice2;
+        long num16 = obj.interlude_voice2;
         if (num16 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num16, __w);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num16, writer);
         }
-        long num17 = ___s.interlude_voice3;
+        long num17 = obj.interlude_voice3;
         if (num17 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num17, __w);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num17, writer);
         }
-        long num18 = ___s.interlude_voice4;
+        long num18 = obj.interlude_voice4;
         if (num18 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num18, __w);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num18, writer);
         }
-        long num19 = ___s.interlude_voice5;
+        long num19 = obj.interlude_voice5;
         if (num19 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num19, __w);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num19, writer);
         }
-        long num20 = ___s.learn_status;
+        long num20 = obj.learn_status;
         if (num20 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(25, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num20, __w);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num20, writer);
         }
-        string learnRewardIds = ___s.learn_reward_ids;
+        string learnRewardIds = obj.learn_reward_ids;
         if (learnRewardIds != null && learnRewardIds != "")
         {
-            ProtoWriter.WriteFieldHeader(26, WireType.String, __w);
-            ProtoWriter.WriteString(learnRewardIds, __w);
+            ProtoWriter.WriteFieldHeader(26, WireType.String, writer);
+            ProtoWriter.WriteString(learnRewardIds, writer);
         }
-        long num21 = ___s.learn_exp;
+        long num21 = obj.learn_exp;
         if (num21 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(27, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num21, __w);
+            ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num21, writer);
         }
-        string acquiredGrowthRewardSeqIds = ___s.acquired_growth_reward_seq_ids;
+        string acquiredGrowthRewardSeqIds = obj.acquired_growth_reward_seq_ids;
         if (acquiredGrowthRewardSeqIds != null && acquiredGrowthRewardSeqIds != "")
         {
-            ProtoWriter.WriteFieldHeader(28, WireType.String, __w);
-            ProtoWriter.WriteString(acquiredGrowthRewardSeqIds, __w);
+            ProtoWriter.WriteFieldHeader(28, WireType.String, writer);
+            ProtoWriter.WriteString(acquiredGrowthRewardSeqIds, writer);
         }
-        long num22 = ___s.protect;
+        long num22 = obj.protect;
         if (num22 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(29, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num22, __w);
+            ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num22, writer);
         }
-        long num23 = ___s.bgm;
+        long num23 = obj.bgm;
         if (num23 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(30, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num23, __w);
+            ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num23, writer);
         }
-        long num24 = ___s.resource_idx;
+        long num24 = obj.resource_idx;
         if (num24 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(31, WireType.Variant, __w);
-            ProtoWriter.WriteInt64(num24, __w);
+            ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(num24, writer);
         }
         // Unknown fields collected by Read are written back after the known ones. Data in tags
         // this code does not list therefore survives a read-then-write round trip.
-        ProtoWriter.AppendExtensionData((IExtensible) ___s, __w);
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
     }
 
     /// <summary>
@@ -565,245 +565,245 @@ public sealed partial class UserProtoSerializer : TypeModel
     /// side only, its value lands in the wrong member, or in extension data when the tag is no
     /// longer listed here.
     /// </summary>
-    private static Card Read(Card ___s, ProtoReader __r)
+    private static Card Read(Card obj, ProtoReader reader)
     {
         int num;
-        while ((num = __r.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             //tag=1
             if (num == 1)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.id = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.id = reader.ReadInt64();
             }
             //tag=2
             else if (num == 2)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.uid = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.uid = reader.ReadInt64();
             }
             //tag=3
             else if (num == 3)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.card_id = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.card_id = reader.ReadInt64();
             }
             //tag=4
             else if (num == 4)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                string __v = __r.ReadString();
-                if (__v != null)
-                    ___s.card_unique_id = __v;
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                string text = reader.ReadString();
+                if (text != null)
+                    obj.card_unique_id = text;
             }
             //tag=5
             else if (num == 5)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.card_property_id = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.card_property_id = reader.ReadInt64();
             }
             //tag=6
             else if (num == 6)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.card_property_id_2 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.card_property_id_2 = reader.ReadInt64();
             }
             //tag=7
             else if (num == 7)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.card_premium_id = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.card_premium_id = reader.ReadInt64();
             }
             //tag=8
             else if (num == 8)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.is_pair_card = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.is_pair_card = reader.ReadInt64();
             }
             //tag=9
             else if (num == 9)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.is_signed_card = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.is_signed_card = reader.ReadInt64();
             }
             //tag=10
             else if (num == 10)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.serial_number = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.serial_number = reader.ReadInt64();
             }
             //tag=11
             else if (num == 11)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.exp = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.exp = reader.ReadInt64();
             }
             //tag=12
             else if (num == 12)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.level = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.level = reader.ReadInt64();
             }
             //tag=13
             else if (num == 13)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.level_awake = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.level_awake = reader.ReadInt64();
             }
             //tag=14
             else if (num == 14)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.active_skill_exp = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.active_skill_exp = reader.ReadInt64();
             }
             //tag=15
             else if (num == 15)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.active_skill_level = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.active_skill_level = reader.ReadInt64();
             }
             //tag=16
             else if (num == 16)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.limitbreak_rank = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.limitbreak_rank = reader.ReadInt64();
             }
             //tag=17
             else if (num == 17)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.awake_priority = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.awake_priority = reader.ReadInt64();
             }
             //tag=18
             else if (num == 18)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.kirameki = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.kirameki = reader.ReadInt64();
             }
             //tag=19
             else if (num == 19)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.tokimeki = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.tokimeki = reader.ReadInt64();
             }
             //tag=20
             else if (num == 20)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.interlude_voice1 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.interlude_voice1 = reader.ReadInt64();
             }
             //tag=21
             else if (num == 21)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.interlude_voice2 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.interlude_voice2 = reader.ReadInt64();
             }
             //tag=22
             else if (num == 22)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.interlude_voice3 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.interlude_voice3 = reader.ReadInt64();
             }
             //tag=23
             else if (num == 23)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.interlude_voice4 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.interlude_voice4 = reader.ReadInt64();
             }
             //tag=24
             else if (num == 24)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.interlude_voice5 = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.interlude_voice5 = reader.ReadInt64();
             }
             //tag=25
             else if (num == 25)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.learn_status = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.learn_status = reader.ReadInt64();
             }
             //tag=26
             else if (num == 26)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                string __v = __r.ReadString();
-                if (__v != null)
-                    ___s.learn_reward_ids = __v;
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                string text = reader.ReadString();
+                if (text != null)
+                    obj.learn_reward_ids = text;
             }
             //tag=27
             else if (num == 27)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.learn_exp = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.learn_exp = reader.ReadInt64();
             }
             //tag=28
             else if (num == 28)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                string __v = __r.ReadString();
-                if (__v != null)
-                    ___s.acquired_growth_reward_seq_ids = __v;
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                string text = reader.ReadString();
+                if (text != null)
+                    obj.acquired_growth_reward_seq_ids = text;
             }
             //tag=29
             else if (num == 29)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.protect = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.protect = reader.ReadInt64();
             }
             //tag=30
             else if (num == 30)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.bgm = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.bgm = reader.ReadInt64();
             }
             //tag=31
             else if (num == 31)
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                ___s.resource_idx = __r.ReadInt64();
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                obj.resource_idx = reader.ReadInt64();
             }
             else
             {
-                if (___s == null)
-                    ProtoReader.NoteObject(___s = new Card(), __r);
-                __r.AppendExtensionData((IExtensible) ___s);
+                if (obj == null)
+                    ProtoReader.NoteObject(obj = new Card(), reader);
+                reader.AppendExtensionData((IExtensible) obj);
             }
         }
         // As with Book, a message with no fields still produces a Card, so the result is never
         // null.
-        if (___s == null)
-            ProtoReader.NoteObject(___s = new Card(), __r);
-        return ___s;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new Card(), reader);
+        return obj;
     }
 }
