@@ -15,26 +15,26 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(Puser.Currency)){
             ThrowUnexpectedSubtype(typeof(Puser.Currency), obj.GetType());
         }
-        var z0 = obj.free_coin;
+        var freeCoin = obj.free_coin;
         // Zero is the default and is skipped, so a read-back leaves free_coin at whatever the
         // target held. For a fresh object that is 0, so the value round-trips.
-        if (z0 != default(long)) { // free_coin
+        if (freeCoin != default(long)) { // free_coin
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Int64 is written as a plain varint, not zigzag. A negative coin value always takes
             // ten bytes, while small positive values take one or two; for example, 300 takes two.
-            ProtoBuf.ProtoWriter.WriteInt64(z0, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(freeCoin, dest);
         } else {
         }
-        var z3 = obj.pay_coin;
-        if (z3 != default(long)) { // pay_coin
+        var payCoin = obj.pay_coin;
+        if (payCoin != default(long)) { // pay_coin
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z3, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(payCoin, dest);
         } else {
         }
-        var z6 = obj.total_coin;
-        if (z6 != default(long)) { // total_coin
+        var totalCoin = obj.total_coin;
+        if (totalCoin != default(long)) { // total_coin
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z6, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(totalCoin, dest);
         } else {
         }
         // Fields this reader did not recognise were stored on the object. They are written back
@@ -59,8 +59,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x0 = source.ReadInt64();
-                    obj.free_coin = x0;
+                    obj.free_coin = source.ReadInt64();
                     break;
                 }
                 case 2: {
@@ -69,8 +68,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x1 = source.ReadInt64();
-                    obj.pay_coin = x1;
+                    obj.pay_coin = source.ReadInt64();
                     break;
                 }
                 case 3: {
@@ -79,8 +77,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x2 = source.ReadInt64();
-                    obj.total_coin = x2;
+                    obj.total_coin = source.ReadInt64();
                     break;
                 }
                 default: {
@@ -112,40 +109,40 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(Puser.Encore)){
             ThrowUnexpectedSubtype(typeof(Puser.Encore), obj.GetType());
         }
-        var z0 = obj.uid;
-        if (z0 != default(long)) { // uid
+        var uid = obj.uid;
+        if (uid != default(long)) { // uid
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z0, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(uid, dest);
         } else {
         }
-        var z3 = obj.encore_id;
-        if (z3 != default(long)) { // encore_id
+        var encoreId = obj.encore_id;
+        if (encoreId != default(long)) { // encore_id
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z3, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(encoreId, dest);
         } else {
         }
-        var z6 = obj.feature_id;
-        if (z6 != default(long)) { // feature_id
+        var featureId = obj.feature_id;
+        if (featureId != default(long)) { // feature_id
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z6, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(featureId, dest);
         } else {
         }
-        var z9 = obj.status;
-        if (z9 != default(long)) { // status
+        var status = obj.status;
+        if (status != default(long)) { // status
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z9, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(status, dest);
         } else {
         }
-        var z12 = obj.score;
-        if (z12 != default(long)) { // score
+        var score = obj.score;
+        if (score != default(long)) { // score
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z12, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(score, dest);
         } else {
         }
-        var z15 = obj.rank;
-        if (z15 != default(long)) { // rank
+        var rank = obj.rank;
+        if (rank != default(long)) { // rank
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z15, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(rank, dest);
         } else {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -163,8 +160,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x0 = source.ReadInt64();
-                    obj.uid = x0;
+                    obj.uid = source.ReadInt64();
                     break;
                 }
                 case 2: {
@@ -173,8 +169,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x1 = source.ReadInt64();
-                    obj.encore_id = x1;
+                    obj.encore_id = source.ReadInt64();
                     break;
                 }
                 case 3: {
@@ -183,8 +178,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x2 = source.ReadInt64();
-                    obj.feature_id = x2;
+                    obj.feature_id = source.ReadInt64();
                     break;
                 }
                 case 4: {
@@ -193,8 +187,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x3 = source.ReadInt64();
-                    obj.status = x3;
+                    obj.status = source.ReadInt64();
                     break;
                 }
                 case 5: {
@@ -203,8 +196,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x4 = source.ReadInt64();
-                    obj.score = x4;
+                    obj.score = source.ReadInt64();
                     break;
                 }
                 case 6: {
@@ -213,8 +205,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x5 = source.ReadInt64();
-                    obj.rank = x5;
+                    obj.rank = source.ReadInt64();
                     break;
                 }
                 default: {
@@ -243,12 +234,12 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(Puser.EncoreList)){
             ThrowUnexpectedSubtype(typeof(Puser.EncoreList), obj.GetType());
         }
-        var x0 = obj.list;
+        var list = obj.list;
         // A null list writes nothing. An empty list also writes nothing, so on the wire the two
         // cannot be told apart.
-        if (x0 == null) {
+        if (list == null) {
         } else {
-            foreach (var x1 in x0){
+            foreach (var item in list){
                 // A header is written per element, with no packing. Because of this, the reader's
                 // TryReadFieldHeader loop sees one field-1 header before every entry.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -256,9 +247,9 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                 // WireType.String, and StartSubItem reserves the length that EndSubItem fills in
                 // after the nested Write. Nothing else may be written to dest between the two
                 // calls.
-                var z2 = ProtoBuf.ProtoWriter.StartSubItem(x1, dest);
-                Write(x1, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(z2, dest);
+                var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -277,28 +268,28 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x0 = obj.list;
-                    if (x0 == null){
-                        x0 = new List<Puser.Encore>();
+                    var list = obj.list;
+                    if (list == null){
+                        list = new List<Puser.Encore>();
                     }
                     // The reader has already consumed the first header for this field, so its
                     // number is remembered here and the loop below keeps reading while the next
                     // header carries the same number. Each repeated field-1 entry is one Encore
                     // element, and a run of them is read in one pass.
-                    var num2 = source.FieldNumber;
+                    var fieldNumber = source.FieldNumber;
                     // This is a do-while because the first element's header is already consumed.
                     // The body must run once before any further header is tried.
                     do {
                         // StartSubItem reads the length prefix and limits the reader to this
                         // element's bytes. EndSubItem must pair with it, or the next field would
                         // be parsed from inside or past the element.
-                        var z1 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // A null target is passed, so the element Read makes and registers a fresh
                         // Encore for every entry, even one whose bytes are empty.
-                        var x1 = Read(default(Puser.Encore), source);
-                        ProtoBuf.ProtoReader.EndSubItem(z1, source);
-                        x0.Add(x1);
-                    } while (source.TryReadFieldHeader(num2));
+                        var item = Read(default(Puser.Encore), source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        list.Add(item);
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 }
                 default: {
@@ -327,109 +318,109 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(Puser.EncorePuzzle)){
             ThrowUnexpectedSubtype(typeof(Puser.EncorePuzzle), obj.GetType());
         }
-        var z0 = obj.uid;
-        if (z0 != default(long)) { // uid
+        var uid = obj.uid;
+        if (uid != default(long)) { // uid
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z0, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(uid, dest);
         } else {
         }
-        var z3 = obj.feature_id;
-        if (z3 != default(long)) { // feature_id
+        var featureId = obj.feature_id;
+        if (featureId != default(long)) { // feature_id
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z3, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(featureId, dest);
         } else {
         }
-        var x0 = obj.puid;
+        var puid = obj.puid;
         // Both null and "" are skipped. An empty puid therefore reads back as whatever the target
         // held, and null and "" cannot be told apart once serialized.
-        if (x0 != null && x0 != "") { // puid
+        if (puid != null && puid != "") { // puid
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(x0, dest);
+            ProtoBuf.ProtoWriter.WriteString(puid, dest);
         } else {
         }
-        var z6 = obj.status;
-        if (z6 != default(long)) { // status
+        var status = obj.status;
+        if (status != default(long)) { // status
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z6, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(status, dest);
         } else {
         }
-        var z9 = obj.retry_count;
-        if (z9 != default(long)) { // retry_count
+        var retryCount = obj.retry_count;
+        if (retryCount != default(long)) { // retry_count
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z9, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(retryCount, dest);
         } else {
         }
-        var z12 = obj.appear_stage_id;
-        if (z12 != default(long)) { // appear_stage_id
+        var appearStageId = obj.appear_stage_id;
+        if (appearStageId != default(long)) { // appear_stage_id
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z12, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(appearStageId, dest);
         } else {
         }
-        var z15 = obj.encore_stage_id;
-        if (z15 != default(long)) { // encore_stage_id
+        var encoreStageId = obj.encore_stage_id;
+        if (encoreStageId != default(long)) { // encore_stage_id
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z15, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(encoreStageId, dest);
         } else {
         }
-        var z18 = obj.streak;
-        if (z18 != default(long)) { // streak
+        var streak = obj.streak;
+        if (streak != default(long)) { // streak
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z18, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(streak, dest);
         } else {
         }
-        var z21 = obj.encore_type;
-        if (z21 != default(long)) { // encore_type
+        var encoreType = obj.encore_type;
+        if (encoreType != default(long)) { // encore_type
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z21, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(encoreType, dest);
         } else {
         }
-        var z24 = obj.round_id;
-        if (z24 != default(long)) { // round_id
+        var roundId = obj.round_id;
+        if (roundId != default(long)) { // round_id
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z24, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(roundId, dest);
         } else {
         }
-        var z27 = obj.score;
-        if (z27 != default(long)) { // score
+        var score = obj.score;
+        if (score != default(long)) { // score
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z27, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(score, dest);
         } else {
         }
-        var z30 = obj.helper_uid;
-        if (z30 != default(long)) { // helper_uid
+        var helperUid = obj.helper_uid;
+        if (helperUid != default(long)) { // helper_uid
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z30, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(helperUid, dest);
         } else {
         }
-        var z33 = obj.helper_use;
-        if (z33 != default(long)) { // helper_use
+        var helperUse = obj.helper_use;
+        if (helperUse != default(long)) { // helper_use
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z33, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(helperUse, dest);
         } else {
         }
-        var z36 = obj.unit_skill_use;
-        if (z36 != default(long)) { // unit_skill_use
+        var unitSkillUse = obj.unit_skill_use;
+        if (unitSkillUse != default(long)) { // unit_skill_use
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z36, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(unitSkillUse, dest);
         } else {
         }
-        var z39 = obj.boost_item_use_cnt;
-        if (z39 != default(long)) { // boost_item_use_cnt
+        var boostItemUseCnt = obj.boost_item_use_cnt;
+        if (boostItemUseCnt != default(long)) { // boost_item_use_cnt
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z39, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(boostItemUseCnt, dest);
         } else {
         }
-        var z42 = obj.appeared_at;
+        var appearedAt = obj.appeared_at;
         // Timestamps are carried as text in field 16. Only non-empty strings are written.
-        if (z42 != null && z42 != "") { // appeared_at
+        if (appearedAt != null && appearedAt != "") { // appeared_at
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(z42, dest);
+            ProtoBuf.ProtoWriter.WriteString(appearedAt, dest);
         } else {
         }
-        var z45 = obj.started_at;
-        if (z45 != null && z45 != "") { // started_at
+        var startedAt = obj.started_at;
+        if (startedAt != null && startedAt != "") { // started_at
             ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(z45, dest);
+            ProtoBuf.ProtoWriter.WriteString(startedAt, dest);
         } else {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -448,8 +439,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x0 = source.ReadInt64();
-                    obj.uid = x0;
+                    obj.uid = source.ReadInt64();
                     break;
                 }
                 case 2: {
@@ -458,8 +448,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x1 = source.ReadInt64();
-                    obj.feature_id = x1;
+                    obj.feature_id = source.ReadInt64();
                     break;
                 }
                 case 3: {
@@ -468,11 +457,11 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x2 = source.ReadString();
+                    var text = source.ReadString();
                     // A null string result leaves the existing value untouched rather than
                     // clearing it.
-                    if (x2 != null){
-                        obj.puid = x2;
+                    if (text != null){
+                        obj.puid = text;
                     }
                     break;
                 }
@@ -482,8 +471,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x3 = source.ReadInt64();
-                    obj.status = x3;
+                    obj.status = source.ReadInt64();
                     break;
                 }
                 case 5: {
@@ -492,8 +480,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x4 = source.ReadInt64();
-                    obj.retry_count = x4;
+                    obj.retry_count = source.ReadInt64();
                     break;
                 }
                 case 6: {
@@ -502,8 +489,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x5 = source.ReadInt64();
-                    obj.appear_stage_id = x5;
+                    obj.appear_stage_id = source.ReadInt64();
                     break;
                 }
                 case 7: {
@@ -512,8 +498,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x6 = source.ReadInt64();
-                    obj.encore_stage_id = x6;
+                    obj.encore_stage_id = source.ReadInt64();
                     break;
                 }
                 case 8: {
@@ -522,8 +507,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x7 = source.ReadInt64();
-                    obj.streak = x7;
+                    obj.streak = source.ReadInt64();
                     break;
                 }
                 case 9: {
@@ -532,8 +516,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x8 = source.ReadInt64();
-                    obj.encore_type = x8;
+                    obj.encore_type = source.ReadInt64();
                     break;
                 }
                 case 10: {
@@ -542,8 +525,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x9 = source.ReadInt64();
-                    obj.round_id = x9;
+                    obj.round_id = source.ReadInt64();
                     break;
                 }
                 case 11: {
@@ -552,8 +534,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x10 = source.ReadInt64();
-                    obj.score = x10;
+                    obj.score = source.ReadInt64();
                     break;
                 }
                 case 12: {
@@ -562,8 +543,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x11 = source.ReadInt64();
-                    obj.helper_uid = x11;
+                    obj.helper_uid = source.ReadInt64();
                     break;
                 }
                 case 13: {
@@ -572,8 +552,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x12 = source.ReadInt64();
-                    obj.helper_use = x12;
+                    obj.helper_use = source.ReadInt64();
                     break;
                 }
                 case 14: {
@@ -582,8 +561,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x13 = source.ReadInt64();
-                    obj.unit_skill_use = x13;
+                    obj.unit_skill_use = source.ReadInt64();
                     break;
                 }
                 case 15: {
@@ -592,8 +570,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x14 = source.ReadInt64();
-                    obj.boost_item_use_cnt = x14;
+                    obj.boost_item_use_cnt = source.ReadInt64();
                     break;
                 }
                 case 16: {
@@ -602,10 +579,10 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x15 = source.ReadString();
+                    var text = source.ReadString();
                     // As with puid, a null read keeps the prior appeared_at value.
-                    if (x15 != null){
-                        obj.appeared_at = x15;
+                    if (text != null){
+                        obj.appeared_at = text;
                     }
                     break;
                 }
@@ -615,10 +592,10 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x16 = source.ReadString();
+                    var text = source.ReadString();
                     // As with puid, a null read keeps the prior started_at value.
-                    if (x16 != null){
-                        obj.started_at = x16;
+                    if (text != null){
+                        obj.started_at = text;
                     }
                     break;
                 }
@@ -647,14 +624,14 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(Puser.EncorePuzzleList)){
             ThrowUnexpectedSubtype(typeof(Puser.EncorePuzzleList), obj.GetType());
         }
-        var x0 = obj.list;
-        if (x0 == null) {
+        var list = obj.list;
+        if (list == null) {
         } else {
-            foreach (var x1 in x0){
+            foreach (var item in list){
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                var z2 = ProtoBuf.ProtoWriter.StartSubItem(x1, dest);
-                Write(x1, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(z2, dest);
+                var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -672,22 +649,22 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x0 = obj.list;
-                    if (x0 == null){
-                        x0 = new List<Puser.EncorePuzzle>();
+                    var list = obj.list;
+                    if (list == null){
+                        list = new List<Puser.EncorePuzzle>();
                     }
                     // As in the Encore list reader, the already-consumed header's number drives
                     // the repeat loop. Consecutive field-1 entries are read here as EncorePuzzle
                     // elements.
-                    var num2 = source.FieldNumber;
+                    var fieldNumber = source.FieldNumber;
                     do {
                         // Each element is a length-delimited sub-message. StartSubItem and
                         // EndSubItem bound the nested Read to that element's length.
-                        var z1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var x1 = Read(default(Puser.EncorePuzzle), source);
-                        ProtoBuf.ProtoReader.EndSubItem(z1, source);
-                        x0.Add(x1);
-                    } while (source.TryReadFieldHeader(num2));
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var item = Read(default(Puser.EncorePuzzle), source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        list.Add(item);
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 }
                 default: {
@@ -715,23 +692,23 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(Puser.EventCollection)){
             ThrowUnexpectedSubtype(typeof(Puser.EventCollection), obj.GetType());
         }
-        var z0 = obj.ep;
+        var ep = obj.ep;
         // A zero ep is omitted. Since the default is also zero, this does not change the read-back
         // value.
-        if (z0 != default(long)) { // ep
+        if (ep != default(long)) { // ep
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z0, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(ep, dest);
         } else {
         }
-        var x0 = obj.item;
+        var items = obj.item;
         // A null item list writes no field-2 entries at all.
-        if (x0 == null) {
+        if (items == null) {
         } else {
-            foreach (var x1 in x0){
+            foreach (var item in items){
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                var z2 = ProtoBuf.ProtoWriter.StartSubItem(x1, dest);
-                Write(x1, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(z2, dest);
+                var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -749,8 +726,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x0 = source.ReadInt64();
-                    obj.ep = x0;
+                    obj.ep = source.ReadInt64();
                     break;
                 }
                 case 2: {
@@ -759,22 +735,22 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x1 = obj.item;
-                    if (x1 == null){
-                        x1 = new List<Puser.EventCollectionItem>();
+                    var list = obj.item;
+                    if (list == null){
+                        list = new List<Puser.EventCollectionItem>();
                     }
                     // Repeated field 2 holds EventCollectionItem sub-messages. The loop reads
                     // consecutive entries with that field number before returning to the outer
                     // switch.
-                    var num2 = source.FieldNumber;
+                    var fieldNumber = source.FieldNumber;
                     do {
                         // The bounds set here keep the nested item Read from running into the ep
                         // field or into later entries.
-                        var z2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var x2 = Read(default(Puser.EventCollectionItem), source);
-                        ProtoBuf.ProtoReader.EndSubItem(z2, source);
-                        x1.Add(x2);
-                    } while (source.TryReadFieldHeader(num2));
+                        var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var item = Read(default(Puser.EventCollectionItem), source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        list.Add(item);
+                    } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 }
                 default: {
@@ -802,17 +778,17 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(Puser.EventCollectionItem)){
             ThrowUnexpectedSubtype(typeof(Puser.EventCollectionItem), obj.GetType());
         }
-        var z0 = obj.item_id;
-        if (z0 != default(long)) { // item_id
+        var itemId = obj.item_id;
+        if (itemId != default(long)) { // item_id
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z0, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(itemId, dest);
         } else {
         }
-        var z3 = obj.quantity;
+        var quantity = obj.quantity;
         // A zero quantity is not written. On read it comes back as the default 0.
-        if (z3 != default(long)) { // quantity
+        if (quantity != default(long)) { // quantity
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z3, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(quantity, dest);
         } else {
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -831,8 +807,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x0 = source.ReadInt64();
-                    obj.item_id = x0;
+                    obj.item_id = source.ReadInt64();
                     break;
                 }
                 case 2: {
@@ -841,8 +816,7 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(_tmp, source);
                         obj = _tmp;
                     }
-                    var x1 = source.ReadInt64();
-                    obj.quantity = x1;
+                    obj.quantity = source.ReadInt64();
                     break;
                 }
                 default: {
@@ -871,36 +845,36 @@ public sealed partial class UserProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(Puser.FcmToken)){
             ThrowUnexpectedSubtype(typeof(Puser.FcmToken), obj.GetType());
         }
-        var z0 = obj.id;
-        if (z0 != default(long)) { // id
+        var id = obj.id;
+        if (id != default(long)) { // id
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z0, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(id, dest);
         } else {
         }
-        var x0 = obj.token;
+        var token = obj.token;
         // An empty token is not written, so it reads back as the target's existing value.
-        if (x0 != null && x0 != "") { // token
+        if (token != null && token != "") { // token
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(x0, dest);
+            ProtoBuf.ProtoWriter.WriteString(token, dest);
         } else {
         }
-        var z3 = obj.uid;
-        if (z3 != default(long)) { // uid
+        var uid = obj.uid;
+        if (uid != default(long)) { // uid
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(z3, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(uid, dest);
         } else {
         }
-        var x1 = obj.platform;
-        if (x1 != null && x1 != "") { // platform
+        var platform = obj.platform;
+        if (platform != null && platform != "") { // platform
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(x1, dest);
+            ProtoBuf.ProtoWriter.WriteString(platform, dest);
         } else {
         }
-        var x2 = obj.status;
+        var status = obj.status;
         // Because status here is a string, it is skipped when null or empty, not when zero.
-        if (x2 != null && x2 != "") { // status
+        if (status != null && status != "") { // status
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(x2, dest);
+            ProtoBuf.ProtoWriter.WriteString(status, dest);
         } else {
         }
         // Unknown fields kept from an earlier read are written after all known fields.
