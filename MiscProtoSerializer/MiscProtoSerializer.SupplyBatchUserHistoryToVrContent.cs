@@ -12,13 +12,13 @@ public sealed partial class MiscProtoSerializer : TypeModel
     /// skipped field as absent and leaves it at its default, so after a round trip zero and "not
     /// set" look the same.
     /// </summary>
-    private static void Write(Pmisc.SupplyBatchUserHistory Model, ProtoWriter dest)
+    private static void Write(Pmisc.SupplyBatchUserHistory instance, ProtoWriter dest)
     {
         // Only the exact type is accepted. A derived instance throws rather than being written
         // with this type's field layout.
-        if (Model.GetType() != typeof(Pmisc.SupplyBatchUserHistory)) ThrowUnexpectedSubtype(typeof(Pmisc.SupplyBatchUserHistory), Model.GetType());
+        if (instance.GetType() != typeof(Pmisc.SupplyBatchUserHistory)) ThrowUnexpectedSubtype(typeof(Pmisc.SupplyBatchUserHistory), instance.GetType());
         {
-            global::System.Int64 val = Model.id;
+            global::System.Int64 val = instance.id;
             if (val != default(global::System.Int64))
             {
                 // The tag is (field << 3) | wire type, so field 1 as Variant gives the single tag
@@ -30,7 +30,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.Int64 val = Model.supply_batch_id;
+            global::System.Int64 val = instance.supply_batch_id;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -38,7 +38,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.Int64 val = Model.uid;
+            global::System.Int64 val = instance.uid;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
@@ -46,7 +46,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.Int64 val = Model.target_type;
+            global::System.Int64 val = instance.target_type;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
@@ -54,7 +54,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.Int64 val = Model.target_id;
+            global::System.Int64 val = instance.target_id;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
@@ -62,7 +62,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.Int64 val = Model.count;
+            global::System.Int64 val = instance.count;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
@@ -70,7 +70,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.String val = Model.log;
+            global::System.String val = instance.log;
             if (val != null && val != System.String.Empty)
             {
                 // Field 7 as String gives tag (7 << 3) | 2 = 0x3A, followed by the UTF-8 byte
@@ -81,14 +81,14 @@ public sealed partial class MiscProtoSerializer : TypeModel
         }
         // Unknown fields captured by Read are written after the known ones, so fields this type
         // does not declare survive a read-write cycle.
-        ProtoWriter.AppendExtensionData(Model, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Fields are read until ReadFieldHeader returns 0, which marks the end of the current sub-item
-    /// or stream. When Model is passed in, only fields present on the wire are overwritten and the
-    /// rest keep their values. When Model is null, an instance is created on the first field.
+    /// or stream. When instance is passed in, only fields present on the wire are overwritten and
+    /// the rest keep their values. When instance is null, one is created on the first field.
     /// </summary>
-    private static Pmisc.SupplyBatchUserHistory Read(Pmisc.SupplyBatchUserHistory Model, ProtoReader source)
+    private static Pmisc.SupplyBatchUserHistory Read(Pmisc.SupplyBatchUserHistory instance, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -98,58 +98,58 @@ public sealed partial class MiscProtoSerializer : TypeModel
                 case 1:
                     // NoteObject registers the new instance with the reader as soon as it exists,
                     // before any field is assigned to it.
-                    if (Model == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.id = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.id = source.ReadInt64();
                     break;
                 case 2:
-                    if (Model == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.supply_batch_id = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.supply_batch_id = source.ReadInt64();
                     break;
                 case 3:
-                    if (Model == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.uid = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.uid = source.ReadInt64();
                     break;
                 case 4:
-                    if (Model == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.target_type = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.target_type = source.ReadInt64();
                     break;
                 case 5:
-                    if (Model == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.target_id = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.target_id = source.ReadInt64();
                     break;
                 case 6:
-                    if (Model == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.count = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.count = source.ReadInt64();
                     break;
                 // If the reader returns a null string, the current value stays in place instead of
                 // being cleared.
                 case 7:
-                    if (Model == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    { global::System.String val = source.ReadString(); if (val != null) { Model.log = val; } }
+                    if (instance == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    { global::System.String val = source.ReadString(); if (val != null) { instance.log = val; } }
                     break;
                 // Unrecognised field numbers are stored on the object rather than dropped, so
                 // Write can append them again.
                 default:
-                    if (Model == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    source.AppendExtensionData(Model);
+                    if (instance == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
         // A message with no fields still yields a new, empty instance, so callers never get null
         // back.
-        if (Model == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-        return Model;
+        if (instance == null) { global::Pmisc.SupplyBatchUserHistory tmp = new global::Pmisc.SupplyBatchUserHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+        return instance;
     }
     /// <summary>
     /// A null list writes nothing, and an empty list produces the same output. Each element is
     /// written as its own length-delimited field 1 entry, in list order, before any unknown fields
     /// of the list itself.
     /// </summary>
-    private static void Write(Pmisc.SupplyBatchUserHistoryList Model, ProtoWriter dest)
+    private static void Write(Pmisc.SupplyBatchUserHistoryList instance, ProtoWriter dest)
     {
-        if (Model.GetType() != typeof(Pmisc.SupplyBatchUserHistoryList)) ThrowUnexpectedSubtype(typeof(Pmisc.SupplyBatchUserHistoryList), Model.GetType());
+        if (instance.GetType() != typeof(Pmisc.SupplyBatchUserHistoryList)) ThrowUnexpectedSubtype(typeof(Pmisc.SupplyBatchUserHistoryList), instance.GetType());
         {
-            global::System.Collections.Generic.List<global::Pmisc.SupplyBatchUserHistory> list = Model.list;
+            global::System.Collections.Generic.List<global::Pmisc.SupplyBatchUserHistory> list = instance.list;
             if (list != null)
             {
                 foreach (global::Pmisc.SupplyBatchUserHistory item in list)
@@ -165,13 +165,13 @@ public sealed partial class MiscProtoSerializer : TypeModel
                 }
             }
         }
-        ProtoWriter.AppendExtensionData(Model, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Field 1 entries are read one element at a time, in wire order. Any other field number is
     /// kept as unknown data on the list object.
     /// </summary>
-    private static Pmisc.SupplyBatchUserHistoryList Read(Pmisc.SupplyBatchUserHistoryList Model, ProtoReader source)
+    private static Pmisc.SupplyBatchUserHistoryList Read(Pmisc.SupplyBatchUserHistoryList instance, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -180,8 +180,8 @@ public sealed partial class MiscProtoSerializer : TypeModel
             {
                 case 1:
                     {
-                        if (Model == null) { global::Pmisc.SupplyBatchUserHistoryList tmp = new global::Pmisc.SupplyBatchUserHistoryList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                        global::System.Collections.Generic.List<global::Pmisc.SupplyBatchUserHistory> list = Model.list;
+                        if (instance == null) { global::Pmisc.SupplyBatchUserHistoryList tmp = new global::Pmisc.SupplyBatchUserHistoryList(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                        global::System.Collections.Generic.List<global::Pmisc.SupplyBatchUserHistory> list = instance.list;
                         if (list == null) { list = new global::System.Collections.Generic.List<global::Pmisc.SupplyBatchUserHistory>(); }
                         {
                             // This keeps field 1 so the loop below goes on consuming adjacent
@@ -206,23 +206,23 @@ public sealed partial class MiscProtoSerializer : TypeModel
                         break;
                     }
                 default:
-                    if (Model == null) { global::Pmisc.SupplyBatchUserHistoryList tmp = new global::Pmisc.SupplyBatchUserHistoryList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    source.AppendExtensionData(Model);
+                    if (instance == null) { global::Pmisc.SupplyBatchUserHistoryList tmp = new global::Pmisc.SupplyBatchUserHistoryList(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
-        if (Model == null) { global::Pmisc.SupplyBatchUserHistoryList tmp = new global::Pmisc.SupplyBatchUserHistoryList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-        return Model;
+        if (instance == null) { global::Pmisc.SupplyBatchUserHistoryList tmp = new global::Pmisc.SupplyBatchUserHistoryList(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+        return instance;
     }
     /// <summary>
     /// SupplyUser has uid as varint field 1 and description as string field 2. It follows the same
     /// skip rules: zero and null or empty are omitted.
     /// </summary>
-    private static void Write(Pmisc.SupplyUser Model, ProtoWriter dest)
+    private static void Write(Pmisc.SupplyUser instance, ProtoWriter dest)
     {
-        if (Model.GetType() != typeof(Pmisc.SupplyUser)) ThrowUnexpectedSubtype(typeof(Pmisc.SupplyUser), Model.GetType());
+        if (instance.GetType() != typeof(Pmisc.SupplyUser)) ThrowUnexpectedSubtype(typeof(Pmisc.SupplyUser), instance.GetType());
         {
-            global::System.Int64 val = Model.uid;
+            global::System.Int64 val = instance.uid;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -230,20 +230,20 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.String val = Model.description;
+            global::System.String val = instance.description;
             if (val != null && val != System.String.Empty)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString(val, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(Model, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Read merges into a passed-in instance or creates one on the first field. It returns an empty
     /// instance when the message has no fields.
     /// </summary>
-    private static Pmisc.SupplyUser Read(Pmisc.SupplyUser Model, ProtoReader source)
+    private static Pmisc.SupplyUser Read(Pmisc.SupplyUser instance, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -251,30 +251,30 @@ public sealed partial class MiscProtoSerializer : TypeModel
             switch (num)
             {
                 case 1:
-                    if (Model == null) { global::Pmisc.SupplyUser tmp = new global::Pmisc.SupplyUser(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.uid = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.SupplyUser tmp = new global::Pmisc.SupplyUser(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.uid = source.ReadInt64();
                     break;
                 case 2:
-                    if (Model == null) { global::Pmisc.SupplyUser tmp = new global::Pmisc.SupplyUser(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    { global::System.String val = source.ReadString(); if (val != null) { Model.description = val; } }
+                    if (instance == null) { global::Pmisc.SupplyUser tmp = new global::Pmisc.SupplyUser(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    { global::System.String val = source.ReadString(); if (val != null) { instance.description = val; } }
                     break;
                 default:
-                    if (Model == null) { global::Pmisc.SupplyUser tmp = new global::Pmisc.SupplyUser(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    source.AppendExtensionData(Model);
+                    if (instance == null) { global::Pmisc.SupplyUser tmp = new global::Pmisc.SupplyUser(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
-        if (Model == null) { global::Pmisc.SupplyUser tmp = new global::Pmisc.SupplyUser(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-        return Model;
+        if (instance == null) { global::Pmisc.SupplyUser tmp = new global::Pmisc.SupplyUser(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+        return instance;
     }
     /// <summary>
     /// Each SupplyUser is written as a length-delimited field 1 entry. A null list writes nothing.
     /// </summary>
-    private static void Write(Pmisc.SupplyUserList Model, ProtoWriter dest)
+    private static void Write(Pmisc.SupplyUserList instance, ProtoWriter dest)
     {
-        if (Model.GetType() != typeof(Pmisc.SupplyUserList)) ThrowUnexpectedSubtype(typeof(Pmisc.SupplyUserList), Model.GetType());
+        if (instance.GetType() != typeof(Pmisc.SupplyUserList)) ThrowUnexpectedSubtype(typeof(Pmisc.SupplyUserList), instance.GetType());
         {
-            global::System.Collections.Generic.List<global::Pmisc.SupplyUser> list = Model.list;
+            global::System.Collections.Generic.List<global::Pmisc.SupplyUser> list = instance.list;
             if (list != null)
             {
                 foreach (global::Pmisc.SupplyUser item in list)
@@ -286,13 +286,13 @@ public sealed partial class MiscProtoSerializer : TypeModel
                 }
             }
         }
-        ProtoWriter.AppendExtensionData(Model, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Adjacent field 1 entries are consumed in one pass. Each entry becomes a separate new
     /// SupplyUser.
     /// </summary>
-    private static Pmisc.SupplyUserList Read(Pmisc.SupplyUserList Model, ProtoReader source)
+    private static Pmisc.SupplyUserList Read(Pmisc.SupplyUserList instance, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -301,8 +301,8 @@ public sealed partial class MiscProtoSerializer : TypeModel
             {
                 case 1:
                     {
-                        if (Model == null) { global::Pmisc.SupplyUserList tmp = new global::Pmisc.SupplyUserList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                        global::System.Collections.Generic.List<global::Pmisc.SupplyUser> list = Model.list;
+                        if (instance == null) { global::Pmisc.SupplyUserList tmp = new global::Pmisc.SupplyUserList(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                        global::System.Collections.Generic.List<global::Pmisc.SupplyUser> list = instance.list;
                         if (list == null) { list = new global::System.Collections.Generic.List<global::Pmisc.SupplyUser>(); }
                         {
                             int fieldNumber = source.FieldNumber;
@@ -319,23 +319,23 @@ public sealed partial class MiscProtoSerializer : TypeModel
                         break;
                     }
                 default:
-                    if (Model == null) { global::Pmisc.SupplyUserList tmp = new global::Pmisc.SupplyUserList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    source.AppendExtensionData(Model);
+                    if (instance == null) { global::Pmisc.SupplyUserList tmp = new global::Pmisc.SupplyUserList(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
-        if (Model == null) { global::Pmisc.SupplyUserList tmp = new global::Pmisc.SupplyUserList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-        return Model;
+        if (instance == null) { global::Pmisc.SupplyUserList tmp = new global::Pmisc.SupplyUserList(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+        return instance;
     }
     /// <summary>
     /// SuspendHistory has two Int64 fields (1 and 2) and three string fields (3 to 5). An empty
     /// status, suspender or reason is omitted, so it reads back as the type's default.
     /// </summary>
-    private static void Write(Pmisc.SuspendHistory Model, ProtoWriter dest)
+    private static void Write(Pmisc.SuspendHistory instance, ProtoWriter dest)
     {
-        if (Model.GetType() != typeof(Pmisc.SuspendHistory)) ThrowUnexpectedSubtype(typeof(Pmisc.SuspendHistory), Model.GetType());
+        if (instance.GetType() != typeof(Pmisc.SuspendHistory)) ThrowUnexpectedSubtype(typeof(Pmisc.SuspendHistory), instance.GetType());
         {
-            global::System.Int64 val = Model.id;
+            global::System.Int64 val = instance.id;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -343,7 +343,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.Int64 val = Model.uid;
+            global::System.Int64 val = instance.uid;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -351,7 +351,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.String val = Model.status;
+            global::System.String val = instance.status;
             if (val != null && val != System.String.Empty)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -359,7 +359,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.String val = Model.suspender;
+            global::System.String val = instance.suspender;
             if (val != null && val != System.String.Empty)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
@@ -367,19 +367,19 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.String val = Model.reason;
+            global::System.String val = instance.reason;
             if (val != null && val != System.String.Empty)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
                 ProtoWriter.WriteString(val, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(Model, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// A field seen twice keeps the value read last, because each case simply overwrites.
     /// </summary>
-    private static Pmisc.SuspendHistory Read(Pmisc.SuspendHistory Model, ProtoReader source)
+    private static Pmisc.SuspendHistory Read(Pmisc.SuspendHistory instance, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -387,43 +387,43 @@ public sealed partial class MiscProtoSerializer : TypeModel
             switch (num)
             {
                 case 1:
-                    if (Model == null) { global::Pmisc.SuspendHistory tmp = new global::Pmisc.SuspendHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.id = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.SuspendHistory tmp = new global::Pmisc.SuspendHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.id = source.ReadInt64();
                     break;
                 case 2:
-                    if (Model == null) { global::Pmisc.SuspendHistory tmp = new global::Pmisc.SuspendHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.uid = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.SuspendHistory tmp = new global::Pmisc.SuspendHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.uid = source.ReadInt64();
                     break;
                 case 3:
-                    if (Model == null) { global::Pmisc.SuspendHistory tmp = new global::Pmisc.SuspendHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    { global::System.String val = source.ReadString(); if (val != null) { Model.status = val; } }
+                    if (instance == null) { global::Pmisc.SuspendHistory tmp = new global::Pmisc.SuspendHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    { global::System.String val = source.ReadString(); if (val != null) { instance.status = val; } }
                     break;
                 case 4:
-                    if (Model == null) { global::Pmisc.SuspendHistory tmp = new global::Pmisc.SuspendHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    { global::System.String val = source.ReadString(); if (val != null) { Model.suspender = val; } }
+                    if (instance == null) { global::Pmisc.SuspendHistory tmp = new global::Pmisc.SuspendHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    { global::System.String val = source.ReadString(); if (val != null) { instance.suspender = val; } }
                     break;
                 case 5:
-                    if (Model == null) { global::Pmisc.SuspendHistory tmp = new global::Pmisc.SuspendHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    { global::System.String val = source.ReadString(); if (val != null) { Model.reason = val; } }
+                    if (instance == null) { global::Pmisc.SuspendHistory tmp = new global::Pmisc.SuspendHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    { global::System.String val = source.ReadString(); if (val != null) { instance.reason = val; } }
                     break;
                 default:
-                    if (Model == null) { global::Pmisc.SuspendHistory tmp = new global::Pmisc.SuspendHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    source.AppendExtensionData(Model);
+                    if (instance == null) { global::Pmisc.SuspendHistory tmp = new global::Pmisc.SuspendHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
-        if (Model == null) { global::Pmisc.SuspendHistory tmp = new global::Pmisc.SuspendHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-        return Model;
+        if (instance == null) { global::Pmisc.SuspendHistory tmp = new global::Pmisc.SuspendHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+        return instance;
     }
     /// <summary>
     /// Each element gets its own length prefix, so a malformed element cannot run into the next
     /// one.
     /// </summary>
-    private static void Write(Pmisc.SuspendHistoryList Model, ProtoWriter dest)
+    private static void Write(Pmisc.SuspendHistoryList instance, ProtoWriter dest)
     {
-        if (Model.GetType() != typeof(Pmisc.SuspendHistoryList)) ThrowUnexpectedSubtype(typeof(Pmisc.SuspendHistoryList), Model.GetType());
+        if (instance.GetType() != typeof(Pmisc.SuspendHistoryList)) ThrowUnexpectedSubtype(typeof(Pmisc.SuspendHistoryList), instance.GetType());
         {
-            global::System.Collections.Generic.List<global::Pmisc.SuspendHistory> list = Model.list;
+            global::System.Collections.Generic.List<global::Pmisc.SuspendHistory> list = instance.list;
             if (list != null)
             {
                 foreach (global::Pmisc.SuspendHistory item in list)
@@ -435,13 +435,13 @@ public sealed partial class MiscProtoSerializer : TypeModel
                 }
             }
         }
-        ProtoWriter.AppendExtensionData(Model, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// The list-reading pattern is the same as for SupplyBatchUserHistoryList. Elements are added
     /// in the order they appear on the stream.
     /// </summary>
-    private static Pmisc.SuspendHistoryList Read(Pmisc.SuspendHistoryList Model, ProtoReader source)
+    private static Pmisc.SuspendHistoryList Read(Pmisc.SuspendHistoryList instance, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -450,8 +450,8 @@ public sealed partial class MiscProtoSerializer : TypeModel
             {
                 case 1:
                     {
-                        if (Model == null) { global::Pmisc.SuspendHistoryList tmp = new global::Pmisc.SuspendHistoryList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                        global::System.Collections.Generic.List<global::Pmisc.SuspendHistory> list = Model.list;
+                        if (instance == null) { global::Pmisc.SuspendHistoryList tmp = new global::Pmisc.SuspendHistoryList(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                        global::System.Collections.Generic.List<global::Pmisc.SuspendHistory> list = instance.list;
                         if (list == null) { list = new global::System.Collections.Generic.List<global::Pmisc.SuspendHistory>(); }
                         {
                             int fieldNumber = source.FieldNumber;
@@ -468,24 +468,24 @@ public sealed partial class MiscProtoSerializer : TypeModel
                         break;
                     }
                 default:
-                    if (Model == null) { global::Pmisc.SuspendHistoryList tmp = new global::Pmisc.SuspendHistoryList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    source.AppendExtensionData(Model);
+                    if (instance == null) { global::Pmisc.SuspendHistoryList tmp = new global::Pmisc.SuspendHistoryList(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
-        if (Model == null) { global::Pmisc.SuspendHistoryList tmp = new global::Pmisc.SuspendHistoryList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-        return Model;
+        if (instance == null) { global::Pmisc.SuspendHistoryList tmp = new global::Pmisc.SuspendHistoryList(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+        return instance;
     }
     /// <summary>
     /// The fields are written 1 to 10 in order. A before_quantity or after_quantity of 0 is
     /// omitted, so a record whose quantity drops to zero has no field 8 on the wire and reads back
     /// as the default.
     /// </summary>
-    private static void Write(Pmisc.ToolWithdrawHistory Model, ProtoWriter dest)
+    private static void Write(Pmisc.ToolWithdrawHistory instance, ProtoWriter dest)
     {
-        if (Model.GetType() != typeof(Pmisc.ToolWithdrawHistory)) ThrowUnexpectedSubtype(typeof(Pmisc.ToolWithdrawHistory), Model.GetType());
+        if (instance.GetType() != typeof(Pmisc.ToolWithdrawHistory)) ThrowUnexpectedSubtype(typeof(Pmisc.ToolWithdrawHistory), instance.GetType());
         {
-            global::System.Int64 val = Model.id;
+            global::System.Int64 val = instance.id;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -493,7 +493,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.Int64 val = Model.uid;
+            global::System.Int64 val = instance.uid;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -501,7 +501,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.String val = Model.name;
+            global::System.String val = instance.name;
             if (val != null && val != System.String.Empty)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -509,7 +509,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.Int64 val = Model.target_type;
+            global::System.Int64 val = instance.target_type;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
@@ -517,7 +517,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.Int64 val = Model.target_id;
+            global::System.Int64 val = instance.target_id;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
@@ -525,7 +525,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.String val = Model.information;
+            global::System.String val = instance.information;
             if (val != null && val != System.String.Empty)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
@@ -533,7 +533,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.Int64 val = Model.before_quantity;
+            global::System.Int64 val = instance.before_quantity;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
@@ -541,7 +541,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.Int64 val = Model.after_quantity;
+            global::System.Int64 val = instance.after_quantity;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
@@ -549,7 +549,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.String val = Model.admin_user;
+            global::System.String val = instance.admin_user;
             if (val != null && val != System.String.Empty)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
@@ -557,7 +557,7 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.String val = Model.reason;
+            global::System.String val = instance.reason;
             if (val != null && val != System.String.Empty)
             {
                 // Field 10 as String gives tag (10 << 3) | 2 = 82 (0x52). That is still one byte,
@@ -566,13 +566,13 @@ public sealed partial class MiscProtoSerializer : TypeModel
                 ProtoWriter.WriteString(val, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(Model, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// The numbered cases match the field numbers used by Write above. Changing one side without
     /// the other would route data into the wrong member.
     /// </summary>
-    private static Pmisc.ToolWithdrawHistory Read(Pmisc.ToolWithdrawHistory Model, ProtoReader source)
+    private static Pmisc.ToolWithdrawHistory Read(Pmisc.ToolWithdrawHistory instance, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -580,63 +580,63 @@ public sealed partial class MiscProtoSerializer : TypeModel
             switch (num)
             {
                 case 1:
-                    if (Model == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.id = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.id = source.ReadInt64();
                     break;
                 case 2:
-                    if (Model == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.uid = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.uid = source.ReadInt64();
                     break;
                 case 3:
-                    if (Model == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    { global::System.String val = source.ReadString(); if (val != null) { Model.name = val; } }
+                    if (instance == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    { global::System.String val = source.ReadString(); if (val != null) { instance.name = val; } }
                     break;
                 case 4:
-                    if (Model == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.target_type = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.target_type = source.ReadInt64();
                     break;
                 case 5:
-                    if (Model == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.target_id = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.target_id = source.ReadInt64();
                     break;
                 case 6:
-                    if (Model == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    { global::System.String val = source.ReadString(); if (val != null) { Model.information = val; } }
+                    if (instance == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    { global::System.String val = source.ReadString(); if (val != null) { instance.information = val; } }
                     break;
                 case 7:
-                    if (Model == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.before_quantity = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.before_quantity = source.ReadInt64();
                     break;
                 case 8:
-                    if (Model == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    Model.after_quantity = source.ReadInt64();
+                    if (instance == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    instance.after_quantity = source.ReadInt64();
                     break;
                 case 9:
-                    if (Model == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    { global::System.String val = source.ReadString(); if (val != null) { Model.admin_user = val; } }
+                    if (instance == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    { global::System.String val = source.ReadString(); if (val != null) { instance.admin_user = val; } }
                     break;
                 case 10:
-                    if (Model == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    { global::System.String val = source.ReadString(); if (val != null) { Model.reason = val; } }
+                    if (instance == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    { global::System.String val = source.ReadString(); if (val != null) { instance.reason = val; } }
                     break;
                 default:
-                    if (Model == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    source.AppendExtensionData(Model);
+                    if (instance == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
-        if (Model == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-        return Model;
+        if (instance == null) { global::Pmisc.ToolWithdrawHistory tmp = new global::Pmisc.ToolWithdrawHistory(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+        return instance;
     }
     /// <summary>
     /// A null list writes nothing. Each withdrawal record is framed as its own length-delimited
     /// field 1 entry.
     /// </summary>
-    private static void Write(Pmisc.ToolWithdrawHistoryList Model, ProtoWriter dest)
+    private static void Write(Pmisc.ToolWithdrawHistoryList instance, ProtoWriter dest)
     {
-        if (Model.GetType() != typeof(Pmisc.ToolWithdrawHistoryList)) ThrowUnexpectedSubtype(typeof(Pmisc.ToolWithdrawHistoryList), Model.GetType());
+        if (instance.GetType() != typeof(Pmisc.ToolWithdrawHistoryList)) ThrowUnexpectedSubtype(typeof(Pmisc.ToolWithdrawHistoryList), instance.GetType());
         {
-            global::System.Collections.Generic.List<global::Pmisc.ToolWithdrawHistory> list = Model.list;
+            global::System.Collections.Generic.List<global::Pmisc.ToolWithdrawHistory> list = instance.list;
             if (list != null)
             {
                 foreach (global::Pmisc.ToolWithdrawHistory item in list)
@@ -648,13 +648,13 @@ public sealed partial class MiscProtoSerializer : TypeModel
                 }
             }
         }
-        ProtoWriter.AppendExtensionData(Model, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Consecutive field 1 entries are read in one pass, with each one becoming a fresh
     /// ToolWithdrawHistory.
     /// </summary>
-    private static Pmisc.ToolWithdrawHistoryList Read(Pmisc.ToolWithdrawHistoryList Model, ProtoReader source)
+    private static Pmisc.ToolWithdrawHistoryList Read(Pmisc.ToolWithdrawHistoryList instance, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
@@ -663,8 +663,8 @@ public sealed partial class MiscProtoSerializer : TypeModel
             {
                 case 1:
                     {
-                        if (Model == null) { global::Pmisc.ToolWithdrawHistoryList tmp = new global::Pmisc.ToolWithdrawHistoryList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                        global::System.Collections.Generic.List<global::Pmisc.ToolWithdrawHistory> list = Model.list;
+                        if (instance == null) { global::Pmisc.ToolWithdrawHistoryList tmp = new global::Pmisc.ToolWithdrawHistoryList(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                        global::System.Collections.Generic.List<global::Pmisc.ToolWithdrawHistory> list = instance.list;
                         if (list == null) { list = new global::System.Collections.Generic.List<global::Pmisc.ToolWithdrawHistory>(); }
                         {
                             int fieldNumber = source.FieldNumber;
@@ -681,23 +681,23 @@ public sealed partial class MiscProtoSerializer : TypeModel
                         break;
                     }
                 default:
-                    if (Model == null) { global::Pmisc.ToolWithdrawHistoryList tmp = new global::Pmisc.ToolWithdrawHistoryList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-                    source.AppendExtensionData(Model);
+                    if (instance == null) { global::Pmisc.ToolWithdrawHistoryList tmp = new global::Pmisc.ToolWithdrawHistoryList(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
-        if (Model == null) { global::Pmisc.ToolWithdrawHistoryList tmp = new global::Pmisc.ToolWithdrawHistoryList(); ProtoReader.NoteObject(tmp, source); Model = tmp; }
-        return Model;
+        if (instance == null) { global::Pmisc.ToolWithdrawHistoryList tmp = new global::Pmisc.ToolWithdrawHistoryList(); ProtoReader.NoteObject(tmp, source); instance = tmp; }
+        return instance;
     }
     /// <summary>
     /// uid is written as field 1 and vr_content_id as field 2, each omitted when zero, followed by
     /// any kept unknown fields.
     /// </summary>
-    private static void Write(Pmisc.VrContent Model, ProtoWriter dest)
+    private static void Write(Pmisc.VrContent instance, ProtoWriter dest)
     {
-        if (Model.GetType() != typeof(Pmisc.VrContent)) ThrowUnexpectedSubtype(typeof(Pmisc.VrContent), Model.GetType());
+        if (instance.GetType() != typeof(Pmisc.VrContent)) ThrowUnexpectedSubtype(typeof(Pmisc.VrContent), instance.GetType());
         {
-            global::System.Int64 val = Model.uid;
+            global::System.Int64 val = instance.uid;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -705,13 +705,13 @@ public sealed partial class MiscProtoSerializer : TypeModel
             }
         }
         {
-            global::System.Int64 val = Model.vr_content_id;
+            global::System.Int64 val = instance.vr_content_id;
             if (val != default(global::System.Int64))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(Model, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
