@@ -20,12 +20,12 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureItemList __newItem = new global::Pmisc.FeatureItemList();
+                            global::Pmisc.FeatureItemList __newObj = new global::Pmisc.FeatureItemList();
                             // The new instance is registered with the reader before any field is
                             // read into it. Reference-tracked data may point back to this object
                             // while it is still being filled.
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __ownerlist = obj.list;
                         if (__ownerlist is null)
@@ -49,9 +49,9 @@
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureItemList __newItem = new global::Pmisc.FeatureItemList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureItemList __newObj = new global::Pmisc.FeatureItemList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         // Unknown field numbers are kept as extension data on obj rather than
                         // dropped. Write re-emits them, so data from newer schemas survives a
@@ -61,9 +61,9 @@
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureItemList __newItem = new global::Pmisc.FeatureItemList();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureItemList __newObj = new global::Pmisc.FeatureItemList();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -113,9 +113,9 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureList __newItem = new global::Pmisc.FeatureList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureList __newObj = new global::Pmisc.FeatureList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __ownerlist = obj.list;
                         if (__ownerlist is null)
@@ -134,9 +134,9 @@
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureList __newItem = new global::Pmisc.FeatureList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureList __newObj = new global::Pmisc.FeatureList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         // Unknown fields are preserved on obj for re-emission by Write.
                         reader.AppendExtensionData(obj);
@@ -144,9 +144,9 @@
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureList __newItem = new global::Pmisc.FeatureList();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureList __newObj = new global::Pmisc.FeatureList();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -215,9 +215,9 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistory __newItem = new global::Pmisc.FeatureLotteryBatchHistory();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistory __newObj = new global::Pmisc.FeatureLotteryBatchHistory();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         // The value is read as a varint int64, matching WriteInt64 in Write.
                         // Changing either side's type breaks compatibility with stored data.
@@ -226,18 +226,18 @@
                     case 2:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistory __newItem = new global::Pmisc.FeatureLotteryBatchHistory();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistory __newObj = new global::Pmisc.FeatureLotteryBatchHistory();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.feature_id = reader.ReadInt64();
                         break;
                     case 3:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistory __newItem = new global::Pmisc.FeatureLotteryBatchHistory();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistory __newObj = new global::Pmisc.FeatureLotteryBatchHistory();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __value3 = reader.ReadString();
                         // A null string result leaves the existing batch_name untouched instead of
@@ -247,9 +247,9 @@
                     case 4:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistory __newItem = new global::Pmisc.FeatureLotteryBatchHistory();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistory __newObj = new global::Pmisc.FeatureLotteryBatchHistory();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __value4 = reader.ReadString();
                         if (__value4 is not null) obj.status = __value4;
@@ -257,9 +257,9 @@
                     case 5:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistory __newItem = new global::Pmisc.FeatureLotteryBatchHistory();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistory __newObj = new global::Pmisc.FeatureLotteryBatchHistory();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __value5 = reader.ReadString();
                         if (__value5 is not null) obj.log = __value5;
@@ -267,9 +267,9 @@
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistory __newItem = new global::Pmisc.FeatureLotteryBatchHistory();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistory __newObj = new global::Pmisc.FeatureLotteryBatchHistory();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         // An unrecognised field number is stored as extension data, not rejected.
                         reader.AppendExtensionData(obj);
@@ -277,9 +277,9 @@
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureLotteryBatchHistory __newItem = new global::Pmisc.FeatureLotteryBatchHistory();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureLotteryBatchHistory __newObj = new global::Pmisc.FeatureLotteryBatchHistory();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -321,9 +321,9 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistoryList __newItem = new global::Pmisc.FeatureLotteryBatchHistoryList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistoryList __newObj = new global::Pmisc.FeatureLotteryBatchHistoryList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __ownerlist = obj.list;
                         if (__ownerlist is null)
@@ -342,18 +342,18 @@
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistoryList __newItem = new global::Pmisc.FeatureLotteryBatchHistoryList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistoryList __newObj = new global::Pmisc.FeatureLotteryBatchHistoryList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureLotteryBatchHistoryList __newItem = new global::Pmisc.FeatureLotteryBatchHistoryList();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureLotteryBatchHistoryList __newObj = new global::Pmisc.FeatureLotteryBatchHistoryList();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -395,9 +395,9 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryEntry __newItem = new global::Pmisc.FeatureLotteryEntry();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryEntry __newObj = new global::Pmisc.FeatureLotteryEntry();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         // A repeated field 1 overwrites the earlier value, so the last one wins.
                         obj.feature_id = reader.ReadInt64();
@@ -405,27 +405,27 @@
                     case 2:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryEntry __newItem = new global::Pmisc.FeatureLotteryEntry();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryEntry __newObj = new global::Pmisc.FeatureLotteryEntry();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.uid = reader.ReadInt64();
                         break;
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryEntry __newItem = new global::Pmisc.FeatureLotteryEntry();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryEntry __newObj = new global::Pmisc.FeatureLotteryEntry();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureLotteryEntry __newItem = new global::Pmisc.FeatureLotteryEntry();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureLotteryEntry __newObj = new global::Pmisc.FeatureLotteryEntry();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -466,9 +466,9 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryEntryList __newItem = new global::Pmisc.FeatureLotteryEntryList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryEntryList __newObj = new global::Pmisc.FeatureLotteryEntryList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __ownerlist = obj.list;
                         if (__ownerlist is null)
@@ -485,18 +485,18 @@
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryEntryList __newItem = new global::Pmisc.FeatureLotteryEntryList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryEntryList __newObj = new global::Pmisc.FeatureLotteryEntryList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureLotteryEntryList __newItem = new global::Pmisc.FeatureLotteryEntryList();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureLotteryEntryList __newObj = new global::Pmisc.FeatureLotteryEntryList();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -566,45 +566,45 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.feature_id = reader.ReadInt64();
                         break;
                     case 2:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.uid = reader.ReadInt64();
                         break;
                     case 3:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.selection_target_id = reader.ReadInt64();
                         break;
                     case 4:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.seq_id = reader.ReadInt64();
                         break;
                     case 5:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         // Decoded as int64 to match the writer. Any varint value is accepted.
                         obj.is_expired = reader.ReadInt64();
@@ -612,9 +612,9 @@
                     case 6:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __value6 = reader.ReadString();
                         // A null string result keeps the prior real_incentive_type.
@@ -623,18 +623,18 @@
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -672,9 +672,9 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResultList __newItem = new global::Pmisc.FeatureLotteryResultList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResultList __newObj = new global::Pmisc.FeatureLotteryResultList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __ownerlist = obj.list;
                         if (__ownerlist is null)
@@ -692,18 +692,18 @@
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResultList __newItem = new global::Pmisc.FeatureLotteryResultList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResultList __newObj = new global::Pmisc.FeatureLotteryResultList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureLotteryResultList __newItem = new global::Pmisc.FeatureLotteryResultList();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureLotteryResultList __newObj = new global::Pmisc.FeatureLotteryResultList();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -765,36 +765,36 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevival __newItem = new global::Pmisc.FeatureRevival();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevival __newObj = new global::Pmisc.FeatureRevival();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.feature_id = reader.ReadInt64();
                         break;
                     case 2:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevival __newItem = new global::Pmisc.FeatureRevival();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevival __newObj = new global::Pmisc.FeatureRevival();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.uid = reader.ReadInt64();
                         break;
                     case 3:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevival __newItem = new global::Pmisc.FeatureRevival();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevival __newObj = new global::Pmisc.FeatureRevival();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.step = reader.ReadInt64();
                         break;
                     case 4:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevival __newItem = new global::Pmisc.FeatureRevival();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevival __newObj = new global::Pmisc.FeatureRevival();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         // step_reset is read independently of step. Nothing here ties the two
                         // values together.
@@ -803,9 +803,9 @@
                     case 5:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevival __newItem = new global::Pmisc.FeatureRevival();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevival __newObj = new global::Pmisc.FeatureRevival();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __value5 = reader.ReadString();
                         // A null string result leaves the existing day as it was.
@@ -814,18 +814,18 @@
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevival __newItem = new global::Pmisc.FeatureRevival();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevival __newObj = new global::Pmisc.FeatureRevival();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureRevival __newItem = new global::Pmisc.FeatureRevival();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureRevival __newObj = new global::Pmisc.FeatureRevival();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -864,9 +864,9 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevivalList __newItem = new global::Pmisc.FeatureRevivalList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevivalList __newObj = new global::Pmisc.FeatureRevivalList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __ownerlist = obj.list;
                         if (__ownerlist is null)
@@ -883,18 +883,18 @@
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevivalList __newItem = new global::Pmisc.FeatureRevivalList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevivalList __newObj = new global::Pmisc.FeatureRevivalList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureRevivalList __newItem = new global::Pmisc.FeatureRevivalList();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureRevivalList __newObj = new global::Pmisc.FeatureRevivalList();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
