@@ -187,10 +187,10 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
                         instance = new Puser.BgmDownloadList();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var local = instance.list;
-                    if (local == null)
+                    var list = instance.list;
+                    if (list == null)
                     {
-                        local = new List<Puser.BgmDownload>();
+                        list = new List<Puser.BgmDownload>();
                     }
 
                     // Consecutive field-1 entries are read in one pass. TryReadFieldHeader
@@ -206,7 +206,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
                         // Closes the entry and restores the enclosing message's bounds before the
                         // next header is read.
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        local.Add(item);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(curField));
                     break;
                 default:
@@ -272,10 +272,10 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
                         instance = new Puser.BgmList();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var local = instance.list;
-                    if (local == null)
+                    var list = instance.list;
+                    if (list == null)
                     {
-                        local = new List<Puser.Bgm>();
+                        list = new List<Puser.Bgm>();
                     }
 
                     // FieldNumber still holds the header just read, so the loop continues only
@@ -286,7 +286,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         Puser.Bgm item = Read((Puser.Bgm) null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        local.Add(item);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(curField));
                     break;
                 default:
@@ -425,10 +425,10 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
                         instance = new Puser.BlockList();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    var local = instance.list;
-                    if (local == null)
+                    var list = instance.list;
+                    if (list == null)
                     {
-                        local = new List<Puser.Block>();
+                        list = new List<Puser.Block>();
                     }
 
                     int curField = source.FieldNumber;
@@ -437,7 +437,7 @@ public sealed partial class UserProtoSerializer : global::ProtoBuf.Meta.TypeMode
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         Puser.Block item = Read((Puser.Block) null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        local.Add(item);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(curField));
                     break;
                 default:

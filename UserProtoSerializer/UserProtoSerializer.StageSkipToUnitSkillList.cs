@@ -97,10 +97,9 @@
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.StageSkipList), obj.GetType());
             }
 
-            var tmp6 = obj.list;
-            if (tmp6 is not null)
+            var list = obj.list;
+            if (list is not null)
             {
-                var list = tmp6;
 #if !NETCOREAPP3_0_OR_GREATER && !NETSTANDARD2_1_OR_GREATER
                 foreach (var item in list)
                 {
@@ -109,9 +108,9 @@
                 {
 #endif
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                    var tmp20 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tmp20, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
 
@@ -141,11 +140,10 @@
                             var fieldNumber = source.FieldNumber;
                             do
                             {
-                                var tmp16 = list;
-                                var tmp17 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                var tmp18 = Read(default(global::Puser.StageSkip), source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(tmp17, source);
-                                tmp16.Add(tmp18);
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var item = Read(default(global::Puser.StageSkip), source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
                             }
                             while (source.TryReadFieldHeader(fieldNumber));
 
@@ -247,10 +245,9 @@
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.StampPackList), obj.GetType());
             }
 
-            var tmp6 = obj.list;
-            if (tmp6 is not null)
+            var list = obj.list;
+            if (list is not null)
             {
-                var list = tmp6;
 #if !NETCOREAPP3_0_OR_GREATER && !NETSTANDARD2_1_OR_GREATER
                 foreach (var item in list)
                 {
@@ -259,9 +256,9 @@
                 {
 #endif
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                    var tmp20 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tmp20, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
 
@@ -291,11 +288,10 @@
                             var fieldNumber = source.FieldNumber;
                             do
                             {
-                                var tmp16 = list;
-                                var tmp17 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                var tmp18 = Read(default(global::Puser.StampPack), source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(tmp17, source);
-                                tmp16.Add(tmp18);
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var item = Read(default(global::Puser.StampPack), source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
                             }
                             while (source.TryReadFieldHeader(fieldNumber));
 
@@ -461,10 +457,9 @@
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.StoryList), obj.GetType());
             }
 
-            var tmp6 = obj.list;
-            if (tmp6 is not null)
+            var list = obj.list;
+            if (list is not null)
             {
-                var list = tmp6;
 #if !NETCOREAPP3_0_OR_GREATER && !NETSTANDARD2_1_OR_GREATER
                 foreach (var item in list)
                 {
@@ -473,9 +468,9 @@
                 {
 #endif
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                    var tmp20 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tmp20, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
 
@@ -505,11 +500,10 @@
                             var fieldNumber = source.FieldNumber;
                             do
                             {
-                                var tmp16 = list;
-                                var tmp17 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                var tmp18 = Read(default(global::Puser.Story), source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(tmp17, source);
-                                tmp16.Add(tmp18);
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var item = Read(default(global::Puser.Story), source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
                             }
                             while (source.TryReadFieldHeader(fieldNumber));
 
@@ -707,10 +701,9 @@
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.UnitList), obj.GetType());
             }
 
-            var tmp6 = obj.list;
-            if (tmp6 is not null)
+            var list = obj.list;
+            if (list is not null)
             {
-                var list = tmp6;
 #if !NETCOREAPP3_0_OR_GREATER && !NETSTANDARD2_1_OR_GREATER
                 foreach (var item in list)
                 {
@@ -719,9 +712,9 @@
                 {
 #endif
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                    var tmp20 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tmp20, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
 
@@ -751,11 +744,10 @@
                             var fieldNumber = source.FieldNumber;
                             do
                             {
-                                var tmp16 = list;
-                                var tmp17 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                var tmp18 = Read(default(global::Puser.Unit), source);
-                                global::ProtoBuf.ProtoReader.EndSubItem(tmp17, source);
-                                tmp16.Add(tmp18);
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                var item = Read(default(global::Puser.Unit), source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
                             }
                             while (source.TryReadFieldHeader(fieldNumber));
 
@@ -977,10 +969,9 @@
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.UnitSkillList), obj.GetType());
             }
 
-            var tmp6 = obj.list;
-            if (tmp6 is not null)
+            var list = obj.list;
+            if (list is not null)
             {
-                var list = tmp6;
 #if !NETCOREAPP3_0_OR_GREATER && !NETSTANDARD2_1_OR_GREATER
                 foreach (var item in list)
                 {
@@ -989,9 +980,9 @@
                 {
 #endif
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                    var tmp20 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tmp20, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
 
