@@ -20,24 +20,21 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureItemList __newItem = new global::Pmisc.FeatureItemList();
+                            global::Pmisc.FeatureItemList __newObj = new global::Pmisc.FeatureItemList();
                             // The new instance is registered with the reader before any field is
                             // read into it. Reference-tracked data may point back to this object
                             // while it is still being filled.
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __ownerlist = obj.list;
                         if (__ownerlist is null)
                             __ownerlist = new global::System.Collections.Generic.List<global::Pmisc.FeatureItem>();
-                        // The field number is captured so the do/while below keeps consuming
-                        // entries only while the next header carries the same number. Entries of
-                        // field 1 that are split by other fields re-enter this case and continue
-                        // into the same list.
-                        var __key1 = reader.FieldNumber;
+                        // The do/while below keeps consuming entries only while the next header
+                        // carries the same field number. Entries of field 1 that are split by
+                        // other fields re-enter this case and continue into the same list.
                         do
                         {
-                            var __oblist1 = __ownerlist;
                             // Each entry is length-delimited. StartSubItem limits the nested Read
                             // to that entry's bytes, and EndSubItem checks that exactly those
                             // bytes were consumed.
@@ -46,15 +43,15 @@
                             // entry, so entries never share an instance.
                             var __item1 = Read((global::Pmisc.FeatureItem)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(__tok1, reader);
-                            __oblist1.Add(__item1);
-                        } while (reader.TryReadFieldHeader(__key1));
+                            __ownerlist.Add(__item1);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureItemList __newItem = new global::Pmisc.FeatureItemList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureItemList __newObj = new global::Pmisc.FeatureItemList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         // Unknown field numbers are kept as extension data on obj rather than
                         // dropped. Write re-emits them, so data from newer schemas survives a
@@ -64,9 +61,9 @@
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureItemList __newItem = new global::Pmisc.FeatureItemList();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureItemList __newObj = new global::Pmisc.FeatureItemList();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -116,32 +113,30 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureList __newItem = new global::Pmisc.FeatureList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureList __newObj = new global::Pmisc.FeatureList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __ownerlist = obj.list;
                         if (__ownerlist is null)
                             __ownerlist = new global::System.Collections.Generic.List<global::Pmisc.Feature>();
                         // This keeps reading consecutive field-1 entries until a different field
                         // number or the end of the message is seen.
-                        var __key1 = reader.FieldNumber;
                         do
                         {
-                            var __oblist1 = __ownerlist;
                             var __tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each Feature entry is read into a new instance.
                             var __item1 = Read((global::Pmisc.Feature)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(__tok1, reader);
-                            __oblist1.Add(__item1);
-                        } while (reader.TryReadFieldHeader(__key1));
+                            __ownerlist.Add(__item1);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureList __newItem = new global::Pmisc.FeatureList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureList __newObj = new global::Pmisc.FeatureList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         // Unknown fields are preserved on obj for re-emission by Write.
                         reader.AppendExtensionData(obj);
@@ -149,9 +144,9 @@
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureList __newItem = new global::Pmisc.FeatureList();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureList __newObj = new global::Pmisc.FeatureList();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -220,9 +215,9 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistory __newItem = new global::Pmisc.FeatureLotteryBatchHistory();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistory __newObj = new global::Pmisc.FeatureLotteryBatchHistory();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         // The value is read as a varint int64, matching WriteInt64 in Write.
                         // Changing either side's type breaks compatibility with stored data.
@@ -231,18 +226,18 @@
                     case 2:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistory __newItem = new global::Pmisc.FeatureLotteryBatchHistory();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistory __newObj = new global::Pmisc.FeatureLotteryBatchHistory();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.feature_id = reader.ReadInt64();
                         break;
                     case 3:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistory __newItem = new global::Pmisc.FeatureLotteryBatchHistory();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistory __newObj = new global::Pmisc.FeatureLotteryBatchHistory();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __value3 = reader.ReadString();
                         // A null string result leaves the existing batch_name untouched instead of
@@ -252,9 +247,9 @@
                     case 4:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistory __newItem = new global::Pmisc.FeatureLotteryBatchHistory();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistory __newObj = new global::Pmisc.FeatureLotteryBatchHistory();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __value4 = reader.ReadString();
                         if (__value4 is not null) obj.status = __value4;
@@ -262,9 +257,9 @@
                     case 5:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistory __newItem = new global::Pmisc.FeatureLotteryBatchHistory();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistory __newObj = new global::Pmisc.FeatureLotteryBatchHistory();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __value5 = reader.ReadString();
                         if (__value5 is not null) obj.log = __value5;
@@ -272,9 +267,9 @@
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistory __newItem = new global::Pmisc.FeatureLotteryBatchHistory();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistory __newObj = new global::Pmisc.FeatureLotteryBatchHistory();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         // An unrecognised field number is stored as extension data, not rejected.
                         reader.AppendExtensionData(obj);
@@ -282,9 +277,9 @@
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureLotteryBatchHistory __newItem = new global::Pmisc.FeatureLotteryBatchHistory();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureLotteryBatchHistory __newObj = new global::Pmisc.FeatureLotteryBatchHistory();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -326,41 +321,39 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistoryList __newItem = new global::Pmisc.FeatureLotteryBatchHistoryList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistoryList __newObj = new global::Pmisc.FeatureLotteryBatchHistoryList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __ownerlist = obj.list;
                         if (__ownerlist is null)
                             __ownerlist = new global::System.Collections.Generic.List<global::Pmisc.FeatureLotteryBatchHistory>();
                         // Consecutive field-1 headers are consumed in this inner loop without
                         // returning to the outer switch.
-                        var __key1 = reader.FieldNumber;
                         do
                         {
-                            var __oblist1 = __ownerlist;
                             var __tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // A new FeatureLotteryBatchHistory is built for each entry.
                             var __item1 = Read((global::Pmisc.FeatureLotteryBatchHistory)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(__tok1, reader);
-                            __oblist1.Add(__item1);
-                        } while (reader.TryReadFieldHeader(__key1));
+                            __ownerlist.Add(__item1);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryBatchHistoryList __newItem = new global::Pmisc.FeatureLotteryBatchHistoryList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryBatchHistoryList __newObj = new global::Pmisc.FeatureLotteryBatchHistoryList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureLotteryBatchHistoryList __newItem = new global::Pmisc.FeatureLotteryBatchHistoryList();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureLotteryBatchHistoryList __newObj = new global::Pmisc.FeatureLotteryBatchHistoryList();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -402,9 +395,9 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryEntry __newItem = new global::Pmisc.FeatureLotteryEntry();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryEntry __newObj = new global::Pmisc.FeatureLotteryEntry();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         // A repeated field 1 overwrites the earlier value, so the last one wins.
                         obj.feature_id = reader.ReadInt64();
@@ -412,27 +405,27 @@
                     case 2:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryEntry __newItem = new global::Pmisc.FeatureLotteryEntry();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryEntry __newObj = new global::Pmisc.FeatureLotteryEntry();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.uid = reader.ReadInt64();
                         break;
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryEntry __newItem = new global::Pmisc.FeatureLotteryEntry();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryEntry __newObj = new global::Pmisc.FeatureLotteryEntry();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureLotteryEntry __newItem = new global::Pmisc.FeatureLotteryEntry();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureLotteryEntry __newObj = new global::Pmisc.FeatureLotteryEntry();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -473,39 +466,37 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryEntryList __newItem = new global::Pmisc.FeatureLotteryEntryList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryEntryList __newObj = new global::Pmisc.FeatureLotteryEntryList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __ownerlist = obj.list;
                         if (__ownerlist is null)
                             __ownerlist = new global::System.Collections.Generic.List<global::Pmisc.FeatureLotteryEntry>();
                         // The inner loop stops at the first header whose number is not 1.
-                        var __key1 = reader.FieldNumber;
                         do
                         {
-                            var __oblist1 = __ownerlist;
                             var __tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var __item1 = Read((global::Pmisc.FeatureLotteryEntry)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(__tok1, reader);
-                            __oblist1.Add(__item1);
-                        } while (reader.TryReadFieldHeader(__key1));
+                            __ownerlist.Add(__item1);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryEntryList __newItem = new global::Pmisc.FeatureLotteryEntryList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryEntryList __newObj = new global::Pmisc.FeatureLotteryEntryList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureLotteryEntryList __newItem = new global::Pmisc.FeatureLotteryEntryList();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureLotteryEntryList __newObj = new global::Pmisc.FeatureLotteryEntryList();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -575,45 +566,45 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.feature_id = reader.ReadInt64();
                         break;
                     case 2:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.uid = reader.ReadInt64();
                         break;
                     case 3:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.selection_target_id = reader.ReadInt64();
                         break;
                     case 4:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.seq_id = reader.ReadInt64();
                         break;
                     case 5:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         // Decoded as int64 to match the writer. Any varint value is accepted.
                         obj.is_expired = reader.ReadInt64();
@@ -621,9 +612,9 @@
                     case 6:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __value6 = reader.ReadString();
                         // A null string result keeps the prior real_incentive_type.
@@ -632,18 +623,18 @@
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureLotteryResult __newItem = new global::Pmisc.FeatureLotteryResult();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureLotteryResult __newObj = new global::Pmisc.FeatureLotteryResult();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -681,40 +672,38 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResultList __newItem = new global::Pmisc.FeatureLotteryResultList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResultList __newObj = new global::Pmisc.FeatureLotteryResultList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __ownerlist = obj.list;
                         if (__ownerlist is null)
                             __ownerlist = new global::System.Collections.Generic.List<global::Pmisc.FeatureLotteryResult>();
                         // Subsequent entries with the same field number are read in the inner
                         // loop.
-                        var __key1 = reader.FieldNumber;
                         do
                         {
-                            var __oblist1 = __ownerlist;
                             var __tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var __item1 = Read((global::Pmisc.FeatureLotteryResult)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(__tok1, reader);
-                            __oblist1.Add(__item1);
-                        } while (reader.TryReadFieldHeader(__key1));
+                            __ownerlist.Add(__item1);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureLotteryResultList __newItem = new global::Pmisc.FeatureLotteryResultList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureLotteryResultList __newObj = new global::Pmisc.FeatureLotteryResultList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureLotteryResultList __newItem = new global::Pmisc.FeatureLotteryResultList();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureLotteryResultList __newObj = new global::Pmisc.FeatureLotteryResultList();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -776,36 +765,36 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevival __newItem = new global::Pmisc.FeatureRevival();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevival __newObj = new global::Pmisc.FeatureRevival();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.feature_id = reader.ReadInt64();
                         break;
                     case 2:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevival __newItem = new global::Pmisc.FeatureRevival();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevival __newObj = new global::Pmisc.FeatureRevival();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.uid = reader.ReadInt64();
                         break;
                     case 3:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevival __newItem = new global::Pmisc.FeatureRevival();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevival __newObj = new global::Pmisc.FeatureRevival();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         obj.step = reader.ReadInt64();
                         break;
                     case 4:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevival __newItem = new global::Pmisc.FeatureRevival();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevival __newObj = new global::Pmisc.FeatureRevival();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         // step_reset is read independently of step. Nothing here ties the two
                         // values together.
@@ -814,9 +803,9 @@
                     case 5:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevival __newItem = new global::Pmisc.FeatureRevival();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevival __newObj = new global::Pmisc.FeatureRevival();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __value5 = reader.ReadString();
                         // A null string result leaves the existing day as it was.
@@ -825,18 +814,18 @@
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevival __newItem = new global::Pmisc.FeatureRevival();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevival __newObj = new global::Pmisc.FeatureRevival();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureRevival __newItem = new global::Pmisc.FeatureRevival();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureRevival __newObj = new global::Pmisc.FeatureRevival();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
@@ -875,39 +864,37 @@
                     case 1:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevivalList __newItem = new global::Pmisc.FeatureRevivalList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevivalList __newObj = new global::Pmisc.FeatureRevivalList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         var __ownerlist = obj.list;
                         if (__ownerlist is null)
                             __ownerlist = new global::System.Collections.Generic.List<global::Pmisc.FeatureRevival>();
-                        var __key1 = reader.FieldNumber;
                         do
                         {
-                            var __oblist1 = __ownerlist;
                             var __tok1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // A new FeatureRevival is built for each entry.
                             var __item1 = Read((global::Pmisc.FeatureRevival)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(__tok1, reader);
-                            __oblist1.Add(__item1);
-                        } while (reader.TryReadFieldHeader(__key1));
+                            __ownerlist.Add(__item1);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
                         if (obj == null)
                         {
-                            global::Pmisc.FeatureRevivalList __newItem = new global::Pmisc.FeatureRevivalList();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                            obj = __newItem;
+                            global::Pmisc.FeatureRevivalList __newObj = new global::Pmisc.FeatureRevivalList();
+                            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                            obj = __newObj;
                         }
                         reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)
             {
-                global::Pmisc.FeatureRevivalList __newItem = new global::Pmisc.FeatureRevivalList();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                global::Pmisc.FeatureRevivalList __newObj = new global::Pmisc.FeatureRevivalList();
+                global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                obj = __newObj;
             }
 
             return obj;
