@@ -28,9 +28,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             // StartSubItem reserves room for the length prefix. The returned token must reach the
             // matching EndSubItem, which fills in the length once the nested write is done. An
             // unbalanced start or end breaks the framing of everything after it.
-            ProtoBuf.SubItemToken typeToken4 = ProtoBuf.ProtoWriter.StartSubItem(maybe2, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(maybe2, writer);
             Write(maybe2, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(typeToken4, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // Unknown fields kept by Read are written back after the known ones. This lets a record
         // from a newer schema survive a read-then-write cycle.
@@ -72,9 +72,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                     // The current value is passed in so that a repeated field 2 merges into the
                     // same instance rather than starting over.
                     Quanonia.AdventureResource maybe2 = obj.value;
-                    ProtoBuf.SubItemToken typeToken3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     Quanonia.AdventureResource newObj3 = Read(maybe2, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(typeToken3, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     Quanonia.AdventureResource maybe3 = newObj3;
                     // If the nested read gives null, the previous value is kept.
                     if(maybe3 != default(Quanonia.AdventureResource))
@@ -267,9 +267,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             foreach(Quanonia.Ap current1 in list)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken typeToken7 = ProtoBuf.ProtoWriter.StartSubItem(current1, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current1, writer);
                 Write(current1, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(typeToken7, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -304,11 +304,11 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                     do
                     {
                         List<Quanonia.Ap> target = maybe1;
-                        ProtoBuf.SubItemToken typeToken5 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Passing null makes every element a fresh Ap, rather than merging into an
                         // earlier one.
                         Quanonia.Ap newObj4 = Read((Quanonia.Ap)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(typeToken5, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(newObj4);
                     }
                     while(reader.TryReadFieldHeader(num3));
@@ -567,9 +567,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             foreach(Quanonia.Appointment current1 in list)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken typeToken7 = ProtoBuf.ProtoWriter.StartSubItem(current1, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current1, writer);
                 Write(current1, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(typeToken7, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -600,10 +600,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                     do
                     {
                         List<Quanonia.Appointment> target = maybe1;
-                        ProtoBuf.SubItemToken typeToken5 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // A null target gives each element its own instance.
                         Quanonia.Appointment newObj4 = Read((Quanonia.Appointment)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(typeToken5, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(newObj4);
                     }
                     while(reader.TryReadFieldHeader(num3));
@@ -781,9 +781,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             foreach(Quanonia.AppointmentMessage current1 in list)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken typeToken8 = ProtoBuf.ProtoWriter.StartSubItem(current1, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current1, writer);
                 Write(current1, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(typeToken8, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -814,9 +814,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                     do
                     {
                         List<Quanonia.AppointmentMessage> target = maybe1;
-                        ProtoBuf.SubItemToken typeToken5 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         Quanonia.AppointmentMessage newObj4 = Read((Quanonia.AppointmentMessage)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(typeToken5, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(newObj4);
                     }
                     while(reader.TryReadFieldHeader(num4));
@@ -961,9 +961,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             foreach(Quanonia.AppointmentSurprise current1 in list)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken typeToken9 = ProtoBuf.ProtoWriter.StartSubItem(current1, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current1, writer);
                 Write(current1, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(typeToken9, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

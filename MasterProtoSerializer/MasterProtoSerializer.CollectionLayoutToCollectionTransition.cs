@@ -284,8 +284,7 @@
 			// An empty list writes no bytes for field 1, and that reads back as an empty list.
 			if (list != null)
 			{
-				var arr = list;
-				foreach (var item in arr)
+				foreach (var item in list)
 				{
 					// Items are length-prefixed (String wire type), not packed. Packing applies
 					// only to scalar types.
@@ -334,15 +333,14 @@
 						var tryField = reader.FieldNumber;
 						do
 						{
-							var cntList1 = list;
 							// StartSubItem limits reading to this item's length, so the inner Read
 							// stops at its end. EndSubItem then restores the outer limit.
-							var tmp = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+							var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							// default(...) is null, so every element is a fresh object rather than
 							// a merge into an earlier one.
 							var newItem = global::MasterProtoSerializer.Read(default(global::Quanonia.CollectionLayoutDetail), reader);
-							global::ProtoBuf.ProtoReader.EndSubItem(tmp, reader);
-							cntList1.Add(newItem);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+							list.Add(newItem);
 						}
 						while (reader.TryReadFieldHeader(tryField));
 					}
@@ -372,8 +370,7 @@
 			var list = obj.list;
 			if (list != null)
 			{
-				var arr = list;
-				foreach (var item in arr)
+				foreach (var item in list)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 					var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -415,11 +412,10 @@
 						var tryField = reader.FieldNumber;
 						do
 						{
-							var cntList1 = list;
-							var tmp = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+							var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							var newItem = global::MasterProtoSerializer.Read(default(global::Quanonia.CollectionLayout), reader);
-							global::ProtoBuf.ProtoReader.EndSubItem(tmp, reader);
-							cntList1.Add(newItem);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+							list.Add(newItem);
 						}
 						while (reader.TryReadFieldHeader(tryField));
 					}
@@ -620,8 +616,7 @@
 			var list = obj.list;
 			if (list != null)
 			{
-				var arr = list;
-				foreach (var item in arr)
+				foreach (var item in list)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 					var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -662,11 +657,10 @@
 						var tryField = reader.FieldNumber;
 						do
 						{
-							var cntList1 = list;
-							var tmp = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+							var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							var newItem = global::MasterProtoSerializer.Read(default(global::Quanonia.CollectionReward), reader);
-							global::ProtoBuf.ProtoReader.EndSubItem(tmp, reader);
-							cntList1.Add(newItem);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+							list.Add(newItem);
 						}
 						while (reader.TryReadFieldHeader(tryField));
 					}
@@ -786,8 +780,7 @@
 			var list = obj.list;
 			if (list != null)
 			{
-				var arr = list;
-				foreach (var item in arr)
+				foreach (var item in list)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 					var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -825,11 +818,10 @@
 						var tryField = reader.FieldNumber;
 						do
 						{
-							var cntList1 = list;
-							var tmp = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+							var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							var newItem = global::MasterProtoSerializer.Read(default(global::Quanonia.CollectionTheme), reader);
-							global::ProtoBuf.ProtoReader.EndSubItem(tmp, reader);
-							cntList1.Add(newItem);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+							list.Add(newItem);
 						}
 						while (reader.TryReadFieldHeader(tryField));
 					}

@@ -288,7 +288,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 List<Quanonia.HomeMessage> list = instance.list;
                 // Each element goes out as its own field 1 entry, in list order. Elements must not
                 // be null, because the element Write calls GetType on each one.
-                foreach(Quanonia.HomeMessage i in list)
+                foreach(Quanonia.HomeMessage item in list)
                 {
                     // Embedded messages use the length-delimited wire type, which this library
                     // names String.
@@ -296,9 +296,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                     // The element's encoded length is not known before it is written. The prefix
                     // is completed at EndSubItem, so exactly one Write must sit between
                     // StartSubItem and EndSubItem.
-                    ProtoBuf.SubItemToken tokenlistitem__ = ProtoBuf.ProtoWriter.StartSubItem(i, dest);
-                    Write(i, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(tokenlistitem__, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -416,12 +416,12 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             {
                 List<Quanonia.HomeText> list = instance.list;
-                foreach(Quanonia.HomeText i in list)
+                foreach(Quanonia.HomeText item in list)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken tokenlistitem__ = ProtoBuf.ProtoWriter.StartSubItem(i, dest);
-                    Write(i, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(tokenlistitem__, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -594,12 +594,12 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             {
                 List<Quanonia.Invitation> list = instance.list;
-                foreach(Quanonia.Invitation i in list)
+                foreach(Quanonia.Invitation item in list)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken tokenlistitem__ = ProtoBuf.ProtoWriter.StartSubItem(i, dest);
-                    Write(i, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(tokenlistitem__, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -727,12 +727,12 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             {
                 List<Quanonia.InvitationReward> list = instance.list;
-                foreach(Quanonia.InvitationReward i in list)
+                foreach(Quanonia.InvitationReward item in list)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken tokenlistitem__ = ProtoBuf.ProtoWriter.StartSubItem(i, dest);
-                    Write(i, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(tokenlistitem__, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }

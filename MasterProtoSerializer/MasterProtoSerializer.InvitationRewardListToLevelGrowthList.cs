@@ -41,7 +41,6 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     int field = reader.FieldNumber;
                     do
                     {
-                        List<InvitationReward> verses = list2;
                         // Each reward is length-prefixed. StartSubItem limits the nested Read to
                         // that length, and EndSubItem, given the same token, moves the reader past
                         // it. Without that pairing the next field header would be read from inside
@@ -51,7 +50,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         // entries never share an instance.
                         InvitationReward reward = Read((InvitationReward) null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        verses.Add(reward);
+                        list2.Add(reward);
                     }
                     while (reader.TryReadFieldHeader(field));
                     continue;
@@ -483,13 +482,12 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     int field = reader.FieldNumber;
                     do
                     {
-                        List<Item> verses = list2;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Every item record is read into a new Item, and any extra fields inside
                         // one record stay on that item, not on the list.
                         Item item = Read((Item) null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        verses.Add(item);
+                        list2.Add(item);
                     }
                     while (reader.TryReadFieldHeader(field));
                     continue;
@@ -636,11 +634,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     int field = reader.FieldNumber;
                     do
                     {
-                        List<ItemText> verses = list2;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         ItemText text = Read((ItemText) null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        verses.Add(text);
+                        list2.Add(text);
                     }
                     while (reader.TryReadFieldHeader(field));
                     continue;
@@ -837,11 +834,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     int field = reader.FieldNumber;
                     do
                     {
-                        List<ItemVip> verses = list2;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         ItemVip vip = Read((ItemVip) null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        verses.Add(vip);
+                        list2.Add(vip);
                     }
                     while (reader.TryReadFieldHeader(field));
                     continue;
@@ -1001,13 +997,12 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     int field = reader.FieldNumber;
                     do
                     {
-                        List<LevelGrowth> verses = list2;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // A new row is built for each record, and a number repeated inside one
                         // record overwrites the earlier value, as in the single-row Read.
                         LevelGrowth growth = Read((LevelGrowth) null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        verses.Add(growth);
+                        list2.Add(growth);
                     }
                     while (reader.TryReadFieldHeader(field));
                     continue;

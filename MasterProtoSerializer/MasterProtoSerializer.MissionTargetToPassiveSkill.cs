@@ -65,27 +65,27 @@ using System.Collections.Generic;
                 {
                     if (instance == null){  instance = new Quanonia.MissionTarget();
                       global::ProtoBuf.ProtoReader.NoteObject(instance, reader); }
-                    System.Collections.Generic.List<long> obj = instance.gimmick;
-                    if (obj==null) { obj = new System.Collections.Generic.List<long>(); }
+                    System.Collections.Generic.List<long> list = instance.gimmick;
+                    if (list==null) { list = new System.Collections.Generic.List<long>(); }
       // gimmick accepts both encodings of a repeated int64. A length-delimited (String wire type)
       // field is the packed form, holding many varints in one block. Any other wire type is one
       // value per field header. Both forms must stay supported, because either may appear in the
       // input.
       if (reader.WireType == global::ProtoBuf.WireType.String) {
-        var SubItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+        var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
         // The sub-item token limits the reader to the packed block's length. This loop therefore
         // stops exactly at the block's end and never runs into the next field.
         while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
-          obj.Add(reader.ReadInt64());
+          list.Add(reader.ReadInt64());
         }
-        global::ProtoBuf.ProtoReader.EndSubItem(SubItemToken, reader);
+        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
       } else {
         int fieldNumber = reader.FieldNumber;
         // In the unpacked form, the current header has already been consumed, so the first value
         // is read directly. TryReadFieldHeader only consumes the next header when it carries the
         // same field number. Consecutive entries are gathered here, and any other field is left
         // for the outer loop.
-        do { obj.Add(reader.ReadInt64()); }
+        do { list.Add(reader.ReadInt64()); }
         while (reader.TryReadFieldHeader(fieldNumber));
       }
                     break;
@@ -283,20 +283,20 @@ using System.Collections.Generic;
                     instance = new Quanonia.MultilingualList();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
              }
-              var obj = instance.list;
-              if (obj==null) { obj = new global::System.Collections.Generic.List<Quanonia.Multilingual>(); }
+              var list = instance.list;
+              if (list==null) { list = new global::System.Collections.Generic.List<Quanonia.Multilingual>(); }
                 // The field number is kept so the loop below can pull in consecutive entries
                 // without returning to the outer switch.
                 int fieldNumber = reader.FieldNumber;
                 do { Quanonia.Multilingual inner;
                  // The token bounds the nested Read to this entry's length. The inner loop sees
                  // the end of the entry as the end of input.
-                 var SubItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                   // Null is passed so that every entry becomes a fresh object instead of merging
                   // into an earlier one.
                   inner = MasterProtoSerializer.Read((Quanonia.Multilingual)null, reader);
-                 global::ProtoBuf.ProtoReader.EndSubItem(SubItemToken, reader);
-                 obj.Add(inner);
+                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                 list.Add(inner);
                  } while (reader.TryReadFieldHeader(fieldNumber));
               break;
             default:
@@ -425,14 +425,14 @@ using System.Collections.Generic;
                     instance = new Quanonia.NgWordList();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
              }
-              var obj = instance.list;
-              if (obj==null) { obj = new global::System.Collections.Generic.List<Quanonia.NgWord>(); }
+              var list = instance.list;
+              if (list==null) { list = new global::System.Collections.Generic.List<Quanonia.NgWord>(); }
                 int fieldNumber = reader.FieldNumber;
                 do { Quanonia.NgWord inner;
-                 var SubItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                   inner = MasterProtoSerializer.Read((Quanonia.NgWord)null, reader);
-                 global::ProtoBuf.ProtoReader.EndSubItem(SubItemToken, reader);
-                 obj.Add(inner);
+                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                 list.Add(inner);
                  } while (reader.TryReadFieldHeader(fieldNumber));
               break;
             default:
@@ -725,14 +725,14 @@ using System.Collections.Generic;
                     instance = new Quanonia.OfferWallList();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
              }
-              var obj = instance.list;
-              if (obj==null) { obj = new global::System.Collections.Generic.List<Quanonia.OfferWall>(); }
+              var list = instance.list;
+              if (list==null) { list = new global::System.Collections.Generic.List<Quanonia.OfferWall>(); }
                 int fieldNumber = reader.FieldNumber;
                 do { Quanonia.OfferWall inner;
-                 var SubItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                   inner = MasterProtoSerializer.Read((Quanonia.OfferWall)null, reader);
-                 global::ProtoBuf.ProtoReader.EndSubItem(SubItemToken, reader);
-                 obj.Add(inner);
+                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                 list.Add(inner);
                  } while (reader.TryReadFieldHeader(fieldNumber));
               break;
             default:

@@ -113,7 +113,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
     /// Writes each Pool in list as a repeated embedded message under field 1, in list order, then
     /// any unknown fields kept from reading.
     /// </summary>
-    private static void Write(Quanonia.PoolList obj, ProtoBuf.ProtoWriter source)
+    private static void Write(Quanonia.PoolList obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted. A subclass could carry members this layout has no field
         // numbers for, so it goes to ThrowUnexpectedSubtype instead of being written with those
@@ -130,19 +130,19 @@ public sealed partial class MasterProtoSerializer : TypeModel
             {
                 // Each entry is a length-delimited sub-message under field 1. With wire type
                 // String the header is the single byte (1 << 3) | 2 = 0x0A.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 // StartSubItem and EndSubItem must stay paired around the nested write. The token
                 // lets the writer fill in the entry's length prefix once the entry's bytes are
                 // known.
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, source);
-                Write(item, source);
-                ProtoBuf.ProtoWriter.EndSubItem(token, source);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         
         // Unknown fields kept from reading are appended after all known fields, so a round trip
         // can move them to the end of the message. Protobuf readers accept fields in any order.
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance:  obj, writer:  source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance:  obj, writer:  writer);
     }
     
     /// <summary>
@@ -214,7 +214,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
     /// Writes the long settings as varint fields 1 to 39 in ascending order, skipping zeros, then
     /// any unknown fields kept from reading.
     /// </summary>
-    private static void Write(Quanonia.PopRatio obj, ProtoBuf.ProtoWriter source)
+    private static void Write(Quanonia.PopRatio obj, ProtoBuf.ProtoWriter writer)
     {
         if ((object)obj.GetType() != typeof(Quanonia.PopRatio))
         {
@@ -229,108 +229,108 @@ public sealed partial class MasterProtoSerializer : TypeModel
         {
             // Fields 1 to 15 fit in a one-byte header, for example (1 << 3) | 0 = 0x08 here. The
             // value follows as a varint, so 300 becomes 0xAC 0x02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // A negative long is written as a ten-byte varint, so -1 costs ten bytes plus the
             // header.
-            ProtoBuf.ProtoWriter.WriteInt64(value:  id, writer:  source);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  id, writer:  writer);
         }
         
         long red = obj.red;
         if (red != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  red, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  red, writer:  writer);
         }
         
         long green = obj.green;
         if (green != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  green, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  green, writer:  writer);
         }
         
         long blue = obj.blue;
         if (blue != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  blue, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  blue, writer:  writer);
         }
         
         long yellow = obj.yellow;
         if (yellow != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  yellow, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  yellow, writer:  writer);
         }
         
         long purple = obj.purple;
         if (purple != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  purple, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  purple, writer:  writer);
         }
         
         long obstacle = obj.obstacle;
         if (obstacle != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  obstacle, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  obstacle, writer:  writer);
         }
         
         long cold = obj.cold;
         if (cold != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  cold, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  cold, writer:  writer);
         }
         
         long block = obj.block;
         if (block != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  block, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  block, writer:  writer);
         }
         
         long ameba = obj.ameba;
         if (ameba != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  ameba, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  ameba, writer:  writer);
         }
         
         long chest = obj.chest;
         if (chest != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  chest, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  chest, writer:  writer);
         }
         
         long countdown = obj.countdown;
         if (countdown != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  countdown, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  countdown, writer:  writer);
         }
         
         long trap = obj.trap;
         if (trap != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  trap, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  trap, writer:  writer);
         }
         
         long barrier = obj.barrier;
         if (barrier != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  barrier, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  barrier, writer:  writer);
         }
         
         long normal = obj.normal;
         if (normal != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  normal, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  normal, writer:  writer);
         }
         
         long normal_level1 = obj.normal_level1;
@@ -338,174 +338,174 @@ public sealed partial class MasterProtoSerializer : TypeModel
         {
             // From field 16 on, the header needs two bytes: (16 << 3) | 0 = 128 is encoded as 0x80
             // 0x01. Field 39 gives 312, encoded as 0xB8 0x02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  normal_level1, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  normal_level1, writer:  writer);
         }
         
         long normal_level2 = obj.normal_level2;
         if (normal_level2 != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  normal_level2, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  normal_level2, writer:  writer);
         }
         
         long normal_level3 = obj.normal_level3;
         if (normal_level3 != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  normal_level3, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  normal_level3, writer:  writer);
         }
         
         long universal_ball = obj.universal_ball;
         if (universal_ball != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  universal_ball, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  universal_ball, writer:  writer);
         }
         
         long special_param = obj.special_param;
         if (special_param != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  special_param, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  special_param, writer:  writer);
         }
         
         long obstacle_life_min = obj.obstacle_life_min;
         if (obstacle_life_min != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  obstacle_life_min, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  obstacle_life_min, writer:  writer);
         }
         
         long obstacle_life_max = obj.obstacle_life_max;
         if (obstacle_life_max != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  obstacle_life_max, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  obstacle_life_max, writer:  writer);
         }
         
         long cold_life_min = obj.cold_life_min;
         if (cold_life_min != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  cold_life_min, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  cold_life_min, writer:  writer);
         }
         
         long cold_life_max = obj.cold_life_max;
         if (cold_life_max != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  cold_life_max, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  cold_life_max, writer:  writer);
         }
         
         long block_life_min = obj.block_life_min;
         if (block_life_min != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  block_life_min, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  block_life_min, writer:  writer);
         }
         
         long block_life_max = obj.block_life_max;
         if (block_life_max != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  block_life_max, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  block_life_max, writer:  writer);
         }
         
         long countdown_life_min = obj.countdown_life_min;
         if (countdown_life_min != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  countdown_life_min, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  countdown_life_min, writer:  writer);
         }
         
         long countdown_life_max = obj.countdown_life_max;
         if (countdown_life_max != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  countdown_life_max, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  countdown_life_max, writer:  writer);
         }
         
         long trap_life_min = obj.trap_life_min;
         if (trap_life_min != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  trap_life_min, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  trap_life_min, writer:  writer);
         }
         
         long trap_life_max = obj.trap_life_max;
         if (trap_life_max != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  trap_life_max, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  trap_life_max, writer:  writer);
         }
         
         long trap_param_min = obj.trap_param_min;
         if (trap_param_min != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  trap_param_min, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  trap_param_min, writer:  writer);
         }
         
         long trap_param_max = obj.trap_param_max;
         if (trap_param_max != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  trap_param_max, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  trap_param_max, writer:  writer);
         }
         
         long barrier_life_min = obj.barrier_life_min;
         if (barrier_life_min != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  barrier_life_min, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  barrier_life_min, writer:  writer);
         }
         
         long barrier_life_max = obj.barrier_life_max;
         if (barrier_life_max != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  barrier_life_max, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  barrier_life_max, writer:  writer);
         }
         
         long special_param_min = obj.special_param_min;
         if (special_param_min != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  special_param_min, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  special_param_min, writer:  writer);
         }
         
         long special_param_max = obj.special_param_max;
         if (special_param_max != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  special_param_max, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  special_param_max, writer:  writer);
         }
         
         long event_small = obj.event_small;
         if (event_small != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  event_small, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  event_small, writer:  writer);
         }
         
         long event_medium = obj.event_medium;
         if (event_medium != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  event_medium, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  event_medium, writer:  writer);
         }
         
         long event_large = obj.event_large;
         if (event_large != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(value:  event_large, writer:  source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value:  event_large, writer:  writer);
         }
         
         // Unknown fields kept from reading go after field 39, whatever their original position
         // was.
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance:  obj, writer:  source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance:  obj, writer:  writer);
     }
     
     /// <summary>
@@ -1018,7 +1018,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
     /// Writes each PopRatio in list as a repeated embedded message under field 1, in list order,
     /// then any unknown fields kept from reading.
     /// </summary>
-    private static void Write(Quanonia.PopRatioList obj, ProtoBuf.ProtoWriter source)
+    private static void Write(Quanonia.PopRatioList obj, ProtoBuf.ProtoWriter writer)
     {
         if ((object)obj.GetType() != typeof(Quanonia.PopRatioList))
         {
@@ -1032,15 +1032,15 @@ public sealed partial class MasterProtoSerializer : TypeModel
             {
                 // The header is the byte 0x0A, field 1 with wire type String. A length prefix and
                 // the nested PopRatio follow.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, source);
-                Write(item, source);
-                ProtoBuf.ProtoWriter.EndSubItem(token, source);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         
         // Unknown fields go after the entries, so their original position is not kept.
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance:  obj, writer:  source);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance:  obj, writer:  writer);
     }
     
     /// <summary>

@@ -263,12 +263,12 @@ public sealed partial class MasterProtoSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(Quanonia.ShopDearpointList)) ThrowUnexpectedSubtype(typeof(Quanonia.ShopDearpointList), obj.GetType());
 
-		global::System.Collections.Generic.List<Quanonia.ShopDearpoint> arr;
+		global::System.Collections.Generic.List<Quanonia.ShopDearpoint> list;
 
-		if ((arr = obj.list) != null) {
+		if ((list = obj.list) != null) {
 			// List's struct enumerator is disposed in finally. Changing the list while it is being
 			// written throws InvalidOperationException on the next MoveNext.
-			global::System.Collections.Generic.List<Quanonia.ShopDearpoint>.Enumerator enumerator = arr.GetEnumerator();
+			global::System.Collections.Generic.List<Quanonia.ShopDearpoint>.Enumerator enumerator = list.GetEnumerator();
 			try {
 				while (enumerator.MoveNext()) {
 					Quanonia.ShopDearpoint elem = enumerator.Current;
@@ -312,9 +312,9 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				if (obj == null) {
 					ProtoReader.NoteObject(obj = new Quanonia.ShopDearpointList(), reader);
 				};
-				global::System.Collections.Generic.List<Quanonia.ShopDearpoint> arr = obj.list;
-				if (arr == null) {
-					arr = new global::System.Collections.Generic.List<Quanonia.ShopDearpoint>();
+				global::System.Collections.Generic.List<Quanonia.ShopDearpoint> list = obj.list;
+				if (list == null) {
+					list = new global::System.Collections.Generic.List<Quanonia.ShopDearpoint>();
 				};
 				// The field number is captured so the do/while keeps taking consecutive entries of
 				// field 1 without going back through the outer switch. TryReadFieldHeader only
@@ -333,7 +333,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 					Quanonia.ShopDearpoint newItem = Read((Quanonia.ShopDearpoint)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 
-					arr.Add((Quanonia.ShopDearpoint)(newItem));
+					list.Add(newItem);
 
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -402,10 +402,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(Quanonia.ShopFragmentGroupList)) ThrowUnexpectedSubtype(typeof(Quanonia.ShopFragmentGroupList), obj.GetType());
 
-		global::System.Collections.Generic.List<Quanonia.ShopFragmentGroup> arr;
+		global::System.Collections.Generic.List<Quanonia.ShopFragmentGroup> list;
 
-		if ((arr = obj.list) != null) {
-			global::System.Collections.Generic.List<Quanonia.ShopFragmentGroup>.Enumerator enumerator = arr.GetEnumerator();
+		if ((list = obj.list) != null) {
+			global::System.Collections.Generic.List<Quanonia.ShopFragmentGroup>.Enumerator enumerator = list.GetEnumerator();
 			try {
 				while (enumerator.MoveNext()) {
 					Quanonia.ShopFragmentGroup elem = enumerator.Current;
@@ -438,9 +438,9 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				if (obj == null) {
 					ProtoReader.NoteObject(obj = new Quanonia.ShopFragmentGroupList(), reader);
 				};
-				global::System.Collections.Generic.List<Quanonia.ShopFragmentGroup> arr = obj.list;
-				if (arr == null) {
-					arr = new global::System.Collections.Generic.List<Quanonia.ShopFragmentGroup>();
+				global::System.Collections.Generic.List<Quanonia.ShopFragmentGroup> list = obj.list;
+				if (list == null) {
+					list = new global::System.Collections.Generic.List<Quanonia.ShopFragmentGroup>();
 				};
 				int fieldNumber = reader.FieldNumber;
 
@@ -449,7 +449,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 					Quanonia.ShopFragmentGroup newItem = Read((Quanonia.ShopFragmentGroup)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 
-					arr.Add((Quanonia.ShopFragmentGroup)(newItem));
+					list.Add(newItem);
 
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -464,10 +464,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(Quanonia.ShopList)) ThrowUnexpectedSubtype(typeof(Quanonia.ShopList), obj.GetType());
 
-		global::System.Collections.Generic.List<Quanonia.Shop> arr;
+		global::System.Collections.Generic.List<Quanonia.Shop> list;
 
-		if ((arr = obj.list) != null) {
-			global::System.Collections.Generic.List<Quanonia.Shop>.Enumerator enumerator = arr.GetEnumerator();
+		if ((list = obj.list) != null) {
+			global::System.Collections.Generic.List<Quanonia.Shop>.Enumerator enumerator = list.GetEnumerator();
 			try {
 				while (enumerator.MoveNext()) {
 					Quanonia.Shop elem = enumerator.Current;
@@ -502,9 +502,9 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				if (obj == null) {
 					ProtoReader.NoteObject(obj = new Quanonia.ShopList(), reader);
 				};
-				global::System.Collections.Generic.List<Quanonia.Shop> arr = obj.list;
-				if (arr == null) {
-					arr = new global::System.Collections.Generic.List<Quanonia.Shop>();
+				global::System.Collections.Generic.List<Quanonia.Shop> list = obj.list;
+				if (list == null) {
+					list = new global::System.Collections.Generic.List<Quanonia.Shop>();
 				};
 				int fieldNumber = reader.FieldNumber;
 
@@ -513,7 +513,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 					Quanonia.Shop newItem = Read((Quanonia.Shop)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 
-					arr.Add((Quanonia.Shop)(newItem));
+					list.Add(newItem);
 
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -587,10 +587,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(Quanonia.ShopTextList)) ThrowUnexpectedSubtype(typeof(Quanonia.ShopTextList), obj.GetType());
 
-		global::System.Collections.Generic.List<Quanonia.ShopText> arr;
+		global::System.Collections.Generic.List<Quanonia.ShopText> list;
 
-		if ((arr = obj.list) != null) {
-			global::System.Collections.Generic.List<Quanonia.ShopText>.Enumerator enumerator = arr.GetEnumerator();
+		if ((list = obj.list) != null) {
+			global::System.Collections.Generic.List<Quanonia.ShopText>.Enumerator enumerator = list.GetEnumerator();
 			try {
 				while (enumerator.MoveNext()) {
 					Quanonia.ShopText elem = enumerator.Current;
@@ -623,9 +623,9 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				if (obj == null) {
 					ProtoReader.NoteObject(obj = new Quanonia.ShopTextList(), reader);
 				};
-				global::System.Collections.Generic.List<Quanonia.ShopText> arr = obj.list;
-				if (arr == null) {
-					arr = new global::System.Collections.Generic.List<Quanonia.ShopText>();
+				global::System.Collections.Generic.List<Quanonia.ShopText> list = obj.list;
+				if (list == null) {
+					list = new global::System.Collections.Generic.List<Quanonia.ShopText>();
 				};
 				int fieldNumber = reader.FieldNumber;
 
@@ -634,7 +634,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 					Quanonia.ShopText newItem = Read((Quanonia.ShopText)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 
-					arr.Add((Quanonia.ShopText)(newItem));
+					list.Add(newItem);
 
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -708,10 +708,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(Quanonia.SkillTextList)) ThrowUnexpectedSubtype(typeof(Quanonia.SkillTextList), obj.GetType());
 
-		global::System.Collections.Generic.List<Quanonia.SkillText> arr;
+		global::System.Collections.Generic.List<Quanonia.SkillText> list;
 
-		if ((arr = obj.list) != null) {
-			global::System.Collections.Generic.List<Quanonia.SkillText>.Enumerator enumerator = arr.GetEnumerator();
+		if ((list = obj.list) != null) {
+			global::System.Collections.Generic.List<Quanonia.SkillText>.Enumerator enumerator = list.GetEnumerator();
 			try {
 				while (enumerator.MoveNext()) {
 					Quanonia.SkillText elem = enumerator.Current;
@@ -744,9 +744,9 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				if (obj == null) {
 					ProtoReader.NoteObject(obj = new Quanonia.SkillTextList(), reader);
 				};
-				global::System.Collections.Generic.List<Quanonia.SkillText> arr = obj.list;
-				if (arr == null) {
-					arr = new global::System.Collections.Generic.List<Quanonia.SkillText>();
+				global::System.Collections.Generic.List<Quanonia.SkillText> list = obj.list;
+				if (list == null) {
+					list = new global::System.Collections.Generic.List<Quanonia.SkillText>();
 				};
 				int fieldNumber = reader.FieldNumber;
 
@@ -755,7 +755,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 					Quanonia.SkillText newItem = Read((Quanonia.SkillText)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 
-					arr.Add((Quanonia.SkillText)(newItem));
+					list.Add(newItem);
 
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				break;

@@ -24,7 +24,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).id = source.ReadInt64();
+			value.id = source.ReadInt64();
 			break;
 		}
 		case 2: {
@@ -36,7 +36,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 			// A null from ReadString leaves the existing name untouched rather than clearing it.
 			// Every string field below follows the same pattern.
 			string valueOfName = source.ReadString();
-			if(valueOfName != null) ((global::Quanonia.Stage)value).name = valueOfName;
+			if(valueOfName != null) value.name = valueOfName;
 			break;
 		}
 		case 3: {
@@ -45,7 +45,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).type = source.ReadInt64();
+			value.type = source.ReadInt64();
 			break;
 		}
 		case 4: {
@@ -54,7 +54,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).tutorial = source.ReadInt64();
+			value.tutorial = source.ReadInt64();
 			break;
 		}
 		case 5: {
@@ -63,7 +63,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).x = source.ReadDouble();
+			value.x = source.ReadDouble();
 			break;
 		}
 		case 6: {
@@ -72,7 +72,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).y = source.ReadDouble();
+			value.y = source.ReadDouble();
 			break;
 		}
 		case 7: {
@@ -82,7 +82,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				value = newValue;
 			}
 			string valueOfInformation = source.ReadString();
-			if(valueOfInformation != null) ((global::Quanonia.Stage)value).information = valueOfInformation;
+			if(valueOfInformation != null) value.information = valueOfInformation;
 			break;
 		}
 		case 8: {
@@ -91,7 +91,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).can_skip = source.ReadInt64();
+			value.can_skip = source.ReadInt64();
 			break;
 		}
 		case 9: {
@@ -100,7 +100,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).max_skip = source.ReadInt64();
+			value.max_skip = source.ReadInt64();
 			break;
 		}
 		case 10: {
@@ -109,7 +109,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).can_continue = source.ReadInt64();
+			value.can_continue = source.ReadInt64();
 			break;
 		}
 		case 11: {
@@ -118,7 +118,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).max_continue = source.ReadInt64();
+			value.max_continue = source.ReadInt64();
 			break;
 		}
 		case 12: {
@@ -128,7 +128,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				value = newValue;
 			}
 			string valueOfSkip_limit_reset_price = source.ReadString();
-			if(valueOfSkip_limit_reset_price != null) ((global::Quanonia.Stage)value).skip_limit_reset_price = valueOfSkip_limit_reset_price;
+			if(valueOfSkip_limit_reset_price != null) value.skip_limit_reset_price = valueOfSkip_limit_reset_price;
 			break;
 		}
 		case 13: {
@@ -137,7 +137,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).play_condition = source.ReadInt64();
+			value.play_condition = source.ReadInt64();
 			break;
 		}
 		case 14: {
@@ -146,7 +146,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).chapter_id = source.ReadInt64();
+			value.chapter_id = source.ReadInt64();
 			break;
 		}
 		case 15: {
@@ -155,7 +155,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).unlock_stage_id = source.ReadInt64();
+			value.unlock_stage_id = source.ReadInt64();
 			break;
 		}
 		// Field numbers from 16 upward need a two-byte tag: (16 << 3) | 0 = 128, which no longer
@@ -166,7 +166,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).secret_unlock_type = source.ReadInt64();
+			value.secret_unlock_type = source.ReadInt64();
 			break;
 		}
 		case 17: {
@@ -175,7 +175,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).secret_member_id = source.ReadInt64();
+			value.secret_member_id = source.ReadInt64();
 			break;
 		}
 		case 18: {
@@ -184,7 +184,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).secret_unlock_condition = source.ReadInt64();
+			value.secret_unlock_condition = source.ReadInt64();
 			break;
 		}
 		case 19: {
@@ -193,7 +193,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).rank_score_s = source.ReadInt64();
+			value.rank_score_s = source.ReadInt64();
 			break;
 		}
 		case 20: {
@@ -202,7 +202,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).rank_score_a = source.ReadInt64();
+			value.rank_score_a = source.ReadInt64();
 			break;
 		}
 		case 21: {
@@ -211,7 +211,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).rank_score_b = source.ReadInt64();
+			value.rank_score_b = source.ReadInt64();
 			break;
 		}
 		case 22: {
@@ -220,7 +220,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).rank_score_c = source.ReadInt64();
+			value.rank_score_c = source.ReadInt64();
 			break;
 		}
 		case 23: {
@@ -229,7 +229,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).rank_score_d = source.ReadInt64();
+			value.rank_score_d = source.ReadInt64();
 			break;
 		}
 		case 24: {
@@ -238,7 +238,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).firstclear_reward_id = source.ReadInt64();
+			value.firstclear_reward_id = source.ReadInt64();
 			break;
 		}
 		case 25: {
@@ -247,7 +247,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).rank_s_reward_id = source.ReadInt64();
+			value.rank_s_reward_id = source.ReadInt64();
 			break;
 		}
 		case 26: {
@@ -256,7 +256,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).clear_reward_id = source.ReadInt64();
+			value.clear_reward_id = source.ReadInt64();
 			break;
 		}
 		case 27: {
@@ -265,7 +265,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).drop_reward1_id = source.ReadInt64();
+			value.drop_reward1_id = source.ReadInt64();
 			break;
 		}
 		case 28: {
@@ -274,7 +274,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).drop_reward2_id = source.ReadInt64();
+			value.drop_reward2_id = source.ReadInt64();
 			break;
 		}
 		case 29: {
@@ -283,7 +283,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).drop_reward3_id = source.ReadInt64();
+			value.drop_reward3_id = source.ReadInt64();
 			break;
 		}
 		case 30: {
@@ -292,7 +292,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).exp = source.ReadInt64();
+			value.exp = source.ReadInt64();
 			break;
 		}
 		case 31: {
@@ -301,7 +301,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).card_exp = source.ReadInt64();
+			value.card_exp = source.ReadInt64();
 			break;
 		}
 		case 32: {
@@ -310,7 +310,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.Stage)value).ep_coefficient = source.ReadDouble();
+			value.ep_coefficient = source.ReadDouble();
 			break;
 		}
 		case 33: {
@@ -320,7 +320,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				value = newValue;
 			}
 			string valueOfPublish_date = source.ReadString();
-			if(valueOfPublish_date != null) ((global::Quanonia.Stage)value).publish_date = valueOfPublish_date;
+			if(valueOfPublish_date != null) value.publish_date = valueOfPublish_date;
 			break;
 		}
 		case 34: {
@@ -330,7 +330,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				value = newValue;
 			}
 			string valueOfOpen_date = source.ReadString();
-			if(valueOfOpen_date != null) ((global::Quanonia.Stage)value).open_date = valueOfOpen_date;
+			if(valueOfOpen_date != null) value.open_date = valueOfOpen_date;
 			break;
 		}
 		case 35: {
@@ -340,7 +340,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				value = newValue;
 			}
 			string valueOfClose_date = source.ReadString();
-			if(valueOfClose_date != null) ((global::Quanonia.Stage)value).close_date = valueOfClose_date;
+			if(valueOfClose_date != null) value.close_date = valueOfClose_date;
 			break;
 		}
 		case 36: {
@@ -350,7 +350,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				value = newValue;
 			}
 			string valueOfOpen_time = source.ReadString();
-			if(valueOfOpen_time != null) ((global::Quanonia.Stage)value).open_time = valueOfOpen_time;
+			if(valueOfOpen_time != null) value.open_time = valueOfOpen_time;
 			break;
 		}
 		case 37: {
@@ -360,7 +360,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				value = newValue;
 			}
 			string valueOfClose_time = source.ReadString();
-			if(valueOfClose_time != null) ((global::Quanonia.Stage)value).close_time = valueOfClose_time;
+			if(valueOfClose_time != null) value.close_time = valueOfClose_time;
 			break;
 		}
 		// Unknown field numbers are kept as raw bytes on the IExtensible instance, so a later
@@ -481,7 +481,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageBoostCampaign)value).id = source.ReadInt64();
+			value.id = source.ReadInt64();
 			break;
 		}
 		case 2: {
@@ -490,7 +490,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageBoostCampaign)value).stage_type = source.ReadInt64();
+			value.stage_type = source.ReadInt64();
 			break;
 		}
 		case 3: {
@@ -499,7 +499,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageBoostCampaign)value).stage_id = source.ReadInt64();
+			value.stage_id = source.ReadInt64();
 			break;
 		}
 		case 4: {
@@ -508,7 +508,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageBoostCampaign)value).type = source.ReadInt64();
+			value.type = source.ReadInt64();
 			break;
 		}
 		case 5: {
@@ -518,7 +518,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				value = newValue;
 			}
 			string valueOfTitle = source.ReadString();
-			if(valueOfTitle != null) ((global::Quanonia.StageBoostCampaign)value).title = valueOfTitle;
+			if(valueOfTitle != null) value.title = valueOfTitle;
 			break;
 		}
 		case 6: {
@@ -528,7 +528,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				value = newValue;
 			}
 			string valueOfEffect_label = source.ReadString();
-			if(valueOfEffect_label != null) ((global::Quanonia.StageBoostCampaign)value).effect_label = valueOfEffect_label;
+			if(valueOfEffect_label != null) value.effect_label = valueOfEffect_label;
 			break;
 		}
 		case 7: {
@@ -537,7 +537,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageBoostCampaign)value).effect_value = source.ReadDouble();
+			value.effect_value = source.ReadDouble();
 			break;
 		}
 		case 8: {
@@ -547,7 +547,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				value = newValue;
 			}
 			string valueOfOpen_date = source.ReadString();
-			if(valueOfOpen_date != null) ((global::Quanonia.StageBoostCampaign)value).open_date = valueOfOpen_date;
+			if(valueOfOpen_date != null) value.open_date = valueOfOpen_date;
 			break;
 		}
 		case 9: {
@@ -557,7 +557,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				value = newValue;
 			}
 			string valueOfClose_date = source.ReadString();
-			if(valueOfClose_date != null) ((global::Quanonia.StageBoostCampaign)value).close_date = valueOfClose_date;
+			if(valueOfClose_date != null) value.close_date = valueOfClose_date;
 			break;
 		}
 		default: {
@@ -584,16 +584,16 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 	static void Write(global::Quanonia.StageBoostCampaignList value, ProtoWriter dest) {
 		if(value.GetType() != typeof(global::Quanonia.StageBoostCampaignList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.StageBoostCampaignList), value.GetType());
 		{
-			global::System.Collections.Generic.List<global::Quanonia.StageBoostCampaign> listOfList = value.list;
-			if(listOfList != null)
-			foreach(var view in listOfList) {
+			global::System.Collections.Generic.List<global::Quanonia.StageBoostCampaign> list = value.list;
+			if(list != null)
+			foreach(var item in list) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				// StartSubItem and EndSubItem must stay paired around the nested Write. Together
 				// they produce the length prefix for this element.
-				SubItemToken token = ProtoWriter.StartSubItem(view, dest);
-				// The overload is chosen from the static type of view, so this runs the
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				// The overload is chosen from the static type of item, so this runs the
 				// StageBoostCampaign writer and its exact-type check for each element.
-				Write(view, dest);
+				Write(item, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
@@ -610,8 +610,8 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			global::System.Collections.Generic.List<global::Quanonia.StageBoostCampaign> z = value.list;
-			if(z == null) z = new global::System.Collections.Generic.List<global::Quanonia.StageBoostCampaign>();
+			global::System.Collections.Generic.List<global::Quanonia.StageBoostCampaign> list = value.list;
+			if(list == null) list = new global::System.Collections.Generic.List<global::Quanonia.StageBoostCampaign>();
 			// Field 1 is remembered here so the loop below can consume consecutive entries of the
 			// same field in one pass.
 			int num = source.FieldNumber;
@@ -623,7 +623,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				// Passing an existing object would merge fields into it instead.
 				global::Quanonia.StageBoostCampaign item = Read((global::Quanonia.StageBoostCampaign)null, source);
 				ProtoReader.EndSubItem(token, source);
-				z.Add(item);
+				list.Add(item);
 			} while(source.TryReadFieldHeader(num));
 			break;
 		}
@@ -740,7 +740,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageEvent)value).term = source.ReadInt64();
+			value.term = source.ReadInt64();
 			break;
 		}
 		case 2: {
@@ -749,7 +749,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageEvent)value).time = source.ReadInt64();
+			value.time = source.ReadInt64();
 			break;
 		}
 		case 3: {
@@ -758,7 +758,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageEvent)value).type = source.ReadInt64();
+			value.type = source.ReadInt64();
 			break;
 		}
 		case 4: {
@@ -767,7 +767,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageEvent)value).term_param1 = source.ReadInt64();
+			value.term_param1 = source.ReadInt64();
 			break;
 		}
 		case 5: {
@@ -776,7 +776,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageEvent)value).term_param2 = source.ReadInt64();
+			value.term_param2 = source.ReadInt64();
 			break;
 		}
 		case 6: {
@@ -785,7 +785,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageEvent)value).term_param3 = source.ReadInt64();
+			value.term_param3 = source.ReadInt64();
 			break;
 		}
 		case 7: {
@@ -794,7 +794,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageEvent)value).term_param4 = source.ReadInt64();
+			value.term_param4 = source.ReadInt64();
 			break;
 		}
 		case 8: {
@@ -803,7 +803,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageEvent)value).term_param5 = source.ReadInt64();
+			value.term_param5 = source.ReadInt64();
 			break;
 		}
 		case 9: {
@@ -812,7 +812,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageEvent)value).term_param6 = source.ReadInt64();
+			value.term_param6 = source.ReadInt64();
 			break;
 		}
 		case 10: {
@@ -821,7 +821,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			((global::Quanonia.StageEvent)value).term_param7 = source.ReadInt64();
+			value.term_param7 = source.ReadInt64();
 			break;
 		}
 		default: {
@@ -848,12 +848,12 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 	static void Write(global::Quanonia.StageList value, ProtoWriter dest) {
 		if(value.GetType() != typeof(global::Quanonia.StageList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.StageList), value.GetType());
 		{
-			global::System.Collections.Generic.List<global::Quanonia.Stage> listOfList = value.list;
-			if(listOfList != null)
-			foreach(var view in listOfList) {
+			global::System.Collections.Generic.List<global::Quanonia.Stage> list = value.list;
+			if(list != null)
+			foreach(var item in list) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem(view, dest);
-				Write(view, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
@@ -874,8 +874,8 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				ProtoReader.NoteObject(newValue, source);
 				value = newValue;
 			}
-			global::System.Collections.Generic.List<global::Quanonia.Stage> z = value.list;
-			if(z == null) z = new global::System.Collections.Generic.List<global::Quanonia.Stage>();
+			global::System.Collections.Generic.List<global::Quanonia.Stage> list = value.list;
+			if(list == null) list = new global::System.Collections.Generic.List<global::Quanonia.Stage>();
 			int num = source.FieldNumber;
 			do {
 				SubItemToken token = ProtoReader.StartSubItem(source);
@@ -883,7 +883,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				// new Stage rather than one merged with a previous entry.
 				global::Quanonia.Stage item = Read((global::Quanonia.Stage)null, source);
 				ProtoReader.EndSubItem(token, source);
-				z.Add(item);
+				list.Add(item);
 			} while(source.TryReadFieldHeader(num));
 			break;
 		}
