@@ -22,14 +22,13 @@ public sealed partial class MasterProtoSerializer  : global::ProtoBuf.Meta.TypeM
                             }
                             // The nested read must sit between StartSubItem and EndSubItem so it
                             // stops at the sub-message boundary.
-                            global::ProtoBuf.SubItemToken subItemToken_value = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing the current value merges a repeated field 2 into one
                             // resource instead of replacing it.
-                            M::AdventureResource PValue_value = Read(obj.value, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(subItemToken_value, source);
-                            M::AdventureResource PValue_value_1 = PValue_value;
-                            if ((object)PValue_value_1 != null) {
-                                obj.value = PValue_value_1;
+                            M::AdventureResource val = Read(obj.value, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            if ((object)val != null) {
+                                obj.value = val;
                             }
                         }
                     }
@@ -37,9 +36,9 @@ public sealed partial class MasterProtoSerializer  : global::ProtoBuf.Meta.TypeM
                         if (obj == null) {
                             global::ProtoBuf.ProtoReader.NoteObject(obj = new M::AdventureResourceList.ListEntry(), source);
                         }
-                        string PKey_value = source.ReadString();
-                        if (PKey_value != null) {
-                            obj.key = PKey_value;
+                        string key = source.ReadString();
+                        if (key != null) {
+                            obj.key = key;
                         }
                     }
                 }

@@ -119,14 +119,12 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     // Field member_id
-                    if (value == (Quanonia.MemberDearlevel) null)
+                    if (value == null)
                     {
                         // NoteObject registers the new instance with the reader right after
                         // construction, before any member is filled. The reader's object tracking
                         // then holds the same instance that is finally returned.
-                        Quanonia.MemberDearlevel _member_id = new Quanonia.MemberDearlevel();
-                        ProtoBuf.ProtoReader.NoteObject(_member_id, reader);
-                        value = _member_id;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDearlevel(), reader);
                     }
     
                     // If the same field number appears twice, each occurrence overwrites the
@@ -138,11 +136,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                 {
                     // Field level
-                    if (value == (Quanonia.MemberDearlevel) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDearlevel _level = new Quanonia.MemberDearlevel();
-                        ProtoBuf.ProtoReader.NoteObject(_level, reader);
-                        value = _level;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDearlevel(), reader);
                     }
     
                     long num_level = reader.ReadInt64();
@@ -152,11 +148,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 3:
                 {
                     // Field point
-                    if (value == (Quanonia.MemberDearlevel) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDearlevel _point = new Quanonia.MemberDearlevel();
-                        ProtoBuf.ProtoReader.NoteObject(_point, reader);
-                        value = _point;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDearlevel(), reader);
                     }
     
                     long num_point = reader.ReadInt64();
@@ -166,11 +160,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 4:
                 {
                     // Field type
-                    if (value == (Quanonia.MemberDearlevel) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDearlevel _type = new Quanonia.MemberDearlevel();
-                        ProtoBuf.ProtoReader.NoteObject(_type, reader);
-                        value = _type;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDearlevel(), reader);
                     }
     
                     long num_type = reader.ReadInt64();
@@ -180,11 +172,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 5:
                 {
                     // Field val1
-                    if (value == (Quanonia.MemberDearlevel) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDearlevel _val1 = new Quanonia.MemberDearlevel();
-                        ProtoBuf.ProtoReader.NoteObject(_val1, reader);
-                        value = _val1;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDearlevel(), reader);
                     }
     
                     long num_val1 = reader.ReadInt64();
@@ -194,11 +184,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 6:
                 {
                     // Field val2
-                    if (value == (Quanonia.MemberDearlevel) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDearlevel _val2 = new Quanonia.MemberDearlevel();
-                        ProtoBuf.ProtoReader.NoteObject(_val2, reader);
-                        value = _val2;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDearlevel(), reader);
                     }
     
                     long num_val2 = reader.ReadInt64();
@@ -208,11 +196,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 7:
                 {
                     // Field title_text_id
-                    if (value == (Quanonia.MemberDearlevel) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDearlevel _title_text_id = new Quanonia.MemberDearlevel();
-                        ProtoBuf.ProtoReader.NoteObject(_title_text_id, reader);
-                        value = _title_text_id;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDearlevel(), reader);
                     }
     
                     long num_title_text_id = reader.ReadInt64();
@@ -222,11 +208,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 8:
                 {
                     // Field description_text_id
-                    if (value == (Quanonia.MemberDearlevel) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDearlevel _description_text_id = new Quanonia.MemberDearlevel();
-                        ProtoBuf.ProtoReader.NoteObject(_description_text_id, reader);
-                        value = _description_text_id;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDearlevel(), reader);
                     }
     
                     long num_description_text_id = reader.ReadInt64();
@@ -239,9 +223,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        Quanonia.MemberDearlevel _ = new Quanonia.MemberDearlevel();
-                        ProtoBuf.ProtoReader.NoteObject(_, reader);
-                        value = _;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDearlevel(), reader);
                     }
                     
                     reader.AppendExtensionData(value);
@@ -253,9 +235,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         // written, still yields a new instance rather than null.
         if (value == null)
         {
-            Quanonia.MemberDearlevel _ = new Quanonia.MemberDearlevel();
-            ProtoBuf.ProtoReader.NoteObject(_, reader);
-            value = _;
+            ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDearlevel(), reader);
         }
         
         return value;
@@ -312,21 +292,19 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     // Field list
-                    if (value == (Quanonia.MemberDearlevelList) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDearlevelList _list = new Quanonia.MemberDearlevelList();
-                        ProtoBuf.ProtoReader.NoteObject(_list, reader);
-                        value = _list;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDearlevelList(), reader);
                     }
     
                     // When value.list is already set, the elements read here are added to it.
                     // Reading into a filled instance therefore appends to the existing entries
                     // rather than replacing them.
-                    List<Quanonia.MemberDearlevel> itemInOuter_list = value.list;
-                    if (itemInOuter_list == null)
+                    List<Quanonia.MemberDearlevel> list = value.list;
+                    if (list == null)
                     {
                         
-                        itemInOuter_list = new List<Quanonia.MemberDearlevel>();
+                        list = new List<Quanonia.MemberDearlevel>();
                     }
                     
                     // The field number is kept so the do/while below can consume every consecutive
@@ -336,7 +314,6 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                     
                     do
                     {
-                        List<Quanonia.MemberDearlevel> itemInOuterA_2 = itemInOuter_list;
                         // StartSubItem limits the reader to this entry's length, so the nested
                         // Read loop stops at the entry's end instead of running into the next one.
                         // EndSubItem then returns the reader to the enclosing message; the two
@@ -344,9 +321,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // null is passed so every element is built as a fresh instance and is
                         // never shared with an earlier entry.
-                        Quanonia.MemberDearlevel itemInOuterA_3 = MasterProtoSerializer.Read((Quanonia.MemberDearlevel) null, reader);
+                        Quanonia.MemberDearlevel item = MasterProtoSerializer.Read((Quanonia.MemberDearlevel) null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        itemInOuterA_2.Add(itemInOuterA_3);
+                        list.Add(item);
                     } while (reader.TryReadFieldHeader(num2));
                     
                     break;
@@ -355,9 +332,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        Quanonia.MemberDearlevelList _ = new Quanonia.MemberDearlevelList();
-                        ProtoBuf.ProtoReader.NoteObject(_, reader);
-                        value = _;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDearlevelList(), reader);
                     }
                     
                     reader.AppendExtensionData(value);
@@ -367,9 +342,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value == null)
         {
-            Quanonia.MemberDearlevelList _ = new Quanonia.MemberDearlevelList();
-            ProtoBuf.ProtoReader.NoteObject(_, reader);
-            value = _;
+            ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDearlevelList(), reader);
         }
         
         return value;
@@ -468,11 +441,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     // Field home_member_picture_id
-                    if (value == (Quanonia.MemberDeartoolReaction) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDeartoolReaction _home_member_picture_id = new Quanonia.MemberDeartoolReaction();
-                        ProtoBuf.ProtoReader.NoteObject(_home_member_picture_id, reader);
-                        value = _home_member_picture_id;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDeartoolReaction(), reader);
                     }
     
                     long num_home_member_picture_id = reader.ReadInt64();
@@ -482,11 +453,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                 {
                     // Field seq_id
-                    if (value == (Quanonia.MemberDeartoolReaction) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDeartoolReaction _seq_id = new Quanonia.MemberDeartoolReaction();
-                        ProtoBuf.ProtoReader.NoteObject(_seq_id, reader);
-                        value = _seq_id;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDeartoolReaction(), reader);
                     }
     
                     long num_seq_id = reader.ReadInt64();
@@ -496,11 +465,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 3:
                 {
                     // Field resource_id
-                    if (value == (Quanonia.MemberDeartoolReaction) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDeartoolReaction _resource_id = new Quanonia.MemberDeartoolReaction();
-                        ProtoBuf.ProtoReader.NoteObject(_resource_id, reader);
-                        value = _resource_id;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDeartoolReaction(), reader);
                     }
     
                     long num_resource_id = reader.ReadInt64();
@@ -510,11 +477,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 4:
                 {
                     // Field voice_id
-                    if (value == (Quanonia.MemberDeartoolReaction) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDeartoolReaction _voice_id = new Quanonia.MemberDeartoolReaction();
-                        ProtoBuf.ProtoReader.NoteObject(_voice_id, reader);
-                        value = _voice_id;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDeartoolReaction(), reader);
                     }
     
                     // A non-null result replaces the member; a null result leaves the current
@@ -529,11 +494,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 5:
                 {
                     // Field voice_text
-                    if (value == (Quanonia.MemberDeartoolReaction) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDeartoolReaction _voice_text = new Quanonia.MemberDeartoolReaction();
-                        ProtoBuf.ProtoReader.NoteObject(_voice_text, reader);
-                        value = _voice_text;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDeartoolReaction(), reader);
                     }
     
                     string text2 = reader.ReadString();
@@ -546,11 +509,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 6:
                 {
                     // Field area_id
-                    if (value == (Quanonia.MemberDeartoolReaction) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDeartoolReaction _area_id = new Quanonia.MemberDeartoolReaction();
-                        ProtoBuf.ProtoReader.NoteObject(_area_id, reader);
-                        value = _area_id;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDeartoolReaction(), reader);
                     }
     
                     long num_area_id = reader.ReadInt64();
@@ -560,11 +521,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 7:
                 {
                     // Field weight
-                    if (value == (Quanonia.MemberDeartoolReaction) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDeartoolReaction _weight = new Quanonia.MemberDeartoolReaction();
-                        ProtoBuf.ProtoReader.NoteObject(_weight, reader);
-                        value = _weight;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDeartoolReaction(), reader);
                     }
     
                     long num_weight = reader.ReadInt64();
@@ -575,9 +534,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        Quanonia.MemberDeartoolReaction _ = new Quanonia.MemberDeartoolReaction();
-                        ProtoBuf.ProtoReader.NoteObject(_, reader);
-                        value = _;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDeartoolReaction(), reader);
                     }
                     
                     reader.AppendExtensionData(value);
@@ -587,9 +544,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value == null)
         {
-            Quanonia.MemberDeartoolReaction _ = new Quanonia.MemberDeartoolReaction();
-            ProtoBuf.ProtoReader.NoteObject(_, reader);
-            value = _;
+            ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDeartoolReaction(), reader);
         }
         
         return value;
@@ -641,30 +596,27 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     // Field list
-                    if (value == (Quanonia.MemberDeartoolReactionList) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberDeartoolReactionList _list = new Quanonia.MemberDeartoolReactionList();
-                        ProtoBuf.ProtoReader.NoteObject(_list, reader);
-                        value = _list;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDeartoolReactionList(), reader);
                     }
     
-                    List<Quanonia.MemberDeartoolReaction> itemInOuter_list = value.list;
-                    if (itemInOuter_list == null)
+                    List<Quanonia.MemberDeartoolReaction> list = value.list;
+                    if (list == null)
                     {
                         
-                        itemInOuter_list = new List<Quanonia.MemberDeartoolReaction>();
+                        list = new List<Quanonia.MemberDeartoolReaction>();
                     }
                     
                     int num2 = reader.FieldNumber;
                     
                     do
                     {
-                        List<Quanonia.MemberDeartoolReaction> itemInOuterA_2 = itemInOuter_list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // null is passed so each reaction is a new instance.
-                        Quanonia.MemberDeartoolReaction itemInOuterA_3 = MasterProtoSerializer.Read((Quanonia.MemberDeartoolReaction) null, reader);
+                        Quanonia.MemberDeartoolReaction item = MasterProtoSerializer.Read((Quanonia.MemberDeartoolReaction) null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        itemInOuterA_2.Add(itemInOuterA_3);
+                        list.Add(item);
                     } while (reader.TryReadFieldHeader(num2));
                     
                     break;
@@ -673,9 +625,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        Quanonia.MemberDeartoolReactionList _ = new Quanonia.MemberDeartoolReactionList();
-                        ProtoBuf.ProtoReader.NoteObject(_, reader);
-                        value = _;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDeartoolReactionList(), reader);
                     }
                     
                     reader.AppendExtensionData(value);
@@ -685,9 +635,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value == null)
         {
-            Quanonia.MemberDeartoolReactionList _ = new Quanonia.MemberDeartoolReactionList();
-            ProtoBuf.ProtoReader.NoteObject(_, reader);
-            value = _;
+            ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberDeartoolReactionList(), reader);
         }
         
         return value;
@@ -756,11 +704,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     // Field id
-                    if (value == (Quanonia.MemberGroup) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberGroup _id = new Quanonia.MemberGroup();
-                        ProtoBuf.ProtoReader.NoteObject(_id, reader);
-                        value = _id;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberGroup(), reader);
                     }
     
                     long num_id = reader.ReadInt64();
@@ -770,11 +716,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                 {
                     // Field sort
-                    if (value == (Quanonia.MemberGroup) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberGroup _sort = new Quanonia.MemberGroup();
-                        ProtoBuf.ProtoReader.NoteObject(_sort, reader);
-                        value = _sort;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberGroup(), reader);
                     }
     
                     long num_sort = reader.ReadInt64();
@@ -784,11 +728,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 3:
                 {
                     // Field name
-                    if (value == (Quanonia.MemberGroup) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberGroup _name = new Quanonia.MemberGroup();
-                        ProtoBuf.ProtoReader.NoteObject(_name, reader);
-                        value = _name;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberGroup(), reader);
                     }
     
                     string text = reader.ReadString();
@@ -801,11 +743,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 4:
                 {
                     // Field member_ids
-                    if (value == (Quanonia.MemberGroup) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberGroup _member_ids = new Quanonia.MemberGroup();
-                        ProtoBuf.ProtoReader.NoteObject(_member_ids, reader);
-                        value = _member_ids;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberGroup(), reader);
                     }
     
                     // Kept as one string exactly as received.
@@ -820,9 +760,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        Quanonia.MemberGroup _ = new Quanonia.MemberGroup();
-                        ProtoBuf.ProtoReader.NoteObject(_, reader);
-                        value = _;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberGroup(), reader);
                     }
                     
                     reader.AppendExtensionData(value);
@@ -832,9 +770,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value == null)
         {
-            Quanonia.MemberGroup _ = new Quanonia.MemberGroup();
-            ProtoBuf.ProtoReader.NoteObject(_, reader);
-            value = _;
+            ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberGroup(), reader);
         }
         
         return value;
@@ -885,30 +821,27 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     // Field list
-                    if (value == (Quanonia.MemberGroupList) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberGroupList _list = new Quanonia.MemberGroupList();
-                        ProtoBuf.ProtoReader.NoteObject(_list, reader);
-                        value = _list;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberGroupList(), reader);
                     }
     
-                    List<Quanonia.MemberGroup> itemInOuter_list = value.list;
-                    if (itemInOuter_list == null)
+                    List<Quanonia.MemberGroup> list = value.list;
+                    if (list == null)
                     {
                         
-                        itemInOuter_list = new List<Quanonia.MemberGroup>();
+                        list = new List<Quanonia.MemberGroup>();
                     }
                     
                     int num2 = reader.FieldNumber;
                     
                     do
                     {
-                        List<Quanonia.MemberGroup> itemInOuterA_2 = itemInOuter_list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The cast on null selects the MemberGroup overload of Read.
-                        Quanonia.MemberGroup itemInOuterA_3 = MasterProtoSerializer.Read((Quanonia.MemberGroup) null, reader);
+                        Quanonia.MemberGroup item = MasterProtoSerializer.Read((Quanonia.MemberGroup) null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        itemInOuterA_2.Add(itemInOuterA_3);
+                        list.Add(item);
                     } while (reader.TryReadFieldHeader(num2));
                     
                     break;
@@ -917,9 +850,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        Quanonia.MemberGroupList _ = new Quanonia.MemberGroupList();
-                        ProtoBuf.ProtoReader.NoteObject(_, reader);
-                        value = _;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberGroupList(), reader);
                     }
                     
                     reader.AppendExtensionData(value);
@@ -929,9 +860,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value == null)
         {
-            Quanonia.MemberGroupList _ = new Quanonia.MemberGroupList();
-            ProtoBuf.ProtoReader.NoteObject(_, reader);
-            value = _;
+            ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberGroupList(), reader);
         }
         
         return value;
@@ -984,31 +913,28 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     // Field list
-                    if (value == (Quanonia.MemberList) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberList _list = new Quanonia.MemberList();
-                        ProtoBuf.ProtoReader.NoteObject(_list, reader);
-                        value = _list;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberList(), reader);
                     }
     
-                    List<Quanonia.Member> itemInOuter_list = value.list;
-                    if (itemInOuter_list == null)
+                    List<Quanonia.Member> list = value.list;
+                    if (list == null)
                     {
                         
-                        itemInOuter_list = new List<Quanonia.Member>();
+                        list = new List<Quanonia.Member>();
                     }
                     
                     int num2 = reader.FieldNumber;
                     
                     do
                     {
-                        List<Quanonia.Member> itemInOuterA_2 = itemInOuter_list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The cast on null selects the Quanonia.Member overload, so each entry
                         // yields a new instance.
-                        Quanonia.Member itemInOuterA_3 = MasterProtoSerializer.Read((Quanonia.Member) null, reader);
+                        Quanonia.Member item = MasterProtoSerializer.Read((Quanonia.Member) null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        itemInOuterA_2.Add(itemInOuterA_3);
+                        list.Add(item);
                     } while (reader.TryReadFieldHeader(num2));
                     
                     break;
@@ -1017,9 +943,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        Quanonia.MemberList _ = new Quanonia.MemberList();
-                        ProtoBuf.ProtoReader.NoteObject(_, reader);
-                        value = _;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberList(), reader);
                     }
                     
                     reader.AppendExtensionData(value);
@@ -1029,9 +953,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value == null)
         {
-            Quanonia.MemberList _ = new Quanonia.MemberList();
-            ProtoBuf.ProtoReader.NoteObject(_, reader);
-            value = _;
+            ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberList(), reader);
         }
         
         return value;
@@ -1090,11 +1012,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     // Field id
-                    if (value == (Quanonia.MemberLoginBonus) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberLoginBonus _id = new Quanonia.MemberLoginBonus();
-                        ProtoBuf.ProtoReader.NoteObject(_id, reader);
-                        value = _id;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberLoginBonus(), reader);
                     }
     
                     long num_id = reader.ReadInt64();
@@ -1104,11 +1024,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                 {
                     // Field reward_id
-                    if (value == (Quanonia.MemberLoginBonus) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberLoginBonus _reward_id = new Quanonia.MemberLoginBonus();
-                        ProtoBuf.ProtoReader.NoteObject(_reward_id, reader);
-                        value = _reward_id;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberLoginBonus(), reader);
                     }
     
                     long num_reward_id = reader.ReadInt64();
@@ -1118,11 +1036,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 3:
                 {
                     // Field message
-                    if (value == (Quanonia.MemberLoginBonus) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberLoginBonus _message = new Quanonia.MemberLoginBonus();
-                        ProtoBuf.ProtoReader.NoteObject(_message, reader);
-                        value = _message;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberLoginBonus(), reader);
                     }
     
                     string text = reader.ReadString();
@@ -1138,9 +1054,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        Quanonia.MemberLoginBonus _ = new Quanonia.MemberLoginBonus();
-                        ProtoBuf.ProtoReader.NoteObject(_, reader);
-                        value = _;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberLoginBonus(), reader);
                     }
                     
                     reader.AppendExtensionData(value);
@@ -1150,9 +1064,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (value == null)
         {
-            Quanonia.MemberLoginBonus _ = new Quanonia.MemberLoginBonus();
-            ProtoBuf.ProtoReader.NoteObject(_, reader);
-            value = _;
+            ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberLoginBonus(), reader);
         }
         
         return value;
@@ -1202,30 +1114,27 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     // Field list
-                    if (value == (Quanonia.MemberLoginBonusList) null)
+                    if (value == null)
                     {
-                        Quanonia.MemberLoginBonusList _list = new Quanonia.MemberLoginBonusList();
-                        ProtoBuf.ProtoReader.NoteObject(_list, reader);
-                        value = _list;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberLoginBonusList(), reader);
                     }
     
-                    List<Quanonia.MemberLoginBonus> itemInOuter_list = value.list;
-                    if (itemInOuter_list == null)
+                    List<Quanonia.MemberLoginBonus> list = value.list;
+                    if (list == null)
                     {
                         
-                        itemInOuter_list = new List<Quanonia.MemberLoginBonus>();
+                        list = new List<Quanonia.MemberLoginBonus>();
                     }
                     
                     int num2 = reader.FieldNumber;
                     
                     do
                     {
-                        List<Quanonia.MemberLoginBonus> itemInOuterA_2 = itemInOuter_list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // null is passed so every bonus is a new instance.
-                        Quanonia.MemberLoginBonus itemInOuterA_3 = MasterProtoSerializer.Read((Quanonia.MemberLoginBonus) null, reader);
+                        Quanonia.MemberLoginBonus item = MasterProtoSerializer.Read((Quanonia.MemberLoginBonus) null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        itemInOuterA_2.Add(itemInOuterA_3);
+                        list.Add(item);
                     } while (reader.TryReadFieldHeader(num2));
                     
                     break;
@@ -1234,9 +1143,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        Quanonia.MemberLoginBonusList _ = new Quanonia.MemberLoginBonusList();
-                        ProtoBuf.ProtoReader.NoteObject(_, reader);
-                        value = _;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberLoginBonusList(), reader);
                     }
                     
                     reader.AppendExtensionData(value);
@@ -1248,9 +1155,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         // returned.
         if (value == null)
         {
-            Quanonia.MemberLoginBonusList _ = new Quanonia.MemberLoginBonusList();
-            ProtoBuf.ProtoReader.NoteObject(_, reader);
-            value = _;
+            ProtoBuf.ProtoReader.NoteObject(value = new Quanonia.MemberLoginBonusList(), reader);
         }
         
         return value;
