@@ -18,17 +18,17 @@ public sealed partial class MasterProtoSerializer : TypeModel {
     }
     // A null list and an empty list both write nothing for field 1.
     if(obj.list != null) {
-      global::System.Collections.Generic.List<global::Quanonia.Story> tmp0 = obj.list;
-      foreach(global::Quanonia.Story val0 in tmp0) {
+      global::System.Collections.Generic.List<global::Quanonia.Story> list = obj.list;
+      foreach(global::Quanonia.Story item in list) {
         // Each element is written as its own length-delimited field 1, not as a packed block. The
         // field number is part of the wire contract and must match the case label in the reader.
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         // The token from StartSubItem must be handed back to the matching EndSubItem once the
         // element's fields are written. That pairing produces the element's length prefix, so
         // these calls cannot be reordered or skipped, even for an element that writes no fields.
-        SubItemToken val1 = ProtoWriter.StartSubItem(val0, dest);
-        MasterProtoSerializer.Write(val0, dest);
-        ProtoWriter.EndSubItem(val1, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+        MasterProtoSerializer.Write(item, dest);
+        ProtoWriter.EndSubItem(token, dest);
       }
     }
     // Unknown fields kept from an earlier read are written back after the known ones, so data from
@@ -54,22 +54,21 @@ public sealed partial class MasterProtoSerializer : TypeModel {
             obj = new global::Quanonia.StoryList();
             ProtoReader.NoteObject(obj, source);
           }
-          global::System.Collections.Generic.List<global::Quanonia.Story> tmp1 = obj.list;
-          if(tmp1 == null) {
-            tmp1 = new global::System.Collections.Generic.List<global::Quanonia.Story>();
+          global::System.Collections.Generic.List<global::Quanonia.Story> list = obj.list;
+          if(list == null) {
+            list = new global::System.Collections.Generic.List<global::Quanonia.Story>();
           }
           // The current field number is saved so that the inner loop continues only while the same
           // field repeats.
-          int tmp0 = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
-            global::System.Collections.Generic.List<global::Quanonia.Story> val0 = tmp1;
-            SubItemToken val1 = ProtoReader.StartSubItem(source);
+            SubItemToken token = ProtoReader.StartSubItem(source);
             // Passing null makes each element a fresh instance instead of merging it into an
             // earlier one.
-            global::Quanonia.Story tmp2 = MasterProtoSerializer.Read((global::Quanonia.Story)null, source);
-            ProtoReader.EndSubItem(val1, source);
-            val0.Add(tmp2);
-          } while(source.TryReadFieldHeader(tmp0));
+            global::Quanonia.Story item = MasterProtoSerializer.Read((global::Quanonia.Story)null, source);
+            ProtoReader.EndSubItem(token, source);
+            list.Add(item);
+          } while(source.TryReadFieldHeader(fieldNumber));
           break;
         default:
           if(obj == null) {
@@ -160,12 +159,12 @@ public sealed partial class MasterProtoSerializer : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.StoryTextList), obj.GetType());
     }
     if(obj.list != null) {
-      global::System.Collections.Generic.List<global::Quanonia.StoryText> tmp0 = obj.list;
-      foreach(global::Quanonia.StoryText val0 in tmp0) {
+      global::System.Collections.Generic.List<global::Quanonia.StoryText> list = obj.list;
+      foreach(global::Quanonia.StoryText item in list) {
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        SubItemToken val1 = ProtoWriter.StartSubItem(val0, dest);
-        MasterProtoSerializer.Write(val0, dest);
-        ProtoWriter.EndSubItem(val1, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+        MasterProtoSerializer.Write(item, dest);
+        ProtoWriter.EndSubItem(token, dest);
       }
     }
     ProtoWriter.AppendExtensionData(obj, dest);
@@ -179,18 +178,17 @@ public sealed partial class MasterProtoSerializer : TypeModel {
             obj = new global::Quanonia.StoryTextList();
             ProtoReader.NoteObject(obj, source);
           }
-          global::System.Collections.Generic.List<global::Quanonia.StoryText> tmp1 = obj.list;
-          if(tmp1 == null) {
-            tmp1 = new global::System.Collections.Generic.List<global::Quanonia.StoryText>();
+          global::System.Collections.Generic.List<global::Quanonia.StoryText> list = obj.list;
+          if(list == null) {
+            list = new global::System.Collections.Generic.List<global::Quanonia.StoryText>();
           }
-          int tmp0 = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
-            global::System.Collections.Generic.List<global::Quanonia.StoryText> val0 = tmp1;
-            SubItemToken val1 = ProtoReader.StartSubItem(source);
-            global::Quanonia.StoryText tmp2 = MasterProtoSerializer.Read((global::Quanonia.StoryText)null, source);
-            ProtoReader.EndSubItem(val1, source);
-            val0.Add(tmp2);
-          } while(source.TryReadFieldHeader(tmp0));
+            SubItemToken token = ProtoReader.StartSubItem(source);
+            global::Quanonia.StoryText item = MasterProtoSerializer.Read((global::Quanonia.StoryText)null, source);
+            ProtoReader.EndSubItem(token, source);
+            list.Add(item);
+          } while(source.TryReadFieldHeader(fieldNumber));
           break;
         default:
           if(obj == null) {
@@ -356,12 +354,12 @@ public sealed partial class MasterProtoSerializer : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.SynthesisRecipeList), obj.GetType());
     }
     if(obj.list != null) {
-      global::System.Collections.Generic.List<global::Quanonia.SynthesisRecipe> tmp0 = obj.list;
-      foreach(global::Quanonia.SynthesisRecipe val0 in tmp0) {
+      global::System.Collections.Generic.List<global::Quanonia.SynthesisRecipe> list = obj.list;
+      foreach(global::Quanonia.SynthesisRecipe item in list) {
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        SubItemToken val1 = ProtoWriter.StartSubItem(val0, dest);
-        MasterProtoSerializer.Write(val0, dest);
-        ProtoWriter.EndSubItem(val1, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+        MasterProtoSerializer.Write(item, dest);
+        ProtoWriter.EndSubItem(token, dest);
       }
     }
     ProtoWriter.AppendExtensionData(obj, dest);
@@ -375,18 +373,17 @@ public sealed partial class MasterProtoSerializer : TypeModel {
             obj = new global::Quanonia.SynthesisRecipeList();
             ProtoReader.NoteObject(obj, source);
           }
-          global::System.Collections.Generic.List<global::Quanonia.SynthesisRecipe> tmp1 = obj.list;
-          if(tmp1 == null) {
-            tmp1 = new global::System.Collections.Generic.List<global::Quanonia.SynthesisRecipe>();
+          global::System.Collections.Generic.List<global::Quanonia.SynthesisRecipe> list = obj.list;
+          if(list == null) {
+            list = new global::System.Collections.Generic.List<global::Quanonia.SynthesisRecipe>();
           }
-          int tmp0 = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
-            global::System.Collections.Generic.List<global::Quanonia.SynthesisRecipe> val0 = tmp1;
-            SubItemToken val1 = ProtoReader.StartSubItem(source);
-            global::Quanonia.SynthesisRecipe tmp2 = MasterProtoSerializer.Read((global::Quanonia.SynthesisRecipe)null, source);
-            ProtoReader.EndSubItem(val1, source);
-            val0.Add(tmp2);
-          } while(source.TryReadFieldHeader(tmp0));
+            SubItemToken token = ProtoReader.StartSubItem(source);
+            global::Quanonia.SynthesisRecipe item = MasterProtoSerializer.Read((global::Quanonia.SynthesisRecipe)null, source);
+            ProtoReader.EndSubItem(token, source);
+            list.Add(item);
+          } while(source.TryReadFieldHeader(fieldNumber));
           break;
         default:
           if(obj == null) {
@@ -500,12 +497,12 @@ public sealed partial class MasterProtoSerializer : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.SynthesisRecipeMaterialList), obj.GetType());
     }
     if(obj.list != null) {
-      global::System.Collections.Generic.List<global::Quanonia.SynthesisRecipeMaterial> tmp0 = obj.list;
-      foreach(global::Quanonia.SynthesisRecipeMaterial val0 in tmp0) {
+      global::System.Collections.Generic.List<global::Quanonia.SynthesisRecipeMaterial> list = obj.list;
+      foreach(global::Quanonia.SynthesisRecipeMaterial item in list) {
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        SubItemToken val1 = ProtoWriter.StartSubItem(val0, dest);
-        MasterProtoSerializer.Write(val0, dest);
-        ProtoWriter.EndSubItem(val1, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+        MasterProtoSerializer.Write(item, dest);
+        ProtoWriter.EndSubItem(token, dest);
       }
     }
     ProtoWriter.AppendExtensionData(obj, dest);
@@ -519,18 +516,17 @@ public sealed partial class MasterProtoSerializer : TypeModel {
             obj = new global::Quanonia.SynthesisRecipeMaterialList();
             ProtoReader.NoteObject(obj, source);
           }
-          global::System.Collections.Generic.List<global::Quanonia.SynthesisRecipeMaterial> tmp1 = obj.list;
-          if(tmp1 == null) {
-            tmp1 = new global::System.Collections.Generic.List<global::Quanonia.SynthesisRecipeMaterial>();
+          global::System.Collections.Generic.List<global::Quanonia.SynthesisRecipeMaterial> list = obj.list;
+          if(list == null) {
+            list = new global::System.Collections.Generic.List<global::Quanonia.SynthesisRecipeMaterial>();
           }
-          int tmp0 = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
-            global::System.Collections.Generic.List<global::Quanonia.SynthesisRecipeMaterial> val0 = tmp1;
-            SubItemToken val1 = ProtoReader.StartSubItem(source);
-            global::Quanonia.SynthesisRecipeMaterial tmp2 = MasterProtoSerializer.Read((global::Quanonia.SynthesisRecipeMaterial)null, source);
-            ProtoReader.EndSubItem(val1, source);
-            val0.Add(tmp2);
-          } while(source.TryReadFieldHeader(tmp0));
+            SubItemToken token = ProtoReader.StartSubItem(source);
+            global::Quanonia.SynthesisRecipeMaterial item = MasterProtoSerializer.Read((global::Quanonia.SynthesisRecipeMaterial)null, source);
+            ProtoReader.EndSubItem(token, source);
+            list.Add(item);
+          } while(source.TryReadFieldHeader(fieldNumber));
           break;
         default:
           if(obj == null) {
@@ -621,12 +617,12 @@ public sealed partial class MasterProtoSerializer : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.TipsList), obj.GetType());
     }
     if(obj.list != null) {
-      global::System.Collections.Generic.List<global::Quanonia.Tips> tmp0 = obj.list;
-      foreach(global::Quanonia.Tips val0 in tmp0) {
+      global::System.Collections.Generic.List<global::Quanonia.Tips> list = obj.list;
+      foreach(global::Quanonia.Tips item in list) {
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        SubItemToken val1 = ProtoWriter.StartSubItem(val0, dest);
-        MasterProtoSerializer.Write(val0, dest);
-        ProtoWriter.EndSubItem(val1, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+        MasterProtoSerializer.Write(item, dest);
+        ProtoWriter.EndSubItem(token, dest);
       }
     }
     ProtoWriter.AppendExtensionData(obj, dest);
@@ -640,18 +636,17 @@ public sealed partial class MasterProtoSerializer : TypeModel {
             obj = new global::Quanonia.TipsList();
             ProtoReader.NoteObject(obj, source);
           }
-          global::System.Collections.Generic.List<global::Quanonia.Tips> tmp1 = obj.list;
-          if(tmp1 == null) {
-            tmp1 = new global::System.Collections.Generic.List<global::Quanonia.Tips>();
+          global::System.Collections.Generic.List<global::Quanonia.Tips> list = obj.list;
+          if(list == null) {
+            list = new global::System.Collections.Generic.List<global::Quanonia.Tips>();
           }
-          int tmp0 = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
-            global::System.Collections.Generic.List<global::Quanonia.Tips> val0 = tmp1;
-            SubItemToken val1 = ProtoReader.StartSubItem(source);
-            global::Quanonia.Tips tmp2 = MasterProtoSerializer.Read((global::Quanonia.Tips)null, source);
-            ProtoReader.EndSubItem(val1, source);
-            val0.Add(tmp2);
-          } while(source.TryReadFieldHeader(tmp0));
+            SubItemToken token = ProtoReader.StartSubItem(source);
+            global::Quanonia.Tips item = MasterProtoSerializer.Read((global::Quanonia.Tips)null, source);
+            ProtoReader.EndSubItem(token, source);
+            list.Add(item);
+          } while(source.TryReadFieldHeader(fieldNumber));
           break;
         default:
           if(obj == null) {
