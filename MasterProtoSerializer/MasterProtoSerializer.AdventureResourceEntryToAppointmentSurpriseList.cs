@@ -259,16 +259,15 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Quanonia.ApList))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.ApList), obj.GetType());
-        List<Quanonia.Ap> maybe1 = obj.list;
-        if(maybe1 != default(List<Quanonia.Ap>))
+        List<Quanonia.Ap> list = obj.list;
+        if(list != default(List<Quanonia.Ap>))
         {
-            List<Quanonia.Ap> list = maybe1;
             // Every element must be non-null, because the element writer calls GetType on it.
-            foreach(Quanonia.Ap current1 in list)
+            foreach(Quanonia.Ap item in list)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current1, writer);
-                Write(current1, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -292,9 +291,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newInst, reader);
                         obj = newInst;
                     }
-                    List<Quanonia.Ap> maybe1 = obj.list;
-                    if(maybe1 == default(List<Quanonia.Ap>))
-                        maybe1 = new List<Quanonia.Ap>();
+                    List<Quanonia.Ap> list = obj.list;
+                    if(list == default(List<Quanonia.Ap>))
+                        list = new List<Quanonia.Ap>();
                     // The field number is saved so the inner loop only takes headers that repeat
                     // this same field.
                     int num3 = reader.FieldNumber;
@@ -303,13 +302,12 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                     // for another header.
                     do
                     {
-                        List<Quanonia.Ap> target = maybe1;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Passing null makes every element a fresh Ap, rather than merging into an
                         // earlier one.
-                        Quanonia.Ap newObj4 = Read((Quanonia.Ap)null, reader);
+                        Quanonia.Ap item = Read((Quanonia.Ap)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        target.Add(newObj4);
+                        list.Add(item);
                     }
                     while(reader.TryReadFieldHeader(num3));
                     break;
@@ -560,15 +558,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Quanonia.AppointmentList))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.AppointmentList), obj.GetType());
-        List<Quanonia.Appointment> maybe1 = obj.list;
-        if(maybe1 != default(List<Quanonia.Appointment>))
+        List<Quanonia.Appointment> list = obj.list;
+        if(list != default(List<Quanonia.Appointment>))
         {
-            List<Quanonia.Appointment> list = maybe1;
-            foreach(Quanonia.Appointment current1 in list)
+            foreach(Quanonia.Appointment item in list)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current1, writer);
-                Write(current1, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -592,19 +589,18 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newInst, reader);
                         obj = newInst;
                     }
-                    List<Quanonia.Appointment> maybe1 = obj.list;
-                    if(maybe1 == default(List<Quanonia.Appointment>))
-                        maybe1 = new List<Quanonia.Appointment>();
+                    List<Quanonia.Appointment> list = obj.list;
+                    if(list == default(List<Quanonia.Appointment>))
+                        list = new List<Quanonia.Appointment>();
                     // Saved so that TryReadFieldHeader only takes more entries of this field.
                     int num3 = reader.FieldNumber;
                     do
                     {
-                        List<Quanonia.Appointment> target = maybe1;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // A null target gives each element its own instance.
-                        Quanonia.Appointment newObj4 = Read((Quanonia.Appointment)null, reader);
+                        Quanonia.Appointment item = Read((Quanonia.Appointment)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        target.Add(newObj4);
+                        list.Add(item);
                     }
                     while(reader.TryReadFieldHeader(num3));
                     break;
@@ -774,15 +770,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Quanonia.AppointmentMessageList))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.AppointmentMessageList), obj.GetType());
-        List<Quanonia.AppointmentMessage> maybe1 = obj.list;
-        if(maybe1 != default(List<Quanonia.AppointmentMessage>))
+        List<Quanonia.AppointmentMessage> list = obj.list;
+        if(list != default(List<Quanonia.AppointmentMessage>))
         {
-            List<Quanonia.AppointmentMessage> list = maybe1;
-            foreach(Quanonia.AppointmentMessage current1 in list)
+            foreach(Quanonia.AppointmentMessage item in list)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current1, writer);
-                Write(current1, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -806,18 +801,17 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newInst, reader);
                         obj = newInst;
                     }
-                    List<Quanonia.AppointmentMessage> maybe1 = obj.list;
-                    if(maybe1 == default(List<Quanonia.AppointmentMessage>))
-                        maybe1 = new List<Quanonia.AppointmentMessage>();
+                    List<Quanonia.AppointmentMessage> list = obj.list;
+                    if(list == default(List<Quanonia.AppointmentMessage>))
+                        list = new List<Quanonia.AppointmentMessage>();
                     // Saved so the inner loop stops at the first header for a different field.
                     int num4 = reader.FieldNumber;
                     do
                     {
-                        List<Quanonia.AppointmentMessage> target = maybe1;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Quanonia.AppointmentMessage newObj4 = Read((Quanonia.AppointmentMessage)null, reader);
+                        Quanonia.AppointmentMessage item = Read((Quanonia.AppointmentMessage)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        target.Add(newObj4);
+                        list.Add(item);
                     }
                     while(reader.TryReadFieldHeader(num4));
                     break;
@@ -954,15 +948,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Quanonia.AppointmentSurpriseList))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.AppointmentSurpriseList), obj.GetType());
-        List<Quanonia.AppointmentSurprise> maybe1 = obj.list;
-        if(maybe1 != default(List<Quanonia.AppointmentSurprise>))
+        List<Quanonia.AppointmentSurprise> list = obj.list;
+        if(list != default(List<Quanonia.AppointmentSurprise>))
         {
-            List<Quanonia.AppointmentSurprise> list = maybe1;
-            foreach(Quanonia.AppointmentSurprise current1 in list)
+            foreach(Quanonia.AppointmentSurprise item in list)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current1, writer);
-                Write(current1, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }

@@ -36,7 +36,6 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
 						int fieldNumber = source.FieldNumber;
 						do
 						{
-							List<Quanonia.AppointmentSurprise> target = list;
 							// Each entry is length-delimited. The token limits reading to that
 							// entry's bytes and must be closed by EndSubItem before the next
 							// header is read.
@@ -45,7 +44,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
 							// entry rather than merging into one.
 							Quanonia.AppointmentSurprise item = Read((Quanonia.AppointmentSurprise)null, source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							target.Add(item);
+							list.Add(item);
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 						continue;
@@ -303,11 +302,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
 						int fieldNumber = source.FieldNumber;
 						do
 						{
-							List<Quanonia.AwakeningReceipe> target = list;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							Quanonia.AwakeningReceipe item = Read((Quanonia.AwakeningReceipe)null, source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							target.Add(item);
+							list.Add(item);
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 						continue;
@@ -676,11 +674,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
 						int fieldNumber = source.FieldNumber;
 						do
 						{
-							List<Quanonia.Banner> target = list;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							Quanonia.Banner item = Read((Quanonia.Banner)null, source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							target.Add(item);
+							list.Add(item);
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 						continue;
@@ -844,11 +841,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
 						int fieldNumber = source.FieldNumber;
 						do
 						{
-							List<Quanonia.BbsTerm> target = list;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							Quanonia.BbsTerm item = Read((Quanonia.BbsTerm)null, source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							target.Add(item);
+							list.Add(item);
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 						continue;

@@ -50,17 +50,17 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				// The instance is created only when the first field arrives and is registered with
 				// the reader before any child entry is read.
 				if (obj == null) { obj = new Quanonia.BgmList(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				var __list_collection = obj.list;
-				if (__list_collection == null) { __list_collection = new global::System.Collections.Generic.List<Quanonia.Bgm>(); }
+				var list = obj.list;
+				if (list == null) { list = new global::System.Collections.Generic.List<Quanonia.Bgm>(); }
 				// The current field number is kept so the inner loop can take every directly
 				// following entry with the same number in one pass.
 				int field = reader.FieldNumber;
 				do{ 
-					global::ProtoBuf.SubItemToken subToken1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Each entry is read into a fresh instance; passing null means no existing
 					// element is merged into.
-					__list_collection.Add(Read((Quanonia.Bgm)null, reader));
-					global::ProtoBuf.ProtoReader.EndSubItem(subToken1, reader);
+					list.Add(Read((Quanonia.Bgm)null, reader));
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				} while (reader.TryReadFieldHeader(field));
 				break;
 			default:
@@ -119,10 +119,10 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				break;
 			case 2:
 				if (obj == null) { obj = new Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				string __text_value = reader.ReadString();
+				string text = reader.ReadString();
 				// The member is only assigned a non-null result, so an existing value on a
 				// passed-in object is kept otherwise.
-				if (__text_value!=null) { obj.text = __text_value; }
+				if (text!=null) { obj.text = text; }
 				break;
 			default:
 				if (obj == null) { obj = new Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -167,13 +167,13 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 			{
 			case 1:
 				if (obj == null) { obj = new Quanonia.BgmTextList(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				var __list_collection = obj.list;
-				if (__list_collection == null) { __list_collection = new global::System.Collections.Generic.List<Quanonia.BgmText>(); }
+				var list = obj.list;
+				if (list == null) { list = new global::System.Collections.Generic.List<Quanonia.BgmText>(); }
 				int field = reader.FieldNumber;
 				do{ 
-					global::ProtoBuf.SubItemToken subToken1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					__list_collection.Add(Read((Quanonia.BgmText)null, reader));
-					global::ProtoBuf.ProtoReader.EndSubItem(subToken1, reader);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					list.Add(Read((Quanonia.BgmText)null, reader));
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				} while (reader.TryReadFieldHeader(field));
 				break;
 			default:
@@ -274,18 +274,18 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 				break;
 			case 7:
 				if (obj == null) { obj = new Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				string __eve_date_value = reader.ReadString();
-				if (__eve_date_value!=null) { obj.eve_date = __eve_date_value; }
+				string eveDate = reader.ReadString();
+				if (eveDate!=null) { obj.eve_date = eveDate; }
 				break;
 			case 8:
 				if (obj == null) { obj = new Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				string __open_date_value = reader.ReadString();
-				if (__open_date_value!=null) { obj.open_date = __open_date_value; }
+				string openDate = reader.ReadString();
+				if (openDate!=null) { obj.open_date = openDate; }
 				break;
 			case 9:
 				if (obj == null) { obj = new Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				string __close_date_value = reader.ReadString();
-				if (__close_date_value!=null) { obj.close_date = __close_date_value; }
+				string closeDate = reader.ReadString();
+				if (closeDate!=null) { obj.close_date = closeDate; }
 				break;
 			default:
 				if (obj == null) { obj = new Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -330,13 +330,13 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 			{
 			case 1:
 				if (obj == null) { obj = new Quanonia.BirthFestivalList(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				var __list_collection = obj.list;
-				if (__list_collection == null) { __list_collection = new global::System.Collections.Generic.List<Quanonia.BirthFestival>(); }
+				var list = obj.list;
+				if (list == null) { list = new global::System.Collections.Generic.List<Quanonia.BirthFestival>(); }
 				int field = reader.FieldNumber;
 				do{ 
-					global::ProtoBuf.SubItemToken subToken1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					__list_collection.Add(Read((Quanonia.BirthFestival)null, reader));
-					global::ProtoBuf.ProtoReader.EndSubItem(subToken1, reader);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					list.Add(Read((Quanonia.BirthFestival)null, reader));
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				} while (reader.TryReadFieldHeader(field));
 				break;
 			default:
@@ -432,13 +432,13 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 			{
 			case 1:
 				if (obj == null) { obj = new Quanonia.BirthPlayerList(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				var __list_collection = obj.list;
-				if (__list_collection == null) { __list_collection = new global::System.Collections.Generic.List<Quanonia.BirthPlayer>(); }
+				var list = obj.list;
+				if (list == null) { list = new global::System.Collections.Generic.List<Quanonia.BirthPlayer>(); }
 				int field = reader.FieldNumber;
 				do{ 
-					global::ProtoBuf.SubItemToken subToken1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					__list_collection.Add(Read((Quanonia.BirthPlayer)null, reader));
-					global::ProtoBuf.ProtoReader.EndSubItem(subToken1, reader);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					list.Add(Read((Quanonia.BirthPlayer)null, reader));
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				} while (reader.TryReadFieldHeader(field));
 				break;
 			default:

@@ -48,14 +48,13 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				// consumes the next header when it matches the same field number.
 				do
 				{
-					List<Quanonia.Campaign> obj = list;
 					// StartSubItem limits reading to the element's length prefix. It must be
 					// paired with EndSubItem, or the outer loop would read into the next record.
 					SubItemToken token = ProtoReader.StartSubItem(b);
 					// Null is passed so each element is built as a new instance.
 					Quanonia.Campaign item = Read((Quanonia.Campaign)null, b);
 					ProtoReader.EndSubItem(token, b);
-					obj.Add(item);
+					list.Add(item);
 				}
 				while (b.TryReadFieldHeader(fieldNumber));
 			}
@@ -259,11 +258,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				int fieldNumber = b.FieldNumber;
 				do
 				{
-					List<Quanonia.CampaignReward> obj = list;
 					SubItemToken token = ProtoReader.StartSubItem(b);
 					Quanonia.CampaignReward item = Read((Quanonia.CampaignReward)null, b);
 					ProtoReader.EndSubItem(token, b);
-					obj.Add(item);
+					list.Add(item);
 				}
 				while (b.TryReadFieldHeader(fieldNumber));
 			}

@@ -238,15 +238,14 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<Quanonia.CardMaxLevel> CardMaxLevels = items;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // Passing null gives every element a fresh instance instead of merging it
                         // into an earlier one.
-                        Quanonia.CardMaxLevel CardMaxLevel = MasterProtoSerializer.Read((Quanonia.CardMaxLevel)null, source);
+                        Quanonia.CardMaxLevel item = MasterProtoSerializer.Read((Quanonia.CardMaxLevel)null, source);
                         // EndSubItem returns the reader to the enclosing message's bounds. Without
                         // it, the fields that follow would be read as part of the element.
                         ProtoReader.EndSubItem(token, source);
-                        CardMaxLevels.Add(CardMaxLevel);
+                        items.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -448,12 +447,11 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<Quanonia.CardPictureRelease> CardPictureReleases = items;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // A null target gives each element its own new instance.
-                        Quanonia.CardPictureRelease CardPictureRelease = MasterProtoSerializer.Read((Quanonia.CardPictureRelease)null, source);
+                        Quanonia.CardPictureRelease item = MasterProtoSerializer.Read((Quanonia.CardPictureRelease)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        CardPictureReleases.Add(CardPictureRelease);
+                        items.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -635,11 +633,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<Quanonia.CardPremium> CardPremiums = items;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        Quanonia.CardPremium CardPremium = MasterProtoSerializer.Read((Quanonia.CardPremium)null, source);
+                        Quanonia.CardPremium item = MasterProtoSerializer.Read((Quanonia.CardPremium)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        CardPremiums.Add(CardPremium);
+                        items.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -958,13 +955,12 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<Quanonia.CardProperty> CardPropertys = items;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // A null target makes every element a new instance, so elements never
                         // share state.
-                        Quanonia.CardProperty CardProperty = MasterProtoSerializer.Read((Quanonia.CardProperty)null, source);
+                        Quanonia.CardProperty item = MasterProtoSerializer.Read((Quanonia.CardProperty)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        CardPropertys.Add(CardProperty);
+                        items.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;

@@ -26,7 +26,6 @@ using System;
 					// again by the outer loop.
 					int fieldNumber = reader.FieldNumber;
 					do {
-						System.Collections.Generic.List<Quanonia.CardVoiceMap> list2 = list;
 						// StartSubItem limits the reader to this element's length prefix, so the
 						// element's Read stops at its own end. EndSubItem then returns the reader
 						// to the enclosing list; the two calls must stay paired.
@@ -35,7 +34,7 @@ using System;
 						// CardVoiceMap and never reuses an earlier element.
 						Quanonia.CardVoiceMap item = Read((Quanonia.CardVoiceMap)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						list2.Add(item);
+						list.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 				} else {
@@ -884,7 +883,6 @@ using System;
 					// without going back to the outer switch.
 					int fieldNumber = reader.FieldNumber;
 					do {
-						System.Collections.Generic.List<Quanonia.ChallengeGroup> list2 = list;
 						// The sub-item token bounds the nested read to this element's length
 						// prefix. EndSubItem must follow it before the next header is read.
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -892,7 +890,7 @@ using System;
 						// fields still comes back as an empty group rather than null.
 						Quanonia.ChallengeGroup item = Read((Quanonia.ChallengeGroup)null, reader);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						list2.Add(item);
+						list.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 				} else {

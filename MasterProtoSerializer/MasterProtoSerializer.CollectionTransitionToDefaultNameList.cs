@@ -103,10 +103,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel{
         }
         List<CollectionTransition> list = instance.list;
         if(list != null){
-            List<CollectionTransition> obj = list;
             // Count is read on every pass, so the loop follows the list's current length.
-            for(int i=0;i < obj.Count;i++){
-                CollectionTransition collectionTransition = obj[i];
+            for(int i=0;i < list.Count;i++){
+                CollectionTransition collectionTransition = list[i];
                 // Field 1 with the length-delimited wire type; the header is the single byte 0x0A.
                 ProtoWriter.WriteFieldHeader(1,WireType.String,writer);
                 // StartSubItem and EndSubItem must stay paired around the element write, because
@@ -145,7 +144,6 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel{
                 // and any other field falls through to the outer loop. A later, non-adjacent field
                 // 1 re-enters this branch.
                 do{
-                    List<CollectionTransition> list2 = list;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Passing null makes every element a fresh object rather than a merge into an
                     // earlier one.
@@ -153,7 +151,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel{
                     // This must follow the element read so the reader returns to the enclosing
                     // message at the end of the element's length.
                     ProtoReader.EndSubItem(token,source);
-                    list2.Add(collectionTransition);
+                    list.Add(collectionTransition);
                 }while(source.TryReadFieldHeader(fieldNumber));
                 continue;
             }
@@ -406,12 +404,11 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel{
                 }
                 int fieldNumber = source.FieldNumber;
                 do{
-                    List<Quanonia.Constant> list2 = list;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Each element is read from null, so elements never share state.
                     Quanonia.Constant constant = Read((Quanonia.Constant)null,source);
                     ProtoReader.EndSubItem(token,source);
-                    list2.Add(constant);
+                    list.Add(constant);
                 }while(source.TryReadFieldHeader(fieldNumber));
                 continue;
             }
@@ -552,11 +549,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel{
                 }
                 int fieldNumber = source.FieldNumber;
                 do{
-                    List<Quanonia.ContinuationBonus> list2 = list;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     Quanonia.ContinuationBonus obj = Read((Quanonia.ContinuationBonus)null,source);
                     ProtoReader.EndSubItem(token,source);
-                    list2.Add(obj);
+                    list.Add(obj);
                 }while(source.TryReadFieldHeader(fieldNumber));
                 continue;
             }
@@ -716,11 +712,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel{
                 }
                 int fieldNumber = source.FieldNumber;
                 do{
-                    List<Quanonia.Costume> list2 = list;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     Quanonia.Costume costume = Read((Quanonia.Costume)null,source);
                     ProtoReader.EndSubItem(token,source);
-                    list2.Add(costume);
+                    list.Add(costume);
                 }while(source.TryReadFieldHeader(fieldNumber));
                 continue;
             }
@@ -844,12 +839,11 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel{
                 }
                 int fieldNumber = source.FieldNumber;
                 do{
-                    List<Quanonia.DefaultName> list2 = list;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // A null start means the element reader always builds a fresh DefaultName.
                     Quanonia.DefaultName defaultName = Read((Quanonia.DefaultName)null, source);
                     ProtoReader.EndSubItem(token, source);
-                    list2.Add(defaultName);
+                    list.Add(defaultName);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
                 continue;

@@ -175,13 +175,12 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 int tag = reader.FieldNumber;
                 do
                 {
-                    List<Quanonia.FeatureAppointment> featureAppointmentList1 = featureAppointmentList;
                     SubItemToken subItem = ProtoReader.StartSubItem(reader);
                     // Passing null makes each element a fresh instance instead of merging into a
                     // previous element.
                     Quanonia.FeatureAppointment featureAppointment = Read((Quanonia.FeatureAppointment) null, reader);
                     ProtoReader.EndSubItem(subItem, reader);
-                    featureAppointmentList1.Add(featureAppointment);
+                    featureAppointmentList.Add(featureAppointment);
                 }
                 while (reader.TryReadFieldHeader(tag));
             }
@@ -351,11 +350,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 int tag = reader.FieldNumber;
                 do
                 {
-                    List<Quanonia.FeatureAppointmentMessage> messageList1 = messageList;
                     SubItemToken subItem = ProtoReader.StartSubItem(reader);
                     Quanonia.FeatureAppointmentMessage appointmentMessage = Read((Quanonia.FeatureAppointmentMessage) null, reader);
                     ProtoReader.EndSubItem(subItem, reader);
-                    messageList1.Add(appointmentMessage);
+                    messageList.Add(appointmentMessage);
                 }
                 while (reader.TryReadFieldHeader(tag));
             }
@@ -620,11 +618,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 int tag = reader.FieldNumber;
                 do
                 {
-                    List<Quanonia.FeatureCouponCode> featureCouponCodeList1 = featureCouponCodeList;
                     SubItemToken subItem = ProtoReader.StartSubItem(reader);
                     Quanonia.FeatureCouponCode featureCouponCode = Read((Quanonia.FeatureCouponCode) null, reader);
                     ProtoReader.EndSubItem(subItem, reader);
-                    featureCouponCodeList1.Add(featureCouponCode);
+                    featureCouponCodeList.Add(featureCouponCode);
                 }
                 while (reader.TryReadFieldHeader(tag));
             }
@@ -688,11 +685,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 int tag = reader.FieldNumber;
                 do
                 {
-                    List<Quanonia.FeatureCoupon> featureCouponList1 = featureCouponList;
                     SubItemToken subItem = ProtoReader.StartSubItem(reader);
                     Quanonia.FeatureCoupon featureCoupon = Read((Quanonia.FeatureCoupon) null, reader);
                     ProtoReader.EndSubItem(subItem, reader);
-                    featureCouponList1.Add(featureCoupon);
+                    featureCouponList.Add(featureCoupon);
                 }
                 while (reader.TryReadFieldHeader(tag));
             }

@@ -155,13 +155,12 @@ public sealed partial class MasterProtoSerializer: TypeModel {
 					// run, the switch enters this case again later.
 					int fNo = reader.FieldNumber;
 					do {
-						List<Quanonia.FeatureEpReward> list1 = list;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Passing null makes every entry a new instance. Since Read never returns
 						// null, no null entry is ever added.
 						Quanonia.FeatureEpReward item = MasterProtoSerializer.Read((Quanonia.FeatureEpReward)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						list1.Add(item);
+						list.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fNo));
 					continue;
@@ -328,11 +327,10 @@ public sealed partial class MasterProtoSerializer: TypeModel {
 					}
 					int fNo = reader.FieldNumber;
 					do {
-						List<Quanonia.FeatureGeometry> list1 = list;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						Quanonia.FeatureGeometry item = MasterProtoSerializer.Read((Quanonia.FeatureGeometry)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						list1.Add(item);
+						list.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fNo));
 					continue;
@@ -579,11 +577,10 @@ public sealed partial class MasterProtoSerializer: TypeModel {
 					}
 					int fNo = reader.FieldNumber;
 					do {
-						List<Quanonia.FeatureHowto> list1 = list;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						Quanonia.FeatureHowto item = MasterProtoSerializer.Read((Quanonia.FeatureHowto)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						list1.Add(item);
+						list.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fNo));
 					continue;
@@ -788,11 +785,10 @@ public sealed partial class MasterProtoSerializer: TypeModel {
 					}
 					int fNo = reader.FieldNumber;
 					do {
-						List<Quanonia.FeatureItem> list1 = list;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						Quanonia.FeatureItem item = MasterProtoSerializer.Read((Quanonia.FeatureItem)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						list1.Add(item);
+						list.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fNo));
 					continue;

@@ -40,7 +40,6 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     int tag = reader.FieldNumber;
                     do
                     {
-                        List<Feature> list2 = list;
                         // Each element is a length-delimited sub-message. Start/End bound the
                         // reader to that element's bytes, so the inner Read stops at the element's
                         // end and not at the list's end.
@@ -49,7 +48,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         // entry, so list elements never share an instance.
                         Feature value = MasterProtoSerializer.Read((Feature)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list2.Add(value);
+                        list.Add(value);
                     }while (reader.TryReadFieldHeader(tag));
                     continue;
                 }
@@ -290,11 +289,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     int tag = reader.FieldNumber;
                     do
                     {
-                        List<FeaturePeriod> list2 = list;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         FeaturePeriod value = MasterProtoSerializer.Read((FeaturePeriod)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list2.Add(value);
+                        list.Add(value);
                     }while (reader.TryReadFieldHeader(tag));
                     continue;
                 }
@@ -471,11 +469,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     int tag = reader.FieldNumber;
                     do
                     {
-                        List<FeaturePeriodMember> list2 = list;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         FeaturePeriodMember value = MasterProtoSerializer.Read((FeaturePeriodMember)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list2.Add(value);
+                        list.Add(value);
                     }while (reader.TryReadFieldHeader(tag));
                     continue;
                 }
@@ -703,11 +700,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     int tag = reader.FieldNumber;
                     do
                     {
-                        List<FeatureRankingReward> list2 = list;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         FeatureRankingReward value = MasterProtoSerializer.Read((FeatureRankingReward)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list2.Add(value);
+                        list.Add(value);
                     }while (reader.TryReadFieldHeader(tag));
                     continue;
                 }
@@ -891,11 +887,10 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     int tag = reader.FieldNumber;
                     do
                     {
-                        List<FeatureRealIncentiveType> list2 = list;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         FeatureRealIncentiveType value = MasterProtoSerializer.Read((FeatureRealIncentiveType)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list2.Add(value);
+                        list.Add(value);
                     }while (reader.TryReadFieldHeader(tag));
                     continue;
                 }

@@ -61,8 +61,8 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		// these fields, since its extra members would be lost.
 		if ((((object)type) != (object)typeof(Quanonia.FeatureSelectionList))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.FeatureSelectionList), type); }
 		// A null list writes no entries, giving the same bytes as an empty list.
-		List<Quanonia.FeatureSelection> tmp = obj.list; if (tmp != null) {
-			List<Quanonia.FeatureSelection>.Enumerator en = tmp.GetEnumerator();
+		List<Quanonia.FeatureSelection> list = obj.list; if (list != null) {
+			List<Quanonia.FeatureSelection>.Enumerator en = list.GetEnumerator();
 			while (en.MoveNext()) {
 				// Each element is its own length-delimited field-1 entry, not a packed array. The
 				// header byte is (1 << 3) | 2 = 0x0A.
@@ -93,15 +93,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 			// do-while reads every consecutive field-1 entry in one pass. TryReadFieldHeader
 			// consumes the next header only when it carries the same field number, so any other
 			// field drops back to the outer loop.
-			List<Quanonia.FeatureSelection> _list = obj.list; if (_list == null) { _list = new List<Quanonia.FeatureSelection>(); } int field = reader.FieldNumber;
+			List<Quanonia.FeatureSelection> list = obj.list; if (list == null) { list = new List<Quanonia.FeatureSelection>(); } int field = reader.FieldNumber;
 			do {
-				List<Quanonia.FeatureSelection> list = _list;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				// Passing null makes every element a fresh instance, so no two elements share
 				// state, even when their fields repeat.
-				Quanonia.FeatureSelection value = Read((Quanonia.FeatureSelection)null, reader);
+				Quanonia.FeatureSelection item = Read((Quanonia.FeatureSelection)null, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				list.Add(value);
+				list.Add(item);
 			} while (reader.TryReadFieldHeader(field));
 			continue;
 		}
@@ -165,8 +164,8 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		Type type = obj.GetType();
 		if ((((object)type) != (object)typeof(Quanonia.FeatureTalkList))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.FeatureTalkList), type); }
-		List<Quanonia.FeatureTalk> tmp = obj.list; if (tmp != null) {
-			List<Quanonia.FeatureTalk>.Enumerator en = tmp.GetEnumerator();
+		List<Quanonia.FeatureTalk> list = obj.list; if (list != null) {
+			List<Quanonia.FeatureTalk>.Enumerator en = list.GetEnumerator();
 			while (en.MoveNext()) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(en.Current, writer);
@@ -186,13 +185,12 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if (obj == null) { obj = new Quanonia.FeatureTalkList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-			List<Quanonia.FeatureTalk> _list = obj.list; if (_list == null) { _list = new List<Quanonia.FeatureTalk>(); } int field = reader.FieldNumber;
+			List<Quanonia.FeatureTalk> list = obj.list; if (list == null) { list = new List<Quanonia.FeatureTalk>(); } int field = reader.FieldNumber;
 			do {
-				List<Quanonia.FeatureTalk> list = _list;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				Quanonia.FeatureTalk value = Read((Quanonia.FeatureTalk)null, reader);
+				Quanonia.FeatureTalk item = Read((Quanonia.FeatureTalk)null, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				list.Add(value);
+				list.Add(item);
 			} while (reader.TryReadFieldHeader(field));
 			continue;
 		}
@@ -246,8 +244,8 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		Type type = obj.GetType();
 		if ((((object)type) != (object)typeof(Quanonia.FeatureTermsList))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.FeatureTermsList), type); }
-		List<Quanonia.FeatureTerms> tmp = obj.list; if (tmp != null) {
-			List<Quanonia.FeatureTerms>.Enumerator en = tmp.GetEnumerator();
+		List<Quanonia.FeatureTerms> list = obj.list; if (list != null) {
+			List<Quanonia.FeatureTerms>.Enumerator en = list.GetEnumerator();
 			while (en.MoveNext()) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(en.Current, writer);
@@ -267,13 +265,12 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if (obj == null) { obj = new Quanonia.FeatureTermsList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-			List<Quanonia.FeatureTerms> _list = obj.list; if (_list == null) { _list = new List<Quanonia.FeatureTerms>(); } int field = reader.FieldNumber;
+			List<Quanonia.FeatureTerms> list = obj.list; if (list == null) { list = new List<Quanonia.FeatureTerms>(); } int field = reader.FieldNumber;
 			do {
-				List<Quanonia.FeatureTerms> list = _list;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				Quanonia.FeatureTerms value = Read((Quanonia.FeatureTerms)null, reader);
+				Quanonia.FeatureTerms item = Read((Quanonia.FeatureTerms)null, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				list.Add(value);
+				list.Add(item);
 			} while (reader.TryReadFieldHeader(field));
 			continue;
 		}
@@ -318,8 +315,8 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		Type type = obj.GetType();
 		if ((((object)type) != (object)typeof(Quanonia.FeatureTextList))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.FeatureTextList), type); }
-		List<Quanonia.FeatureText> tmp = obj.list; if (tmp != null) {
-			List<Quanonia.FeatureText>.Enumerator en = tmp.GetEnumerator();
+		List<Quanonia.FeatureText> list = obj.list; if (list != null) {
+			List<Quanonia.FeatureText>.Enumerator en = list.GetEnumerator();
 			while (en.MoveNext()) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(en.Current, writer);
@@ -339,13 +336,12 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if (obj == null) { obj = new Quanonia.FeatureTextList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-			List<Quanonia.FeatureText> _list = obj.list; if (_list == null) { _list = new List<Quanonia.FeatureText>(); } int field = reader.FieldNumber;
+			List<Quanonia.FeatureText> list = obj.list; if (list == null) { list = new List<Quanonia.FeatureText>(); } int field = reader.FieldNumber;
 			do {
-				List<Quanonia.FeatureText> list = _list;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				Quanonia.FeatureText value = Read((Quanonia.FeatureText)null, reader);
+				Quanonia.FeatureText item = Read((Quanonia.FeatureText)null, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				list.Add(value);
+				list.Add(item);
 			} while (reader.TryReadFieldHeader(field));
 			continue;
 		}
@@ -421,8 +417,8 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		Type type = obj.GetType();
 		if ((((object)type) != (object)typeof(Quanonia.FeatureTreasureHuntingChapterTreasureBoxList))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.FeatureTreasureHuntingChapterTreasureBoxList), type); }
-		List<Quanonia.FeatureTreasureHuntingChapterTreasureBox> tmp = obj.list; if (tmp != null) {
-			List<Quanonia.FeatureTreasureHuntingChapterTreasureBox>.Enumerator en = tmp.GetEnumerator();
+		List<Quanonia.FeatureTreasureHuntingChapterTreasureBox> list = obj.list; if (list != null) {
+			List<Quanonia.FeatureTreasureHuntingChapterTreasureBox>.Enumerator en = list.GetEnumerator();
 			while (en.MoveNext()) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(en.Current, writer);
@@ -442,13 +438,12 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 				continue;
 			}
 			if (obj == null) { obj = new Quanonia.FeatureTreasureHuntingChapterTreasureBoxList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-			List<Quanonia.FeatureTreasureHuntingChapterTreasureBox> _list = obj.list; if (_list == null) { _list = new List<Quanonia.FeatureTreasureHuntingChapterTreasureBox>(); } int field = reader.FieldNumber;
+			List<Quanonia.FeatureTreasureHuntingChapterTreasureBox> list = obj.list; if (list == null) { list = new List<Quanonia.FeatureTreasureHuntingChapterTreasureBox>(); } int field = reader.FieldNumber;
 			do {
-				List<Quanonia.FeatureTreasureHuntingChapterTreasureBox> list = _list;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-				Quanonia.FeatureTreasureHuntingChapterTreasureBox value = Read((Quanonia.FeatureTreasureHuntingChapterTreasureBox)null, reader);
+				Quanonia.FeatureTreasureHuntingChapterTreasureBox item = Read((Quanonia.FeatureTreasureHuntingChapterTreasureBox)null, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				list.Add(value);
+				list.Add(item);
 			} while (reader.TryReadFieldHeader(field));
 			continue;
 		}

@@ -33,7 +33,6 @@
 				// case 1.
 				do
 				{
-					global::System.Collections.Generic.List<global::Quanonia.Feed> list2 = list;
 					// Each element is length-delimited. The token from StartSubItem must go to
 					// EndSubItem so the reader resumes exactly after that element.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -41,7 +40,7 @@
 					// one.
 					global::Quanonia.Feed value2 = Read((global::Quanonia.Feed)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					list2.Add(value2);
+					list.Add(value2);
 				}
 				while (source.TryReadFieldHeader(num));
 						continue;
@@ -267,11 +266,10 @@
 						int num = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::Quanonia.FuncNotify> list2 = list;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::Quanonia.FuncNotify value2 = Read((global::Quanonia.FuncNotify)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					list2.Add(value2);
+					list.Add(value2);
 				}
 				while (source.TryReadFieldHeader(num));
 						continue;
@@ -484,11 +482,10 @@
 						int num = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::Quanonia.FuncTutorial> list2 = list;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::Quanonia.FuncTutorial value2 = Read((global::Quanonia.FuncTutorial)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					list2.Add(value2);
+					list.Add(value2);
 				}
 				while (source.TryReadFieldHeader(num));
 						continue;

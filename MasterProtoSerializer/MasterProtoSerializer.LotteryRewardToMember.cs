@@ -380,7 +380,6 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                     System.Int32 fieldNumber = reader.FieldNumber;
                     do
                     {
-                        var target = list;
                         // StartSubItem limits reading to the element's length prefix, so
                         // ReadFieldHeader inside the element reader returns 0 at the element's end
                         // instead of running into the parent's fields. EndSubItem must follow
@@ -391,7 +390,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         // never merged into an earlier one.
                         var item = Read((Quanonia.LotteryReward)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     break;
@@ -616,12 +615,11 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                     System.Int32 fieldNumber = reader.FieldNumber;
                     do
                     {
-                        var target = list;
                         var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // A null target gives each selection its own new object.
                         var item = Read((Quanonia.LotterySelection)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     break;
@@ -785,11 +783,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                     System.Int32 fieldNumber = reader.FieldNumber;
                     do
                     {
-                        var target = list;
                         var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var item = Read((Quanonia.LotteryText)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     break;

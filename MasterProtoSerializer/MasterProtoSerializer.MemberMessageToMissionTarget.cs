@@ -121,19 +121,18 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(Quanonia.MemberMessageList instance, ProtoBuf.ProtoWriter dest) {
 		if(instance.GetType() != typeof(Quanonia.MemberMessageList)) TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.MemberMessageList), instance.GetType());
-		List<Quanonia.MemberMessage> tmp;
-		tmp = instance.list;
+		List<Quanonia.MemberMessage> list;
+		list = instance.list;
 		// A null list and an empty list both produce no bytes, so they cannot be told apart after
 		// a round trip.
-		if(tmp != null) {
-			List<Quanonia.MemberMessage> list = tmp;
-			foreach(Quanonia.MemberMessage tmps in list) {
+		if(list != null) {
+			foreach(Quanonia.MemberMessage item in list) {
 				// Each element is its own length-delimited field-1 entry. StartSubItem and
 				// EndSubItem bracket it so its length prefix can be written.
 				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				SubItemToken st = ProtoWriter.StartSubItem(tmps, dest);
-				Write(tmps, dest);
-				ProtoWriter.EndSubItem(st, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -154,13 +153,13 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					// back through the switch and re-enters case 1.
 					int num1 = source.FieldNumber;
 					do {
-						Quanonia.MemberMessage tmpf;
-						SubItemToken st = ProtoReader.StartSubItem(source);
+						Quanonia.MemberMessage item;
+						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Null is passed so each element starts as a new object rather than
 						// merging into an earlier one.
-						tmpf = Read((Quanonia.MemberMessage)null, source);
-						ProtoReader.EndSubItem(st, source);
-						list.Add(tmpf);
+						item = Read((Quanonia.MemberMessage)null, source);
+						ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					} while(source.TryReadFieldHeader(num1));
 					break;
 				default:
@@ -262,15 +261,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(Quanonia.MembershipContinueRewardList instance, ProtoBuf.ProtoWriter dest) {
 		if(instance.GetType() != typeof(Quanonia.MembershipContinueRewardList)) TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.MembershipContinueRewardList), instance.GetType());
-		List<Quanonia.MembershipContinueReward> tmp;
-		tmp = instance.list;
-		if(tmp != null) {
-			List<Quanonia.MembershipContinueReward> list = tmp;
-			foreach(Quanonia.MembershipContinueReward tmps in list) {
+		List<Quanonia.MembershipContinueReward> list;
+		list = instance.list;
+		if(list != null) {
+			foreach(Quanonia.MembershipContinueReward item in list) {
 				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				SubItemToken st = ProtoWriter.StartSubItem(tmps, dest);
-				Write(tmps, dest);
-				ProtoWriter.EndSubItem(st, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -288,11 +286,11 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					if(list == null)list = new List<Quanonia.MembershipContinueReward>();
 					int num1 = source.FieldNumber;
 					do {
-						Quanonia.MembershipContinueReward tmpf;
-						SubItemToken st = ProtoReader.StartSubItem(source);
-						tmpf = Read((Quanonia.MembershipContinueReward)null, source);
-						ProtoReader.EndSubItem(st, source);
-						list.Add(tmpf);
+						Quanonia.MembershipContinueReward item;
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						item = Read((Quanonia.MembershipContinueReward)null, source);
+						ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					} while(source.TryReadFieldHeader(num1));
 					break;
 				default:
@@ -366,15 +364,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(Quanonia.MemberTextList instance, ProtoBuf.ProtoWriter dest) {
 		if(instance.GetType() != typeof(Quanonia.MemberTextList)) TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.MemberTextList), instance.GetType());
-		List<Quanonia.MemberText> tmp;
-		tmp = instance.list;
-		if(tmp != null) {
-			List<Quanonia.MemberText> list = tmp;
-			foreach(Quanonia.MemberText tmps in list) {
+		List<Quanonia.MemberText> list;
+		list = instance.list;
+		if(list != null) {
+			foreach(Quanonia.MemberText item in list) {
 				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				SubItemToken st = ProtoWriter.StartSubItem(tmps, dest);
-				Write(tmps, dest);
-				ProtoWriter.EndSubItem(st, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -392,11 +389,11 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					if(list == null)list = new List<Quanonia.MemberText>();
 					int num1 = source.FieldNumber;
 					do {
-						Quanonia.MemberText tmpf;
-						SubItemToken st = ProtoReader.StartSubItem(source);
-						tmpf = Read((Quanonia.MemberText)null, source);
-						ProtoReader.EndSubItem(st, source);
-						list.Add(tmpf);
+						Quanonia.MemberText item;
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						item = Read((Quanonia.MemberText)null, source);
+						ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					} while(source.TryReadFieldHeader(num1));
 					break;
 				default:
@@ -493,15 +490,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(Quanonia.MemorialPhotoList instance, ProtoBuf.ProtoWriter dest) {
 		if(instance.GetType() != typeof(Quanonia.MemorialPhotoList)) TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.MemorialPhotoList), instance.GetType());
-		List<Quanonia.MemorialPhoto> tmp;
-		tmp = instance.list;
-		if(tmp != null) {
-			List<Quanonia.MemorialPhoto> list = tmp;
-			foreach(Quanonia.MemorialPhoto tmps in list) {
+		List<Quanonia.MemorialPhoto> list;
+		list = instance.list;
+		if(list != null) {
+			foreach(Quanonia.MemorialPhoto item in list) {
 				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				SubItemToken st = ProtoWriter.StartSubItem(tmps, dest);
-				Write(tmps, dest);
-				ProtoWriter.EndSubItem(st, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -519,11 +515,11 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					if(list == null)list = new List<Quanonia.MemorialPhoto>();
 					int num1 = source.FieldNumber;
 					do {
-						Quanonia.MemorialPhoto tmpf;
-						SubItemToken st = ProtoReader.StartSubItem(source);
-						tmpf = Read((Quanonia.MemorialPhoto)null, source);
-						ProtoReader.EndSubItem(st, source);
-						list.Add(tmpf);
+						Quanonia.MemorialPhoto item;
+						SubItemToken token = ProtoReader.StartSubItem(source);
+						item = Read((Quanonia.MemorialPhoto)null, source);
+						ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					} while(source.TryReadFieldHeader(num1));
 					break;
 				default:
@@ -592,10 +588,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					// filled into it. A null result leaves mission_target as it was.
 					Quanonia.MissionTarget tmph = instance.mission_target;
 					SubItemToken st = ProtoReader.StartSubItem(source);
-					Quanonia.MissionTarget oldTmpv = Read(tmph, source);
+					Quanonia.MissionTarget target = Read(tmph, source);
 					ProtoReader.EndSubItem(st, source);
-					Quanonia.MissionTarget tmpv = oldTmpv;
-					if(tmpv != null)instance.mission_target = tmpv;
+					if(target != null)instance.mission_target = target;
 					break;
 				case 3:
 					if(instance == null) {

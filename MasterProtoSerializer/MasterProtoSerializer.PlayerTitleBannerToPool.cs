@@ -246,20 +246,20 @@ public sealed partial class MasterProtoSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(global::Quanonia.PlayerTitleBannerList), obj.GetType());
         }
         {
-            var val = obj.list;
-            if (val != null)
+            var list = obj.list;
+            if (list != null)
             {
                 // Entries must not be null, because the element writer calls GetType on its
                 // argument.
-                foreach (global::Quanonia.PlayerTitleBanner item in val)
+                foreach (global::Quanonia.PlayerTitleBanner item in list)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                     // StartSubItem reserves the length prefix, and EndSubItem fills it in once the
                     // entry's bytes are known. Every start must be matched by its end on the same
                     // writer, or the enclosing message is malformed.
-                    var tmp = ProtoWriter.StartSubItem(item, dest);
+                    var token = ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    ProtoWriter.EndSubItem(tmp, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -280,25 +280,25 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 1:
                     if (obj == null) ProtoReader.NoteObject(obj = new global::Quanonia.PlayerTitleBannerList(), source);
                     {
-                        var val = obj.list;
-                        if (val == null) val = new List<Quanonia.PlayerTitleBanner>();
+                        var list = obj.list;
+                        if (list == null) list = new List<Quanonia.PlayerTitleBanner>();
                         // The field number is saved so the loop can consume a run of consecutive
                         // entries with that number in one pass. Entries separated by other fields
                         // come back through this case.
-                        var tmp1 = source.FieldNumber;
+                        var fieldNumber = source.FieldNumber;
                         do
                         {
                             // StartSubItem limits the reader to the entry's declared length, so
                             // the element reader stops at the entry's end. EndSubItem then
                             // restores the outer limit and throws if the entry was not read to its
                             // end.
-                            var tmp2 = ProtoReader.StartSubItem(source);
+                            var token = ProtoReader.StartSubItem(source);
                             // A null target makes the element reader build a fresh instance for
                             // each entry.
-                            var tmp3 = Read((global::Quanonia.PlayerTitleBanner)null, source);
-                            ProtoReader.EndSubItem(tmp2, source);
-                            val.Add(tmp3);
-                        } while (source.TryReadFieldHeader(tmp1));
+                            var item = Read((global::Quanonia.PlayerTitleBanner)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            list.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     break;
                 default:
@@ -424,15 +424,15 @@ public sealed partial class MasterProtoSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(global::Quanonia.PlayerTitleCategoryList), obj.GetType());
         }
         {
-            var val = obj.list;
-            if (val != null)
+            var list = obj.list;
+            if (list != null)
             {
-                foreach (global::Quanonia.PlayerTitleCategory item in val)
+                foreach (global::Quanonia.PlayerTitleCategory item in list)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                    var tmp = ProtoWriter.StartSubItem(item, dest);
+                    var token = ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    ProtoWriter.EndSubItem(tmp, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -452,16 +452,16 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 1:
                     if (obj == null) ProtoReader.NoteObject(obj = new global::Quanonia.PlayerTitleCategoryList(), source);
                     {
-                        var val = obj.list;
-                        if (val == null) val = new List<Quanonia.PlayerTitleCategory>();
-                        var tmp1 = source.FieldNumber;
+                        var list = obj.list;
+                        if (list == null) list = new List<Quanonia.PlayerTitleCategory>();
+                        var fieldNumber = source.FieldNumber;
                         do
                         {
-                            var tmp2 = ProtoReader.StartSubItem(source);
-                            var tmp3 = Read((global::Quanonia.PlayerTitleCategory)null, source);
-                            ProtoReader.EndSubItem(tmp2, source);
-                            val.Add(tmp3);
-                        } while (source.TryReadFieldHeader(tmp1));
+                            var token = ProtoReader.StartSubItem(source);
+                            var item = Read((global::Quanonia.PlayerTitleCategory)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            list.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     break;
                 default:
@@ -488,15 +488,15 @@ public sealed partial class MasterProtoSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(global::Quanonia.PlayerTitleList), obj.GetType());
         }
         {
-            var val = obj.list;
-            if (val != null)
+            var list = obj.list;
+            if (list != null)
             {
-                foreach (global::Quanonia.PlayerTitle item in val)
+                foreach (global::Quanonia.PlayerTitle item in list)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                    var tmp = ProtoWriter.StartSubItem(item, dest);
+                    var token = ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    ProtoWriter.EndSubItem(tmp, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -516,16 +516,16 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 1:
                     if (obj == null) ProtoReader.NoteObject(obj = new global::Quanonia.PlayerTitleList(), source);
                     {
-                        var val = obj.list;
-                        if (val == null) val = new List<Quanonia.PlayerTitle>();
-                        var tmp1 = source.FieldNumber;
+                        var list = obj.list;
+                        if (list == null) list = new List<Quanonia.PlayerTitle>();
+                        var fieldNumber = source.FieldNumber;
                         do
                         {
-                            var tmp2 = ProtoReader.StartSubItem(source);
-                            var tmp3 = Read((global::Quanonia.PlayerTitle)null, source);
-                            ProtoReader.EndSubItem(tmp2, source);
-                            val.Add(tmp3);
-                        } while (source.TryReadFieldHeader(tmp1));
+                            var token = ProtoReader.StartSubItem(source);
+                            var item = Read((global::Quanonia.PlayerTitle)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            list.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     break;
                 default:
@@ -621,15 +621,15 @@ public sealed partial class MasterProtoSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(global::Quanonia.PlayerTitleSpecialList), obj.GetType());
         }
         {
-            var val = obj.list;
-            if (val != null)
+            var list = obj.list;
+            if (list != null)
             {
-                foreach (global::Quanonia.PlayerTitleSpecial item in val)
+                foreach (global::Quanonia.PlayerTitleSpecial item in list)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                    var tmp = ProtoWriter.StartSubItem(item, dest);
+                    var token = ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    ProtoWriter.EndSubItem(tmp, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -649,16 +649,16 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 1:
                     if (obj == null) ProtoReader.NoteObject(obj = new global::Quanonia.PlayerTitleSpecialList(), source);
                     {
-                        var val = obj.list;
-                        if (val == null) val = new List<Quanonia.PlayerTitleSpecial>();
-                        var tmp1 = source.FieldNumber;
+                        var list = obj.list;
+                        if (list == null) list = new List<Quanonia.PlayerTitleSpecial>();
+                        var fieldNumber = source.FieldNumber;
                         do
                         {
-                            var tmp2 = ProtoReader.StartSubItem(source);
-                            var tmp3 = Read((global::Quanonia.PlayerTitleSpecial)null, source);
-                            ProtoReader.EndSubItem(tmp2, source);
-                            val.Add(tmp3);
-                        } while (source.TryReadFieldHeader(tmp1));
+                            var token = ProtoReader.StartSubItem(source);
+                            var item = Read((global::Quanonia.PlayerTitleSpecial)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            list.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     break;
                 default:
@@ -750,15 +750,15 @@ public sealed partial class MasterProtoSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(global::Quanonia.PlayerTitleTextList), obj.GetType());
         }
         {
-            var val = obj.list;
-            if (val != null)
+            var list = obj.list;
+            if (list != null)
             {
-                foreach (global::Quanonia.PlayerTitleText item in val)
+                foreach (global::Quanonia.PlayerTitleText item in list)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                    var tmp = ProtoWriter.StartSubItem(item, dest);
+                    var token = ProtoWriter.StartSubItem(item, dest);
                     Write(item, dest);
-                    ProtoWriter.EndSubItem(tmp, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         }
@@ -778,16 +778,16 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 1:
                     if (obj == null) ProtoReader.NoteObject(obj = new global::Quanonia.PlayerTitleTextList(), source);
                     {
-                        var val = obj.list;
-                        if (val == null) val = new List<Quanonia.PlayerTitleText>();
-                        var tmp1 = source.FieldNumber;
+                        var list = obj.list;
+                        if (list == null) list = new List<Quanonia.PlayerTitleText>();
+                        var fieldNumber = source.FieldNumber;
                         do
                         {
-                            var tmp2 = ProtoReader.StartSubItem(source);
-                            var tmp3 = Read((global::Quanonia.PlayerTitleText)null, source);
-                            ProtoReader.EndSubItem(tmp2, source);
-                            val.Add(tmp3);
-                        } while (source.TryReadFieldHeader(tmp1));
+                            var token = ProtoReader.StartSubItem(source);
+                            var item = Read((global::Quanonia.PlayerTitleText)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            list.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     break;
                 default:

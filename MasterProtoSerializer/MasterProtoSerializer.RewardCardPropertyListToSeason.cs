@@ -19,8 +19,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		List<RewardCardProperty> list = obj.list;
 		if (list != null)
 		{
-			List<RewardCardProperty> items = list;
-			foreach (var item in items)
+			foreach (var item in list)
 			{
 				// The tag is (field << 3) | wire type, so field 1 with the String wire type is the
 				// single byte 0x0A.
@@ -111,8 +110,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		List<Reward> list = obj.list;
 		if (list != null)
 		{
-			List<Reward> items = list;
-			foreach (var item in items)
+			foreach (var item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -256,8 +254,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		List<RewardText> list = obj.list;
 		if (list != null)
 		{
-			List<RewardText> items = list;
-			foreach (var item in items)
+			foreach (var item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -505,8 +502,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		List<Round> list = obj.list;
 		if (list != null)
 		{
-			List<Round> items = list;
-			foreach (var item in items)
+			foreach (var item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
@@ -722,8 +718,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		List<ScenarioChoices> list = obj.list;
 		if (list != null)
 		{
-			List<ScenarioChoices> items = list;
-			foreach (var item in items)
+			foreach (var item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);

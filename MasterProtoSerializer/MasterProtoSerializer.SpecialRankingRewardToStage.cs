@@ -81,11 +81,11 @@ public sealed partial class MasterProtoSerializer : TypeModel {
     // Only the exact type is accepted. A subclass instance throws instead of being written as the
     // base type with its extra members dropped.
     if ((object)obj.GetType() != typeof(Quanonia.SpecialRankingRewardList)) ThrowUnexpectedSubtype(typeof(Quanonia.SpecialRankingRewardList), obj.GetType());
-    List<Quanonia.SpecialRankingReward> tmp1 = obj.list;
+    List<Quanonia.SpecialRankingReward> list = obj.list;
     // Elements are written one field 1 entry each, in list order. A null or empty list writes
     // nothing for field 1.
-    if (tmp1 != null) {
-      List<Quanonia.SpecialRankingReward>.Enumerator enumerator = tmp1.GetEnumerator();
+    if (list != null) {
+      List<Quanonia.SpecialRankingReward>.Enumerator enumerator = list.GetEnumerator();
       while (enumerator.MoveNext()) {
         Quanonia.SpecialRankingReward subObj = enumerator.Current;
         // WireType.String is the length-delimited wire type, used here for a nested message rather
@@ -117,14 +117,13 @@ public sealed partial class MasterProtoSerializer : TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
             instance = newObj;
           }
-          List<Quanonia.SpecialRankingReward> tmp1 = instance.list;
-          if (tmp1 == null) tmp1 = new List<Quanonia.SpecialRankingReward>();
+          List<Quanonia.SpecialRankingReward> list = instance.list;
+          if (list == null) list = new List<Quanonia.SpecialRankingReward>();
           // The field number is captured so TryReadFieldHeader below consumes the next header only
           // when it repeats field 1. Any other header is left unread for the outer switch to
           // handle.
           int num1 = source.FieldNumber;
           do {
-            List<Quanonia.SpecialRankingReward> tmp2 = tmp1;
             // Each element is length-prefixed. This token must go back to EndSubItem unchanged, so
             // the reader ends exactly at the element's end whatever the element Read consumed.
             global::ProtoBuf.SubItemToken sub = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -134,7 +133,7 @@ public sealed partial class MasterProtoSerializer : TypeModel {
             Quanonia.SpecialRankingReward newObj = null;
             newObj = Read(newObj, source);
             global::ProtoBuf.ProtoReader.EndSubItem(sub, source);
-            tmp2.Add(newObj);
+            list.Add(newObj);
           } while (source.TryReadFieldHeader(num1));
           continue;
         default:
@@ -477,11 +476,11 @@ public sealed partial class MasterProtoSerializer : TypeModel {
   /// </summary>
   private static void Write(Quanonia.SpecialStageList obj, ProtoBuf.ProtoWriter dest) {
     if ((object)obj.GetType() != typeof(Quanonia.SpecialStageList)) ThrowUnexpectedSubtype(typeof(Quanonia.SpecialStageList), obj.GetType());
-    List<Quanonia.SpecialStage> tmp1 = obj.list;
+    List<Quanonia.SpecialStage> list = obj.list;
     // A null list and an empty list both produce no field 1 entries, so a reader cannot tell them
     // apart.
-    if (tmp1 != null) {
-      List<Quanonia.SpecialStage>.Enumerator enumerator = tmp1.GetEnumerator();
+    if (list != null) {
+      List<Quanonia.SpecialStage>.Enumerator enumerator = list.GetEnumerator();
       while (enumerator.MoveNext()) {
         Quanonia.SpecialStage subObj = enumerator.Current;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -506,16 +505,15 @@ public sealed partial class MasterProtoSerializer : TypeModel {
             global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
             instance = newObj;
           }
-          List<Quanonia.SpecialStage> tmp1 = instance.list;
-          if (tmp1 == null) tmp1 = new List<Quanonia.SpecialStage>();
+          List<Quanonia.SpecialStage> list = instance.list;
+          if (list == null) list = new List<Quanonia.SpecialStage>();
           int num1 = source.FieldNumber;
           do {
-            List<Quanonia.SpecialStage> tmp2 = tmp1;
             global::ProtoBuf.SubItemToken sub = global::ProtoBuf.ProtoReader.StartSubItem(source);
             Quanonia.SpecialStage newObj = null;
             newObj = Read(newObj, source);
             global::ProtoBuf.ProtoReader.EndSubItem(sub, source);
-            tmp2.Add(newObj);
+            list.Add(newObj);
           } while (source.TryReadFieldHeader(num1));
           continue;
         default:

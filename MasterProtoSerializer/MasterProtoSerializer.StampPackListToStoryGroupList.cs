@@ -46,14 +46,13 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<StampPack> target = list;
 					// The length prefix bounds this element, so the inner Read stops at its end.
 					// EndSubItem must pair with this call.
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Passing null gives each element its own new StampPack.
 					StampPack item = MasterProtoSerializer.Read((StampPack)null, source);
 					ProtoReader.EndSubItem(token, source);
-					target.Add(item);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 			}
@@ -1083,7 +1082,6 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<StoryGroup> target = list;
 					// StartSubItem reads the element's length prefix and limits the inner Read to
 					// that many bytes. The element's own ReadFieldHeader then returns 0 at the
 					// element's end, not at the end of the whole list. EndSubItem must follow
@@ -1093,7 +1091,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 					// one read earlier.
 					StoryGroup item = MasterProtoSerializer.Read((StoryGroup)null, source);
 					ProtoReader.EndSubItem(token, source);
-					target.Add(item);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 			}

@@ -162,12 +162,11 @@ private static void Write(global::Quanonia.VrContentList obj, global::ProtoBuf.P
 {
 if(obj.GetType() != typeof(global::Quanonia.VrContentList)) ThrowUnexpectedSubtype(typeof(global::Quanonia.VrContentList), obj.GetType());
 
-global::System.Collections.Generic.List<global::Quanonia.VrContent> tmp1 = obj.list;
+global::System.Collections.Generic.List<global::Quanonia.VrContent> list = obj.list;
 // A null list and an empty list both write nothing, so they read back the same way.
-if(tmp1 != null)
+if(list != null)
 {
-global::System.Collections.Generic.List<global::Quanonia.VrContent> tmp = tmp1;
-foreach (global::Quanonia.VrContent val in tmp)
+foreach (global::Quanonia.VrContent val in list)
 { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 // StartSubItem and EndSubItem must stay paired around the nested Write. The token is what lets the
 // writer fill in the element's length prefix once its body is known.
@@ -191,10 +190,10 @@ while((num = source.ReadFieldHeader()) > 0)
 	{
 	case 1:
 	if(obj==null) { var tmp = new global::Quanonia.VrContentList(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
-	global::System.Collections.Generic.List<global::Quanonia.VrContent> tmp3 = obj.list;
-	if(tmp3==null) tmp3 = new global::System.Collections.Generic.List<global::Quanonia.VrContent>();
+	global::System.Collections.Generic.List<global::Quanonia.VrContent> list = obj.list;
+	if(list==null) list = new global::System.Collections.Generic.List<global::Quanonia.VrContent>();
 
-	int fieldNumber5 = source.FieldNumber;
+	int fieldNumber = source.FieldNumber;
 	// A run of consecutive field 1 entries is consumed in this inner loop. TryReadFieldHeader
 	// advances only when the next header has the same field number; any other header is left for
 	// the outer loop. A later, non-adjacent field 1 re-enters this case.
@@ -202,14 +201,14 @@ while((num = source.ReadFieldHeader()) > 0)
 	    {
 	    // The sub-item token limits the nested Read to this element's length, so its loop sees
 	    // end-of-message at the element boundary.
-	    global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+	    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 	    // Passing null makes every element a distinct new instance, even when two elements carry
 	    // identical bytes.
-	    global::Quanonia.VrContent item5 = Read((global::Quanonia.VrContent)null, source);
-	    global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-	    tmp3.Add(item5);
+	    global::Quanonia.VrContent item = Read((global::Quanonia.VrContent)null, source);
+	    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+	    list.Add(item);
 	    }
-	while (source.TryReadFieldHeader(fieldNumber5));
+	while (source.TryReadFieldHeader(fieldNumber));
 	break;
 
 	default:
@@ -288,11 +287,10 @@ private static void Write(global::Quanonia.VrContentResourceList obj, global::Pr
 {
 if(obj.GetType() != typeof(global::Quanonia.VrContentResourceList)) ThrowUnexpectedSubtype(typeof(global::Quanonia.VrContentResourceList), obj.GetType());
 
-global::System.Collections.Generic.List<global::Quanonia.VrContentResource> tmp1 = obj.list;
-if(tmp1 != null)
+global::System.Collections.Generic.List<global::Quanonia.VrContentResource> list = obj.list;
+if(list != null)
 {
-global::System.Collections.Generic.List<global::Quanonia.VrContentResource> tmp = tmp1;
-foreach (global::Quanonia.VrContentResource val in tmp)
+foreach (global::Quanonia.VrContentResource val in list)
 { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
 Write(val, dest);
@@ -311,18 +309,18 @@ while((num = source.ReadFieldHeader()) > 0)
 	{
 	case 1:
 	if(obj==null) { var tmp = new global::Quanonia.VrContentResourceList(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); obj = tmp; }
-	global::System.Collections.Generic.List<global::Quanonia.VrContentResource> tmp3 = obj.list;
-	if(tmp3==null) tmp3 = new global::System.Collections.Generic.List<global::Quanonia.VrContentResource>();
+	global::System.Collections.Generic.List<global::Quanonia.VrContentResource> list = obj.list;
+	if(list==null) list = new global::System.Collections.Generic.List<global::Quanonia.VrContentResource>();
 
-	int fieldNumber5 = source.FieldNumber;
+	int fieldNumber = source.FieldNumber;
 	do
 	    {
-	    global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-	    global::Quanonia.VrContentResource item5 = Read((global::Quanonia.VrContentResource)null, source);
-	    global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-	    tmp3.Add(item5);
+	    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+	    global::Quanonia.VrContentResource item = Read((global::Quanonia.VrContentResource)null, source);
+	    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+	    list.Add(item);
 	    }
-	while (source.TryReadFieldHeader(fieldNumber5));
+	while (source.TryReadFieldHeader(fieldNumber));
 	break;
 
 	default:

@@ -122,7 +122,7 @@ public sealed partial class MasterProtoSerializer : TypeModel {
 	private static void Write(Quanonia.WorkLevelGrowthList obj, ProtoWriter writer) {
         // Only the exact type is accepted. A subclass throws here instead of being written as its
         // base type.
-        if (((object)((object)obj)).GetType() != typeof(Quanonia.WorkLevelGrowthList)) { TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.WorkLevelGrowthList), ((object)((object)obj)).GetType()); }
+        if (((object)obj).GetType() != typeof(Quanonia.WorkLevelGrowthList)) { TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.WorkLevelGrowthList), ((object)obj).GetType()); }
 		if (obj.list != null)
 		{
 			foreach (Quanonia.WorkLevelGrowth subItem in obj.list)
@@ -155,12 +155,11 @@ public sealed partial class MasterProtoSerializer : TypeModel {
                     // Consecutive field 1 entries are consumed here without going back to the
                     // outer loop. Entries that are not adjacent re-enter case 1 later.
                     do {
-						List<Quanonia.WorkLevelGrowth> _tmp = list;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Passing null makes the nested Read create a fresh item for each entry.
-						Quanonia.WorkLevelGrowth subVal_ = Read((Quanonia.WorkLevelGrowth)null, reader);
+						Quanonia.WorkLevelGrowth item = Read((Quanonia.WorkLevelGrowth)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						_tmp.Add(subVal_);
+						list.Add(item);
                     } while (reader.TryReadFieldHeader(arrayFieldNumber));
 					continue;
 				}
@@ -179,7 +178,7 @@ public sealed partial class MasterProtoSerializer : TypeModel {
 		return obj;
 	}
 	private static void Write(Quanonia.WorkList obj, ProtoWriter writer) {
-        if (((object)((object)obj)).GetType() != typeof(Quanonia.WorkList)) { TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.WorkList), ((object)((object)obj)).GetType()); }
+        if (((object)obj).GetType() != typeof(Quanonia.WorkList)) { TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.WorkList), ((object)obj).GetType()); }
 		if (obj.list != null)
 		{
 			foreach (Quanonia.Work subItem in obj.list)
@@ -204,11 +203,10 @@ public sealed partial class MasterProtoSerializer : TypeModel {
 					if (list == null) { list = new List<Quanonia.Work>(); }
                     int arrayFieldNumber = reader.FieldNumber;
                     do {
-						List<Quanonia.Work> _tmp = list;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						Quanonia.Work subVal_ = Read((Quanonia.Work)null, reader);
+						Quanonia.Work item = Read((Quanonia.Work)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						_tmp.Add(subVal_);
+						list.Add(item);
                     } while (reader.TryReadFieldHeader(arrayFieldNumber));
 					continue;
 				}
