@@ -24,7 +24,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 					// The token must be handed to the matching EndSubItem on the same writer; it
 					// closes the entry so its length prefix can be filled in.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-					Write((Quanonia.Bgm)item, writer);
+					Write(item, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -147,7 +147,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-					Write((Quanonia.BgmText)item, writer);
+					Write(item, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -310,7 +310,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-					Write((Quanonia.BirthFestival)item, writer);
+					Write(item, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -412,7 +412,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-					Write((Quanonia.BirthPlayer)item, writer);
+					Write(item, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}

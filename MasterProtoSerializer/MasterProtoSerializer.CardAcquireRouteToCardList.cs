@@ -75,11 +75,11 @@ default:
  // type. Long fields equal to zero are omitted, and on read an absent field leaves the member as
  // constructed. Example: group_id 7 writes tag (1 << 3) | 0 = 0x08 and then 0x07, while group_id 0
  // writes no bytes. A negative value such as -1 takes ten varint bytes as int64.
- long groupId = (long)instance.group_id; if(groupId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(groupId, dest); }
-long seqId = (long)instance.seq_id; if(seqId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(seqId, dest); }
-long cardLv = (long)instance.card_lv; if(cardLv != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(cardLv, dest); }
-long awakeningType = (long)instance.awakening_type; if(awakeningType != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(awakeningType, dest); }
-long rewardId = (long)instance.reward_id; if(rewardId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(rewardId, dest); }
+ long groupId = instance.group_id; if(groupId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(groupId, dest); }
+long seqId = instance.seq_id; if(seqId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(seqId, dest); }
+long cardLv = instance.card_lv; if(cardLv != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(cardLv, dest); }
+long awakeningType = instance.awakening_type; if(awakeningType != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(awakeningType, dest); }
+long rewardId = instance.reward_id; if(rewardId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(rewardId, dest); }
 // Null and "" are both skipped, so either one reads back as an absent field and the member keeps
 // its constructed value.
 string publishDate = instance.publish_date; if(publishDate != null && publishDate != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(publishDate, dest); }
@@ -153,11 +153,11 @@ default:
  } if(instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new CardGrowthRewardList(), source); } return instance; } private static void Write(CardLearnReward instance, global::ProtoBuf.ProtoWriter dest) { if((object)instance.GetType() != (object)typeof(CardLearnReward)) { ThrowUnexpectedSubtype(typeof(CardLearnReward), instance.GetType()); }
  // CardLearnReward uses fields 1 to 5 for longs and 6 and 7 for title and description. The Read
  // below must use the same numbers. Zero longs and null or empty strings are omitted.
- long id = (long)instance.id; if(id != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(id, dest); }
-long rarity = (long)instance.rarity; if(rarity != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(rarity, dest); }
-long needExp = (long)instance.need_exp; if(needExp != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(needExp, dest); }
-long maskType = (long)instance.mask_type; if(maskType != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(maskType, dest); }
-long rewardId = (long)instance.reward_id; if(rewardId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(rewardId, dest); }
+ long id = instance.id; if(id != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(id, dest); }
+long rarity = instance.rarity; if(rarity != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(rarity, dest); }
+long needExp = instance.need_exp; if(needExp != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(needExp, dest); }
+long maskType = instance.mask_type; if(maskType != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(maskType, dest); }
+long rewardId = instance.reward_id; if(rewardId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(rewardId, dest); }
 string title = instance.title; if(title != null && title != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(title, dest); }
 string description = instance.description; if(description != null && description != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(description, dest); }
  global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -197,11 +197,11 @@ default:
  } if(instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new CardLearnReward(), source); } return instance; } private static void Write(CardLearnRewardGroup instance, global::ProtoBuf.ProtoWriter dest) { if((object)instance.GetType() != (object)typeof(CardLearnRewardGroup)) { ThrowUnexpectedSubtype(typeof(CardLearnRewardGroup), instance.GetType()); }
  // CardLearnRewardGroup has only long fields, 1 to 5, and each one is omitted when zero. A group
  // entry with every value zero writes an empty message, whose length prefix is 0.
- long groupId = (long)instance.group_id; if(groupId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(groupId, dest); }
-long seq = (long)instance.seq; if(seq != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(seq, dest); }
-long weight = (long)instance.weight; if(weight != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(weight, dest); }
-long learnRewardId = (long)instance.learn_reward_id; if(learnRewardId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(learnRewardId, dest); }
-long gachaId = (long)instance.gacha_id; if(gachaId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(gachaId, dest); }
+ long groupId = instance.group_id; if(groupId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(groupId, dest); }
+long seq = instance.seq; if(seq != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(seq, dest); }
+long weight = instance.weight; if(weight != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(weight, dest); }
+long learnRewardId = instance.learn_reward_id; if(learnRewardId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(learnRewardId, dest); }
+long gachaId = instance.gacha_id; if(gachaId != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(gachaId, dest); }
  global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 /// <summary>

@@ -70,7 +70,7 @@ using System;
 			}
 			// Zero is never written, so a field set to 0 and a field never set produce the same
 			// bytes. Both read back as 0.
-			long num = (long)obj.cell_type;
+			long num = obj.cell_type;
 			if (num != 0L) {
 				// The header is the varint of (field << 3) | wire type, with Variant being 0. For
 				// field 1 that is the single byte 0x08. A value of 300 follows as the two bytes
@@ -78,62 +78,62 @@ using System;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 			}
-			long num2 = (long)obj.color_type;
+			long num2 = obj.color_type;
 			if (num2 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
 			}
-			long num3 = (long)obj.param1;
+			long num3 = obj.param1;
 			if (num3 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
 			}
-			long num4 = (long)obj.param2;
+			long num4 = obj.param2;
 			if (num4 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
 			}
-			long num5 = (long)obj.param3;
+			long num5 = obj.param3;
 			if (num5 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num5, writer);
 			}
-			long num6 = (long)obj.left;
+			long num6 = obj.left;
 			if (num6 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num6, writer);
 			}
-			long num7 = (long)obj.right;
+			long num7 = obj.right;
 			if (num7 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num7, writer);
 			}
-			long num8 = (long)obj.up;
+			long num8 = obj.up;
 			if (num8 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num8, writer);
 			}
-			long num9 = (long)obj.down;
+			long num9 = obj.down;
 			if (num9 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num9, writer);
 			}
-			long num10 = (long)obj.bg_type;
+			long num10 = obj.bg_type;
 			if (num10 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num10, writer);
 			}
-			long num11 = (long)obj.bg_param1;
+			long num11 = obj.bg_param1;
 			if (num11 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num11, writer);
 			}
-			long num12 = (long)obj.bg_param2;
+			long num12 = obj.bg_param2;
 			if (num12 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num12, writer);
 			}
-			long num13 = (long)obj.bg_param3;
+			long num13 = obj.bg_param3;
 			if (num13 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num13, writer);
@@ -158,7 +158,7 @@ using System;
 					// If the same field number appears more than once, each read overwrites the
 					// member, so the last occurrence wins.
 					long num2 = reader.ReadInt64();
-					value.cell_type = (long)num2;
+					value.cell_type = num2;
 				} else {
 					if (num == 2) {
 						if (value == null) {
@@ -167,7 +167,7 @@ using System;
 							value = tempvalue;
 						}
 						long num2 = reader.ReadInt64();
-						value.color_type = (long)num2;
+						value.color_type = num2;
 					} else {
 						if (num == 3) {
 							if (value == null) {
@@ -176,7 +176,7 @@ using System;
 								value = tempvalue;
 							}
 							long num2 = reader.ReadInt64();
-							value.param1 = (long)num2;
+							value.param1 = num2;
 						} else {
 							if (num == 4) {
 								if (value == null) {
@@ -185,7 +185,7 @@ using System;
 									value = tempvalue;
 								}
 								long num2 = reader.ReadInt64();
-								value.param2 = (long)num2;
+								value.param2 = num2;
 							} else {
 								if (num == 5) {
 									if (value == null) {
@@ -194,7 +194,7 @@ using System;
 										value = tempvalue;
 									}
 									long num2 = reader.ReadInt64();
-									value.param3 = (long)num2;
+									value.param3 = num2;
 								} else {
 									if (num == 6) {
 										if (value == null) {
@@ -203,7 +203,7 @@ using System;
 											value = tempvalue;
 										}
 										long num2 = reader.ReadInt64();
-										value.left = (long)num2;
+										value.left = num2;
 									} else {
 										if (num == 7) {
 											if (value == null) {
@@ -212,7 +212,7 @@ using System;
 												value = tempvalue;
 											}
 											long num2 = reader.ReadInt64();
-											value.right = (long)num2;
+											value.right = num2;
 										} else {
 											if (num == 8) {
 												if (value == null) {
@@ -221,7 +221,7 @@ using System;
 													value = tempvalue;
 												}
 												long num2 = reader.ReadInt64();
-												value.up = (long)num2;
+												value.up = num2;
 											} else {
 												if (num == 9) {
 													if (value == null) {
@@ -230,7 +230,7 @@ using System;
 														value = tempvalue;
 													}
 													long num2 = reader.ReadInt64();
-													value.down = (long)num2;
+													value.down = num2;
 												} else {
 													if (num == 10) {
 														if (value == null) {
@@ -239,7 +239,7 @@ using System;
 															value = tempvalue;
 														}
 														long num2 = reader.ReadInt64();
-														value.bg_type = (long)num2;
+														value.bg_type = num2;
 													} else {
 														if (num == 11) {
 															if (value == null) {
@@ -248,7 +248,7 @@ using System;
 																value = tempvalue;
 															}
 															long num2 = reader.ReadInt64();
-															value.bg_param1 = (long)num2;
+															value.bg_param1 = num2;
 														} else {
 															if (num == 12) {
 																if (value == null) {
@@ -257,7 +257,7 @@ using System;
 																	value = tempvalue;
 																}
 																long num2 = reader.ReadInt64();
-																value.bg_param2 = (long)num2;
+																value.bg_param2 = num2;
 															} else {
 																if (num == 13) {
 																	if (value == null) {
@@ -266,7 +266,7 @@ using System;
 																		value = tempvalue;
 																	}
 																	long num2 = reader.ReadInt64();
-																	value.bg_param3 = (long)num2;
+																	value.bg_param3 = num2;
 																} else {
 																	if (value == null) {
 																		global::Quanonia.CellInfo tempvalue = new global::Quanonia.CellInfo();
@@ -308,84 +308,84 @@ using System;
 			if (obj.GetType() != typeof(global::Quanonia.Challenge)) {
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.Challenge), obj.GetType());
 			}
-			long num = (long)obj.id;
+			long num = obj.id;
 			if (num != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 			}
-			long num2 = (long)obj.group;
+			long num2 = obj.group;
 			if (num2 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
 			}
-			long num3 = (long)obj.type;
+			long num3 = obj.type;
 			if (num3 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
 			}
-			long num4 = (long)obj.priority;
+			long num4 = obj.priority;
 			if (num4 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
 			}
-			long num5 = (long)obj.name_text_id;
+			long num5 = obj.name_text_id;
 			if (num5 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num5, writer);
 			}
-			long num6 = (long)obj.target_type;
+			long num6 = obj.target_type;
 			if (num6 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num6, writer);
 			}
-			long num7 = (long)obj.category;
+			long num7 = obj.category;
 			if (num7 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num7, writer);
 			}
-			long num8 = (long)obj.target_a;
+			long num8 = obj.target_a;
 			if (num8 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num8, writer);
 			}
-			long num9 = (long)obj.target_b;
+			long num9 = obj.target_b;
 			if (num9 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num9, writer);
 			}
-			long num10 = (long)obj.start_value;
+			long num10 = obj.start_value;
 			if (num10 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num10, writer);
 			}
-			long num11 = (long)obj.end_value;
+			long num11 = obj.end_value;
 			if (num11 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num11, writer);
 			}
-			long num12 = (long)obj.step_value;
+			long num12 = obj.step_value;
 			if (num12 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num12, writer);
 			}
-			long num13 = (long)obj.reward_id;
+			long num13 = obj.reward_id;
 			if (num13 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num13, writer);
 			}
-			long num14 = (long)obj.condition;
+			long num14 = obj.condition;
 			if (num14 != 0L) {
 				// From field 16 onward the header no longer fits in one byte. (16 << 3) | 0 = 128
 				// needs the two varint bytes 0x80 0x01.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num14, writer);
 			}
-			long num15 = (long)obj.condition_value;
+			long num15 = obj.condition_value;
 			if (num15 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num15, writer);
 			}
-			long num16 = (long)obj.condition_step;
+			long num16 = obj.condition_step;
 			if (num16 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num16, writer);
@@ -436,7 +436,7 @@ using System;
 						value = tempvalue;
 					}
 					long num2 = reader.ReadInt64();
-					value.id = (long)num2;
+					value.id = num2;
 				} else {
 					if (num == 2) {
 						if (value == null) {
@@ -445,7 +445,7 @@ using System;
 							value = tempvalue;
 						}
 						long num2 = reader.ReadInt64();
-						value.group = (long)num2;
+						value.group = num2;
 					} else {
 						if (num == 3) {
 							if (value == null) {
@@ -454,7 +454,7 @@ using System;
 								value = tempvalue;
 							}
 							long num2 = reader.ReadInt64();
-							value.type = (long)num2;
+							value.type = num2;
 						} else {
 							if (num == 4) {
 								if (value == null) {
@@ -463,7 +463,7 @@ using System;
 									value = tempvalue;
 								}
 								long num2 = reader.ReadInt64();
-								value.priority = (long)num2;
+								value.priority = num2;
 							} else {
 								if (num == 5) {
 									if (value == null) {
@@ -472,7 +472,7 @@ using System;
 										value = tempvalue;
 									}
 									long num2 = reader.ReadInt64();
-									value.name_text_id = (long)num2;
+									value.name_text_id = num2;
 								} else {
 									if (num == 6) {
 										if (value == null) {
@@ -481,7 +481,7 @@ using System;
 											value = tempvalue;
 										}
 										long num2 = reader.ReadInt64();
-										value.target_type = (long)num2;
+										value.target_type = num2;
 									} else {
 										if (num == 7) {
 											if (value == null) {
@@ -490,7 +490,7 @@ using System;
 												value = tempvalue;
 											}
 											long num2 = reader.ReadInt64();
-											value.category = (long)num2;
+											value.category = num2;
 										} else {
 											if (num == 8) {
 												if (value == null) {
@@ -499,7 +499,7 @@ using System;
 													value = tempvalue;
 												}
 												long num2 = reader.ReadInt64();
-												value.target_a = (long)num2;
+												value.target_a = num2;
 											} else {
 												if (num == 9) {
 													if (value == null) {
@@ -508,7 +508,7 @@ using System;
 														value = tempvalue;
 													}
 													long num2 = reader.ReadInt64();
-													value.target_b = (long)num2;
+													value.target_b = num2;
 												} else {
 													if (num == 10) {
 														if (value == null) {
@@ -517,7 +517,7 @@ using System;
 															value = tempvalue;
 														}
 														long num2 = reader.ReadInt64();
-														value.start_value = (long)num2;
+														value.start_value = num2;
 													} else {
 														if (num == 11) {
 															if (value == null) {
@@ -526,7 +526,7 @@ using System;
 																value = tempvalue;
 															}
 															long num2 = reader.ReadInt64();
-															value.end_value = (long)num2;
+															value.end_value = num2;
 														} else {
 															if (num == 12) {
 																if (value == null) {
@@ -535,7 +535,7 @@ using System;
 																	value = tempvalue;
 																}
 																long num2 = reader.ReadInt64();
-																value.step_value = (long)num2;
+																value.step_value = num2;
 															} else {
 																if (num == 13) {
 																	if (value == null) {
@@ -544,7 +544,7 @@ using System;
 																		value = tempvalue;
 																	}
 																	long num2 = reader.ReadInt64();
-																	value.reward_id = (long)num2;
+																	value.reward_id = num2;
 																} else {
 																	if (num == 14) {
 																		if (value == null) {
@@ -553,7 +553,7 @@ using System;
 																			value = tempvalue;
 																		}
 																		long num2 = reader.ReadInt64();
-																		value.condition = (long)num2;
+																		value.condition = num2;
 																	} else {
 																		if (num == 15) {
 																			if (value == null) {
@@ -562,7 +562,7 @@ using System;
 																				value = tempvalue;
 																			}
 																			long num2 = reader.ReadInt64();
-																			value.condition_value = (long)num2;
+																			value.condition_value = num2;
 																		} else {
 																			if (num == 16) {
 																				if (value == null) {
@@ -571,7 +571,7 @@ using System;
 																					value = tempvalue;
 																				}
 																				long num2 = reader.ReadInt64();
-																				value.condition_step = (long)num2;
+																				value.condition_step = num2;
 																			} else {
 																				if (num == 17) {
 																					if (value == null) {
@@ -676,22 +676,22 @@ using System;
 			if (obj.GetType() != typeof(global::Quanonia.ChallengeGroup)) {
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.ChallengeGroup), obj.GetType());
 			}
-			long num = (long)obj.id;
+			long num = obj.id;
 			if (num != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 			}
-			long num2 = (long)obj.type;
+			long num2 = obj.type;
 			if (num2 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
 			}
-			long num3 = (long)obj.rank;
+			long num3 = obj.rank;
 			if (num3 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
 			}
-			long num4 = (long)obj.paid_only;
+			long num4 = obj.paid_only;
 			if (num4 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
@@ -703,7 +703,7 @@ using System;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.ProtoWriter.WriteString(title, writer);
 			}
-			long num5 = (long)obj.banner_resource_id;
+			long num5 = obj.banner_resource_id;
 			if (num5 != 0L) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(num5, writer);
@@ -734,7 +734,7 @@ using System;
 						value = tempvalue;
 					}
 					long num2 = reader.ReadInt64();
-					value.id = (long)num2;
+					value.id = num2;
 				} else {
 					if (num == 2) {
 						if (value == null) {
@@ -743,7 +743,7 @@ using System;
 							value = tempvalue;
 						}
 						long num2 = reader.ReadInt64();
-						value.type = (long)num2;
+						value.type = num2;
 					} else {
 						if (num == 3) {
 							if (value == null) {
@@ -752,7 +752,7 @@ using System;
 								value = tempvalue;
 							}
 							long num2 = reader.ReadInt64();
-							value.rank = (long)num2;
+							value.rank = num2;
 						} else {
 							if (num == 4) {
 								if (value == null) {
@@ -761,7 +761,7 @@ using System;
 									value = tempvalue;
 								}
 								long num2 = reader.ReadInt64();
-								value.paid_only = (long)num2;
+								value.paid_only = num2;
 							} else {
 								if (num == 5) {
 									if (value == null) {
@@ -783,7 +783,7 @@ using System;
 											value = tempvalue;
 										}
 										long num2 = reader.ReadInt64();
-										value.banner_resource_id = (long)num2;
+										value.banner_resource_id = num2;
 									} else {
 										if (num == 7) {
 											if (value == null) {

@@ -83,42 +83,42 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // The value goes out as a plain varint with no zigzag step, so any negative number
             // takes ten bytes.
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.id, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.id, dest);
         }
         if(instance.type != 0) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.type, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.type, dest);
         }
         if(instance.target_id != 0) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.target_id, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.target_id, dest);
         }
         if(instance.message_text_id != 0) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.message_text_id, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.message_text_id, dest);
         }
         if(instance.cond_type != 0) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.cond_type, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.cond_type, dest);
         }
         if(instance.cond1 != 0) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.cond1, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.cond1, dest);
         }
         if(instance.cond2 != 0) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.cond2, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.cond2, dest);
         }
         if(instance.cond3 != 0) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.cond3, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.cond3, dest);
         }
         // null and "" are treated alike and neither is written, so both read back as whatever the
         // field holds after construction. The header for field 9 as length-delimited is (9 << 3) |
@@ -363,7 +363,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         if(instance.id != 0) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.id, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.id, dest);
         }
         if (instance.text != null && instance.text != "") 
         {
@@ -481,7 +481,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         if(instance.id != 0) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.id, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.id, dest);
         }
         if (instance.title != null && instance.title != "") 
         {
@@ -493,7 +493,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         if(instance.resource_id != 0) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.resource_id, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.resource_id, dest);
         }
         if (instance.open_date != null && instance.open_date != "") 
         {
@@ -654,22 +654,22 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         if(instance.id != 0) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.id, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.id, dest);
         }
         if(instance.invitation_id != 0) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.invitation_id, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.invitation_id, dest);
         }
         if(instance.required_invitation_count != 0) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.required_invitation_count, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.required_invitation_count, dest);
         }
         if(instance.reward_id != 0) 
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64((long)instance.reward_id, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.reward_id, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

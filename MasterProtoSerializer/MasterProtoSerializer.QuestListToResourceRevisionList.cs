@@ -198,25 +198,25 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		double tmp35 = instance.sport_drink_val;
 		// Doubles use Fixed64, which is always eight bytes after the header (0x31 for field 6).
 		// -0.0 compares equal to zero and is dropped, while NaN compares unequal and is written.
-		if (tmp35 != (double)default(double)) {
+		if (tmp35 != default(double)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed64, dest);
 			ProtoBuf.ProtoWriter.WriteDouble(tmp35, dest);
 		}
 		else {}
 		double tmp39 = instance.skillbook_val;
-		if (tmp39 != (double)default(double)) {
+		if (tmp39 != default(double)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed64, dest);
 			ProtoBuf.ProtoWriter.WriteDouble(tmp39, dest);
 		}
 		else {}
 		double tmp43 = instance.potential_val;
-		if (tmp43 != (double)default(double)) {
+		if (tmp43 != default(double)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed64, dest);
 			ProtoBuf.ProtoWriter.WriteDouble(tmp43, dest);
 		}
 		else {}
 		double tmp47 = instance.skill_charge_val;
-		if (tmp47 != (double)default(double)) {
+		if (tmp47 != default(double)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed64, dest);
 			ProtoBuf.ProtoWriter.WriteDouble(tmp47, dest);
 		}

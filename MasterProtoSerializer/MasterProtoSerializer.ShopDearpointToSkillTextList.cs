@@ -16,21 +16,21 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		// Zero is the default and is not written, so the stream carries only non-zero members.
 		// Reading back gives 0 only if a new instance starts at 0. Values go out as varints: 300
 		// takes 2 bytes, while any negative value takes 10 bytes because it is widened to 64 bits.
-		if ((num = (long)(obj.id)) != 0) {
+		if ((num = obj.id) != 0) {
 			// Field numbers 1 to 14 must match the cases in Read. Renumbering makes existing data
 			// load into the wrong members.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt64((long)(num), writer);
+			ProtoWriter.WriteInt64(num, writer);
 		};
 
-		if ((num = (long)(obj.sort_id)) != 0) {
+		if ((num = obj.sort_id) != 0) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt64((long)(num), writer);
+			ProtoWriter.WriteInt64(num, writer);
 		};
 
-		if ((num = (long)(obj.pay)) != 0) {
+		if ((num = obj.pay) != 0) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt64((long)(num), writer);
+			ProtoWriter.WriteInt64(num, writer);
 		};
 
 		// Null and "" both write nothing. After a round trip the member holds whatever a new
@@ -38,65 +38,65 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		if ((str = obj.name) != null) {
 			if (str != "") {
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-				ProtoWriter.WriteString((string)(str), writer);
+				ProtoWriter.WriteString(str, writer);
 			};
 		};
 
 		if ((str = obj.description) != null) {
 			if (str != "") {
 				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-				ProtoWriter.WriteString((string)(str), writer);
+				ProtoWriter.WriteString(str, writer);
 			};
 		};
 
 		if ((str = obj.detail) != null) {
 			if (str != "") {
 				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-				ProtoWriter.WriteString((string)(str), writer);
+				ProtoWriter.WriteString(str, writer);
 			};
 		};
 
-		if ((num = (long)(obj.reward_id)) != 0) {
+		if ((num = obj.reward_id) != 0) {
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-			ProtoWriter.WriteInt64((long)(num), writer);
+			ProtoWriter.WriteInt64(num, writer);
 		};
 
-		if ((num = (long)(obj.price)) != 0) {
+		if ((num = obj.price) != 0) {
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-			ProtoWriter.WriteInt64((long)(num), writer);
+			ProtoWriter.WriteInt64(num, writer);
 		};
 
-		if ((num = (long)(obj.stock)) != 0) {
+		if ((num = obj.stock) != 0) {
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-			ProtoWriter.WriteInt64((long)(num), writer);
+			ProtoWriter.WriteInt64(num, writer);
 		};
 
-		if ((num = (long)(obj.unlock_leaf_price)) != 0) {
+		if ((num = obj.unlock_leaf_price) != 0) {
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-			ProtoWriter.WriteInt64((long)(num), writer);
+			ProtoWriter.WriteInt64(num, writer);
 		};
 
-		if ((num = (long)(obj.unlock_leaf_add_price)) != 0) {
+		if ((num = obj.unlock_leaf_add_price) != 0) {
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-			ProtoWriter.WriteInt64((long)(num), writer);
+			ProtoWriter.WriteInt64(num, writer);
 		};
 
-		if ((num = (long)(obj.unlock_max_count)) != 0) {
+		if ((num = obj.unlock_max_count) != 0) {
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-			ProtoWriter.WriteInt64((long)(num), writer);
+			ProtoWriter.WriteInt64(num, writer);
 		};
 
 		if ((str = obj.open_date) != null) {
 			if (str != "") {
 				ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
-				ProtoWriter.WriteString((string)(str), writer);
+				ProtoWriter.WriteString(str, writer);
 			};
 		};
 
 		if ((str = obj.close_date) != null) {
 			if (str != "") {
 				ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-				ProtoWriter.WriteString((string)(str), writer);
+				ProtoWriter.WriteString(str, writer);
 			};
 		};
 		// Unknown fields kept by the reader are written back after the known ones. A record read
@@ -159,7 +159,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				text = reader.ReadString();
 				// A null result leaves the member as it was.
 				if (text != null) {
-					obj.name = (string)(text);
+					obj.name = text;
 				};
 				break;
 			case 5:
@@ -169,7 +169,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				};
 				text = reader.ReadString();
 				if (text != null) {
-					obj.description = (string)(text);
+					obj.description = text;
 				};
 				break;
 			case 6:
@@ -179,7 +179,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				};
 				text = reader.ReadString();
 				if (text != null) {
-					obj.detail = (string)(text);
+					obj.detail = text;
 				};
 				break;
 			case 7:
@@ -237,7 +237,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				};
 				text = reader.ReadString();
 				if (text != null) {
-					obj.open_date = (string)(text);
+					obj.open_date = text;
 				};
 				break;
 			case 14:
@@ -247,7 +247,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				};
 				text = reader.ReadString();
 				if (text != null) {
-					obj.close_date = (string)(text);
+					obj.close_date = text;
 				};
 				break;
 		};
@@ -351,14 +351,14 @@ public sealed partial class MasterProtoSerializer : TypeModel
 
 		// A group_id or num of 0 is omitted. A group with both at 0 encodes as zero bytes, so
 		// inside a list it costs only 2 bytes: the field 1 header and a length of 0.
-		if ((num = (long)(obj.group_id)) != 0) {
+		if ((num = obj.group_id) != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt64((long)(num), writer);
+			ProtoWriter.WriteInt64(num, writer);
 		};
 
-		if ((num = (long)(obj.num)) != 0) {
+		if ((num = obj.num) != 0) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt64((long)(num), writer);
+			ProtoWriter.WriteInt64(num, writer);
 		};
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -531,9 +531,9 @@ public sealed partial class MasterProtoSerializer : TypeModel
 
 		// An id of 0 together with a null or empty text writes nothing, so such a record encodes
 		// as zero bytes apart from any kept unknown fields.
-		if ((num = (long)(obj.id)) != 0) {
+		if ((num = obj.id) != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt64((long)(num), writer);
+			ProtoWriter.WriteInt64(num, writer);
 		};
 
 		string str;
@@ -541,7 +541,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		if ((str = obj.text) != null) {
 			if (str != "") {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				ProtoWriter.WriteString((string)(str), writer);
+				ProtoWriter.WriteString(str, writer);
 			};
 		};
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -573,7 +573,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				};
 				string text = reader.ReadString();
 				if (text != null) {
-					obj.text = (string)(text);
+					obj.text = text;
 				};
 				break;
 		};
@@ -652,9 +652,9 @@ public sealed partial class MasterProtoSerializer : TypeModel
 
 		// Follows the same zero and empty-string rules as ShopText, with the same field numbers 1
 		// and 2.
-		if ((num = (long)(obj.id)) != 0) {
+		if ((num = obj.id) != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt64((long)(num), writer);
+			ProtoWriter.WriteInt64(num, writer);
 		};
 
 		string str;
@@ -662,7 +662,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		if ((str = obj.text) != null) {
 			if (str != "") {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				ProtoWriter.WriteString((string)(str), writer);
+				ProtoWriter.WriteString(str, writer);
 			};
 		};
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -694,7 +694,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				};
 				string text = reader.ReadString();
 				if (text != null) {
-					obj.text = (string)(text);
+					obj.text = text;
 				};
 				break;
 		};

@@ -537,7 +537,7 @@ public sealed partial class MasterProtoSerializer : TypeModel {
     if ((object)obj.GetType() != typeof(Quanonia.Stage)) ThrowUnexpectedSubtype(typeof(Quanonia.Stage), obj.GetType());
     // The cast to long lets this one varint path serve the member whatever numeric type it has. A
     // negative value still costs 10 bytes on the wire.
-    long tmp1 = (long)obj.id;
+    long tmp1 = obj.id;
     if (tmp1 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest);
@@ -547,12 +547,12 @@ public sealed partial class MasterProtoSerializer : TypeModel {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
       global::ProtoBuf.ProtoWriter.WriteString(tmp2, dest);
     }
-    long tmp3 = (long)obj.type;
+    long tmp3 = obj.type;
     if (tmp3 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp3, dest);
     }
-    long tmp4 = (long)obj.tutorial;
+    long tmp4 = obj.tutorial;
     if (tmp4 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp4, dest);
@@ -560,12 +560,12 @@ public sealed partial class MasterProtoSerializer : TypeModel {
     // Doubles are written as Fixed64, always 8 bytes. The != test treats -0.0 as equal to 0.0, so
     // negative zero is skipped and reads back as the default. NaN compares unequal to zero and is
     // written.
-    double tmp5 = (double)obj.x;
+    double tmp5 = obj.x;
     if (tmp5 != default(double)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed64, dest);
       global::ProtoBuf.ProtoWriter.WriteDouble(tmp5, dest);
     }
-    double tmp6 = (double)obj.y;
+    double tmp6 = obj.y;
     if (tmp6 != default(double)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed64, dest);
       global::ProtoBuf.ProtoWriter.WriteDouble(tmp6, dest);
@@ -575,22 +575,22 @@ public sealed partial class MasterProtoSerializer : TypeModel {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
       global::ProtoBuf.ProtoWriter.WriteString(tmp7, dest);
     }
-    long tmp8 = (long)obj.can_skip;
+    long tmp8 = obj.can_skip;
     if (tmp8 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp8, dest);
     }
-    long tmp9 = (long)obj.max_skip;
+    long tmp9 = obj.max_skip;
     if (tmp9 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp9, dest);
     }
-    long tmp10 = (long)obj.can_continue;
+    long tmp10 = obj.can_continue;
     if (tmp10 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp10, dest);
     }
-    long tmp11 = (long)obj.max_continue;
+    long tmp11 = obj.max_continue;
     if (tmp11 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp11, dest);
@@ -602,103 +602,103 @@ public sealed partial class MasterProtoSerializer : TypeModel {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
       global::ProtoBuf.ProtoWriter.WriteString(tmp12, dest);
     }
-    long tmp13 = (long)obj.play_condition;
+    long tmp13 = obj.play_condition;
     if (tmp13 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp13, dest);
     }
-    long tmp14 = (long)obj.chapter_id;
+    long tmp14 = obj.chapter_id;
     if (tmp14 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp14, dest);
     }
-    long tmp15 = (long)obj.unlock_stage_id;
+    long tmp15 = obj.unlock_stage_id;
     if (tmp15 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp15, dest);
     }
-    long tmp16 = (long)obj.secret_unlock_type;
+    long tmp16 = obj.secret_unlock_type;
     if (tmp16 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp16, dest);
     }
-    long tmp17 = (long)obj.secret_member_id;
+    long tmp17 = obj.secret_member_id;
     if (tmp17 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp17, dest);
     }
-    long tmp18 = (long)obj.secret_unlock_condition;
+    long tmp18 = obj.secret_unlock_condition;
     if (tmp18 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp18, dest);
     }
-    long tmp19 = (long)obj.rank_score_s;
+    long tmp19 = obj.rank_score_s;
     if (tmp19 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp19, dest);
     }
-    long tmp20 = (long)obj.rank_score_a;
+    long tmp20 = obj.rank_score_a;
     if (tmp20 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp20, dest);
     }
-    long tmp21 = (long)obj.rank_score_b;
+    long tmp21 = obj.rank_score_b;
     if (tmp21 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp21, dest);
     }
-    long tmp22 = (long)obj.rank_score_c;
+    long tmp22 = obj.rank_score_c;
     if (tmp22 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp22, dest);
     }
-    long tmp23 = (long)obj.rank_score_d;
+    long tmp23 = obj.rank_score_d;
     if (tmp23 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp23, dest);
     }
-    long tmp24 = (long)obj.firstclear_reward_id;
+    long tmp24 = obj.firstclear_reward_id;
     if (tmp24 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp24, dest);
     }
-    long tmp25 = (long)obj.rank_s_reward_id;
+    long tmp25 = obj.rank_s_reward_id;
     if (tmp25 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp25, dest);
     }
-    long tmp26 = (long)obj.clear_reward_id;
+    long tmp26 = obj.clear_reward_id;
     if (tmp26 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp26, dest);
     }
-    long tmp27 = (long)obj.drop_reward1_id;
+    long tmp27 = obj.drop_reward1_id;
     if (tmp27 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp27, dest);
     }
-    long tmp28 = (long)obj.drop_reward2_id;
+    long tmp28 = obj.drop_reward2_id;
     if (tmp28 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp28, dest);
     }
-    long tmp29 = (long)obj.drop_reward3_id;
+    long tmp29 = obj.drop_reward3_id;
     if (tmp29 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp29, dest);
     }
-    long tmp30 = (long)obj.exp;
+    long tmp30 = obj.exp;
     if (tmp30 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp30, dest);
     }
-    long tmp31 = (long)obj.card_exp;
+    long tmp31 = obj.card_exp;
     if (tmp31 != default(long)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(tmp31, dest);
     }
     // The same double rule applies here: -0.0 is dropped and NaN is kept.
-    double tmp32 = (double)obj.ep_coefficient;
+    double tmp32 = obj.ep_coefficient;
     if (tmp32 != default(double)) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Fixed64, dest);
       global::ProtoBuf.ProtoWriter.WriteDouble(tmp32, dest);

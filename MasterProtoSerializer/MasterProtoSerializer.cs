@@ -350,7 +350,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 int listItemNumber = source.FieldNumber;
                 do
                 {
-                    Quanonia.ActiveSkillIcon val = (Quanonia.ActiveSkillIcon)null;
+                    Quanonia.ActiveSkillIcon val = null;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     val = Read(val, source);
                     ProtoReader.EndSubItem(token, source);
@@ -424,7 +424,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 {
                     // Each element starts as null so the nested Read creates a fresh instance
                     // instead of merging into a previous one.
-                    Quanonia.ActiveSkill val = (Quanonia.ActiveSkill)null;
+                    Quanonia.ActiveSkill val = null;
                     // StartSubItem limits the reader to the element's length, so the nested Read
                     // stops at that boundary. EndSubItem checks that the whole element was
                     // consumed before the loop continues.
@@ -565,7 +565,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 int listItemNumber = source.FieldNumber;
                 do
                 {
-                    Quanonia.ActiveSkillWeight val = (Quanonia.ActiveSkillWeight)null;
+                    Quanonia.ActiveSkillWeight val = null;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     val = Read(val, source);
                     ProtoReader.EndSubItem(token, source);
@@ -693,7 +693,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 {
                     // Each entry starts as null so the nested Read builds a fresh entry rather
                     // than reusing the previous one.
-                    Quanonia.AdventureResourceList.ListEntry val = (Quanonia.AdventureResourceList.ListEntry)null;
+                    Quanonia.AdventureResourceList.ListEntry val = null;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     val = Read(val, source);
                     ProtoReader.EndSubItem(token, source);
