@@ -1133,11 +1133,10 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                 ProtoWriter.EndSubItem(token, b);
             }
         }
-        // The local named item holds the list itself. Each loop variable here is named item92.
-        List<Quanonia.Item> item = a.item;
-        if (item != null)
+        List<Quanonia.Item> items = a.item;
+        if (items != null)
         {
-            List<Quanonia.Item> collection92 = item;
+            List<Quanonia.Item> collection92 = items;
             foreach (global::Quanonia.Item item92 in collection92)
             {
                 // Field 92 (key 738, still two bytes since two-byte varints hold values up to
