@@ -296,7 +296,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         list = new List<Quanonia.Ap>();
                     // The field number is saved so the inner loop only takes headers that repeat
                     // this same field.
-                    int num3 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     // This is a do-while because the outer ReadFieldHeader has already consumed
                     // the first element's header. The body must read that element before looking
                     // for another header.
@@ -309,7 +309,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
-                    while(reader.TryReadFieldHeader(num3));
+                    while(reader.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     if(obj == default(Quanonia.ApList))
@@ -593,7 +593,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                     if(list == default(List<Quanonia.Appointment>))
                         list = new List<Quanonia.Appointment>();
                     // Saved so that TryReadFieldHeader only takes more entries of this field.
-                    int num3 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -602,7 +602,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
-                    while(reader.TryReadFieldHeader(num3));
+                    while(reader.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     if(obj == default(Quanonia.AppointmentList))
@@ -805,7 +805,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                     if(list == default(List<Quanonia.AppointmentMessage>))
                         list = new List<Quanonia.AppointmentMessage>();
                     // Saved so the inner loop stops at the first header for a different field.
-                    int num4 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -813,7 +813,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
-                    while(reader.TryReadFieldHeader(num4));
+                    while(reader.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     if(obj == default(Quanonia.AppointmentMessageList))

@@ -22,12 +22,11 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 1:
                               if (obj == null)
                               {
-                                    var reader = source;
                                     // The instance is created only when the first field arrives.
                                     // NoteObject registers it with the reader before any field is
                                     // filled in, so the reader's object tracking refers to the
                                     // same instance that is returned.
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               // Values are plain 64-bit varints, not ZigZag: 300 takes two bytes,
                               // while any negative number takes ten because it is sign-extended to
@@ -38,8 +37,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 2:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.feature_id = val;
@@ -47,8 +45,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 3:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.card_id = val;
@@ -56,8 +53,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 4:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.value = val;
@@ -65,8 +61,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 5:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.lb1 = val;
@@ -74,8 +69,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 6:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.lb2 = val;
@@ -83,8 +77,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 7:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.lb3 = val;
@@ -92,8 +85,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 8:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.lb4 = val;
@@ -101,8 +93,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 9:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.tokimeki = val;
@@ -110,8 +101,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 10:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.kirameki = val;
@@ -119,8 +109,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 11:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.unit = val;
@@ -128,8 +117,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 12:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.leader = val;
@@ -137,8 +125,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 13:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.r1 = val;
@@ -146,8 +133,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 14:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.r2 = val;
@@ -155,8 +141,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 15:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.r3 = val;
@@ -164,8 +149,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 16:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.r4 = val;
@@ -173,8 +157,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 17:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.r5 = val;
@@ -182,8 +165,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 18:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                               }
                               val = source.ReadInt64();
                               obj.reward_card = val;
@@ -194,8 +176,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                                     // first, since the extension data is stored on obj.
                                     if (obj == null)
                                     {
-                                          var reader = source;
-                                          global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                                          global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
                                     }
                                     // Unknown field numbers are kept on the object instead of
                                     // being dropped, so a later write can emit them again.
@@ -209,8 +190,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             // starts with.
             if (obj == null)
             {
-                  var reader = source;
-                  global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), reader);
+                  global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Boost()), source);
             }
             return obj;
       }
@@ -233,7 +213,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             if (null != list)
             {
                   var val_list = list;
-                  foreach (var val in val_list)
+                  foreach (var item in val_list)
                   {
                         // Field 1 with wire type String (length-delimited) gives the header byte
                         // (1 << 3) | 2 = 0x0A, written once per element. A list of 3 entries
@@ -242,8 +222,8 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         // The token reserves the length prefix for this element, and EndSubItem
                         // fills it in once the nested Write has produced its bytes. The two calls
                         // must always be paired around exactly one Write.
-                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-                        Write(val, dest);
+                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                        Write(item, dest);
                         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                   }
             }
@@ -266,8 +246,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 1:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostList()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostList()), source);
                               }
                               var list = obj.list;
                               if (null == list)
@@ -289,17 +268,16 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                                     var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                     // Passing null makes the nested Read build a fresh Boost for
                                     // each element, so entries never share an instance.
-                                    var val_list = Read((global::Quanonia.Boost)null, source);
+                                    var item = Read((global::Quanonia.Boost)null, source);
                                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                    list.Add(val_list);
+                                    list.Add(item);
                               } while (source.TryReadFieldHeader(fieldNum));
                               continue;
                         default:
                               {
                                     if (obj == null)
                                     {
-                                          var reader = source;
-                                          global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostList()), reader);
+                                          global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostList()), source);
                                     }
                                     source.AppendExtensionData(obj);
                                     continue;
@@ -309,8 +287,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             // With no fields at all the result is an empty BoostList, not null.
             if (obj == null)
             {
-                  var reader = source;
-                  global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostList()), reader);
+                  global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostList()), source);
             }
             return obj;
       }
@@ -421,8 +398,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 1:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), source);
                               }
                               var val = source.ReadInt64();
                               obj.id = val;
@@ -430,8 +406,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 2:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), source);
                               }
                               val = source.ReadInt64();
                               obj.feature_id = val;
@@ -439,8 +414,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 3:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), source);
                               }
                               val = source.ReadInt64();
                               obj.rarity = val;
@@ -448,8 +422,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 4:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), source);
                               }
                               val = source.ReadInt64();
                               obj.value = val;
@@ -457,8 +430,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 5:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), source);
                               }
                               val = source.ReadInt64();
                               obj.lb1 = val;
@@ -466,8 +438,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 6:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), source);
                               }
                               val = source.ReadInt64();
                               obj.lb2 = val;
@@ -475,8 +446,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 7:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), source);
                               }
                               val = source.ReadInt64();
                               obj.lb3 = val;
@@ -484,8 +454,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 8:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), source);
                               }
                               val = source.ReadInt64();
                               obj.lb4 = val;
@@ -493,8 +462,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 9:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), source);
                               }
                               val = source.ReadInt64();
                               obj.tokimeki = val;
@@ -502,8 +470,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 10:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), source);
                               }
                               val = source.ReadInt64();
                               obj.kirameki = val;
@@ -511,8 +478,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 11:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), source);
                               }
                               val = source.ReadInt64();
                               obj.unit = val;
@@ -520,8 +486,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 12:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), source);
                               }
                               val = source.ReadInt64();
                               obj.leader = val;
@@ -530,8 +495,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                               {
                                     if (obj == null)
                                     {
-                                          var reader = source;
-                                          global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), reader);
+                                          global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), source);
                                     }
                                     source.AppendExtensionData(obj);
                                     continue;
@@ -542,8 +506,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             // BoostMember is returned.
             if (obj == null)
             {
-                  var reader = source;
-                  global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), reader);
+                  global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMember()), source);
             }
             return obj;
       }
@@ -560,11 +523,11 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             if (null != list)
             {
                   var val_list = list;
-                  foreach (var val in val_list)
+                  foreach (var item in val_list)
                   {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-                        Write(val, dest);
+                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                        Write(item, dest);
                         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                   }
             }
@@ -584,8 +547,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 1:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMemberList()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMemberList()), source);
                               }
                               var list = obj.list;
                               if (null == list)
@@ -596,17 +558,16 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                               do
                               {
                                     var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                    var val_list = Read((global::Quanonia.BoostMember)null, source);
+                                    var item = Read((global::Quanonia.BoostMember)null, source);
                                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                    list.Add(val_list);
+                                    list.Add(item);
                               } while (source.TryReadFieldHeader(fieldNum));
                               continue;
                         default:
                               {
                                     if (obj == null)
                                     {
-                                          var reader = source;
-                                          global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMemberList()), reader);
+                                          global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMemberList()), source);
                                     }
                                     source.AppendExtensionData(obj);
                                     continue;
@@ -616,8 +577,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             // An empty body yields an empty BoostMemberList, not null.
             if (obj == null)
             {
-                  var reader = source;
-                  global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMemberList()), reader);
+                  global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.BoostMemberList()), source);
             }
             return obj;
       }
@@ -705,8 +665,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 1:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), source);
                               }
                               var val = source.ReadInt64();
                               obj.id = val;
@@ -714,8 +673,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 2:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), source);
                               }
                               val = source.ReadInt64();
                               obj.type = val;
@@ -723,8 +681,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 3:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), source);
                               }
                               val = source.ReadInt64();
                               obj.target_user_type = val;
@@ -732,8 +689,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 4:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), source);
                               }
                               // ReadString decodes the length-prefixed UTF-8 bytes of field 4. An
                               // empty string on the wire is still assigned here.
@@ -748,8 +704,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 5:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), source);
                               }
                               val_string = source.ReadString();
                               if (null != val_string)
@@ -760,8 +715,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 6:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), source);
                               }
                               // Reads the eight-byte IEEE 754 value written under Fixed64. Field 6
                               // must keep this wire type on both sides.
@@ -771,8 +725,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 7:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), source);
                               }
                               val_string = source.ReadString();
                               if (null != val_string)
@@ -783,8 +736,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 8:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), source);
                               }
                               val_string = source.ReadString();
                               if (null != val_string)
@@ -796,8 +748,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                               {
                                     if (obj == null)
                                     {
-                                          var reader = source;
-                                          global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), reader);
+                                          global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), source);
                                     }
                                     source.AppendExtensionData(obj);
                                     continue;
@@ -808,8 +759,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             // values.
             if (obj == null)
             {
-                  var reader = source;
-                  global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), reader);
+                  global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.Campaign()), source);
             }
             return obj;
       }
@@ -858,8 +808,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 1:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapter()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapter()), source);
                               }
                               var val = source.ReadInt64();
                               obj.id = val;
@@ -867,8 +816,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 2:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapter()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapter()), source);
                               }
                               val = source.ReadInt64();
                               obj.campaign_id = val;
@@ -876,8 +824,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 3:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapter()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapter()), source);
                               }
                               val = source.ReadInt64();
                               obj.chapter_id = val;
@@ -886,8 +833,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                               {
                                     if (obj == null)
                                     {
-                                          var reader = source;
-                                          global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapter()), reader);
+                                          global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapter()), source);
                                     }
                                     source.AppendExtensionData(obj);
                                     continue;
@@ -897,8 +843,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             // An empty body yields a CampaignChapter with ids at their starting values.
             if (obj == null)
             {
-                  var reader = source;
-                  global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapter()), reader);
+                  global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapter()), source);
             }
             return obj;
       }
@@ -916,11 +861,11 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             if (null != list)
             {
                   var val_list = list;
-                  foreach (var val in val_list)
+                  foreach (var item in val_list)
                   {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-                        Write(val, dest);
+                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                        Write(item, dest);
                         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                   }
             }
@@ -940,8 +885,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                         case 1:
                               if (obj == null)
                               {
-                                    var reader = source;
-                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapterList()), reader);
+                                    global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapterList()), source);
                               }
                               var list = obj.list;
                               if (null == list)
@@ -952,17 +896,16 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                               do
                               {
                                     var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                                    var val_list = Read((global::Quanonia.CampaignChapter)null, source);
+                                    var item = Read((global::Quanonia.CampaignChapter)null, source);
                                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                    list.Add(val_list);
+                                    list.Add(item);
                               } while (source.TryReadFieldHeader(fieldNum));
                               continue;
                         default:
                               {
                                     if (obj == null)
                                     {
-                                          var reader = source;
-                                          global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapterList()), reader);
+                                          global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapterList()), source);
                                     }
                                     source.AppendExtensionData(obj);
                                     continue;
@@ -972,8 +915,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             // An empty body yields an empty CampaignChapterList, not null.
             if (obj == null)
             {
-                  var reader = source;
-                  global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapterList()), reader);
+                  global::ProtoBuf.ProtoReader.NoteObject((obj = new global::Quanonia.CampaignChapterList()), source);
             }
             return obj;
       }
@@ -991,11 +933,11 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
             if (null != list)
             {
                   var val_list = list;
-                  foreach (var val in val_list)
+                  foreach (var item in val_list)
                   {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-                        Write(val, dest);
+                        var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                        Write(item, dest);
                         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                   }
             }

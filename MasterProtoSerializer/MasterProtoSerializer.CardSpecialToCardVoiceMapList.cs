@@ -587,18 +587,18 @@ public sealed partial class MasterProtoSerializer : TypeModel
 	{
 		if(((object)obj).GetType() != typeof(Quanonia.CardSpecialList))
 			ThrowUnexpectedSubtype(typeof(Quanonia.CardSpecialList), ((object)obj).GetType());
-		var val = obj.list;
-		if (val != null)
+		var list = obj.list;
+		if (list != null)
 		{
-			var enumerator = val.GetEnumerator();
+			var enumerator = list.GetEnumerator();
 			try
 			{
 				while (enumerator.MoveNext())
 				{
-					var cur = enumerator.Current;
+					var item = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-					var token = ProtoWriter.StartSubItem(cur, writer);
-					Write(cur, writer);
+					var token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -632,19 +632,19 @@ public sealed partial class MasterProtoSerializer : TypeModel
 						obj = new Quanonia.CardSpecialList();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					var val = obj.list;
-					if (val == null)
+					var list = obj.list;
+					if (list == null)
 					{
-						val = new global::System.Collections.Generic.List<Quanonia.CardSpecial>();
+						list = new global::System.Collections.Generic.List<Quanonia.CardSpecial>();
 					}
-					var key = reader.FieldNumber;
+					var fieldNumber = reader.FieldNumber;
 					do
 					{
 						var token = ProtoReader.StartSubItem(reader);
-						var val_1 = Read((Quanonia.CardSpecial)null, reader);
+						var item = Read((Quanonia.CardSpecial)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						val.Add(val_1);}
-					while (reader.TryReadFieldHeader(key))
+						list.Add(item);}
+					while (reader.TryReadFieldHeader(fieldNumber))
 						;
 					continue;
 				}
@@ -741,18 +741,18 @@ public sealed partial class MasterProtoSerializer : TypeModel
 	{
 		if(((object)obj).GetType() != typeof(Quanonia.CardTextList))
 			ThrowUnexpectedSubtype(typeof(Quanonia.CardTextList), ((object)obj).GetType());
-		var val = obj.list;
-		if (val != null)
+		var list = obj.list;
+		if (list != null)
 		{
-			var enumerator = val.GetEnumerator();
+			var enumerator = list.GetEnumerator();
 			try
 			{
 				while (enumerator.MoveNext())
 				{
-					var cur = enumerator.Current;
+					var item = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-					var token = ProtoWriter.StartSubItem(cur, writer);
-					Write(cur, writer);
+					var token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -786,19 +786,19 @@ public sealed partial class MasterProtoSerializer : TypeModel
 						obj = new Quanonia.CardTextList();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					var val = obj.list;
-					if (val == null)
+					var list = obj.list;
+					if (list == null)
 					{
-						val = new global::System.Collections.Generic.List<Quanonia.CardText>();
+						list = new global::System.Collections.Generic.List<Quanonia.CardText>();
 					}
-					var key = reader.FieldNumber;
+					var fieldNumber = reader.FieldNumber;
 					do
 					{
 						var token = ProtoReader.StartSubItem(reader);
-						var val_1 = Read((Quanonia.CardText)null, reader);
+						var item = Read((Quanonia.CardText)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						val.Add(val_1);}
-					while (reader.TryReadFieldHeader(key))
+						list.Add(item);}
+					while (reader.TryReadFieldHeader(fieldNumber))
 						;
 					continue;
 				}
@@ -926,18 +926,18 @@ public sealed partial class MasterProtoSerializer : TypeModel
 	{
 		if(((object)obj).GetType() != typeof(Quanonia.CardVoiceMapList))
 			ThrowUnexpectedSubtype(typeof(Quanonia.CardVoiceMapList), ((object)obj).GetType());
-		var val = obj.list;
-		if (val != null)
+		var list = obj.list;
+		if (list != null)
 		{
-			var enumerator = val.GetEnumerator();
+			var enumerator = list.GetEnumerator();
 			try
 			{
 				while (enumerator.MoveNext())
 				{
-					var cur = enumerator.Current;
+					var item = enumerator.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-					var token = ProtoWriter.StartSubItem(cur, writer);
-					Write(cur, writer);
+					var token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}

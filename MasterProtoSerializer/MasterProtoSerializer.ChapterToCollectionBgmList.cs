@@ -487,15 +487,15 @@ public sealed partial class MasterProtoSerializer : TypeModel {
 		TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.ChapterList), obj.GetType());
 		
 		if(obj.list != null){
-			foreach(var current in obj.list){
+			foreach(var item in obj.list){
 				// Field 1 with wire type String gives the header byte (1 << 3) | 2 = 10, followed
 				// by the element's length and its bytes.
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 				// StartSubItem and EndSubItem must pair around the nested Write; the token from
 				// one is what lets the other fill in the element's length.
-				var __key = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
-					Write(current, writer);
-				global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+				var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		
@@ -528,13 +528,13 @@ public sealed partial class MasterProtoSerializer : TypeModel {
 				do{
 					// StartSubItem limits reading to this element's bytes, so the nested Read
 					// stops at its end. EndSubItem then returns to the enclosing message.
-					global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Passing null makes the nested Read build a fresh element every time, so no
 					// two elements share an instance.
-					var __item = Read((global::Quanonia.Chapter)null, reader);
+					var item = Read((global::Quanonia.Chapter)null, reader);
 
-					global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
-					list.Add(__item);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					list.Add(item);
 				}while(reader.TryReadFieldHeader(fieldNumber));
 			}
 			
@@ -713,11 +713,11 @@ public sealed partial class MasterProtoSerializer : TypeModel {
 		TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.ChapterTermList), obj.GetType());
 		
 		if(obj.list != null){
-			foreach(var current in obj.list){
+			foreach(var item in obj.list){
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-				var __key = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
-					Write(current, writer);
-				global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+				var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		
@@ -746,11 +746,11 @@ public sealed partial class MasterProtoSerializer : TypeModel {
 				
 				int fieldNumber = reader.FieldNumber;
 				do{
-					global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					var __item = Read((global::Quanonia.ChapterTerm)null, reader);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					var item = Read((global::Quanonia.ChapterTerm)null, reader);
 
-					global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
-					list.Add(__item);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					list.Add(item);
 				}while(reader.TryReadFieldHeader(fieldNumber));
 			}
 			
@@ -873,11 +873,11 @@ public sealed partial class MasterProtoSerializer : TypeModel {
 		TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.ChapterTextList), obj.GetType());
 		
 		if(obj.list != null){
-			foreach(var current in obj.list){
+			foreach(var item in obj.list){
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-				var __key = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
-					Write(current, writer);
-				global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+				var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		
@@ -906,11 +906,11 @@ public sealed partial class MasterProtoSerializer : TypeModel {
 				
 				int fieldNumber = reader.FieldNumber;
 				do{
-					global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					var __item = Read((global::Quanonia.ChapterText)null, reader);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					var item = Read((global::Quanonia.ChapterText)null, reader);
 
-					global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
-					list.Add(__item);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					list.Add(item);
 				}while(reader.TryReadFieldHeader(fieldNumber));
 			}
 			
@@ -1084,11 +1084,11 @@ public sealed partial class MasterProtoSerializer : TypeModel {
 		TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.CollectionBgmList), obj.GetType());
 		
 		if(obj.list != null){
-			foreach(var current in obj.list){
+			foreach(var item in obj.list){
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-				var __key = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
-					Write(current, writer);
-				global::ProtoBuf.ProtoWriter.EndSubItem(__key, writer);
+				var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		
@@ -1117,11 +1117,11 @@ public sealed partial class MasterProtoSerializer : TypeModel {
 				
 				int fieldNumber = reader.FieldNumber;
 				do{
-					global::ProtoBuf.SubItemToken __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					var __item = Read((global::Quanonia.CollectionBgm)null, reader);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					var item = Read((global::Quanonia.CollectionBgm)null, reader);
 
-					global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
-					list.Add(__item);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					list.Add(item);
 				}while(reader.TryReadFieldHeader(fieldNumber));
 			}
 			

@@ -330,7 +330,7 @@
 						var list = obj.list ?? new global::System.Collections.Generic.List<global::Quanonia.CollectionLayoutDetail>();
 						// Field 1 is remembered so consecutive repeats are read in this inner loop
 						// without going back through the switch.
-						var tryField = reader.FieldNumber;
+						var fieldNumber = reader.FieldNumber;
 						do
 						{
 							// StartSubItem limits reading to this item's length, so the inner Read
@@ -342,7 +342,7 @@
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 							list.Add(newItem);
 						}
-						while (reader.TryReadFieldHeader(tryField));
+						while (reader.TryReadFieldHeader(fieldNumber));
 					}
 				break;
 			}
@@ -409,7 +409,7 @@
 				}
 				{
 						var list = obj.list ?? new global::System.Collections.Generic.List<global::Quanonia.CollectionLayout>();
-						var tryField = reader.FieldNumber;
+						var fieldNumber = reader.FieldNumber;
 						do
 						{
 							var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -417,7 +417,7 @@
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 							list.Add(newItem);
 						}
-						while (reader.TryReadFieldHeader(tryField));
+						while (reader.TryReadFieldHeader(fieldNumber));
 					}
 				break;
 			}
@@ -654,7 +654,7 @@
 				}
 				{
 						var list = obj.list ?? new global::System.Collections.Generic.List<global::Quanonia.CollectionReward>();
-						var tryField = reader.FieldNumber;
+						var fieldNumber = reader.FieldNumber;
 						do
 						{
 							var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -662,7 +662,7 @@
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 							list.Add(newItem);
 						}
-						while (reader.TryReadFieldHeader(tryField));
+						while (reader.TryReadFieldHeader(fieldNumber));
 					}
 				break;
 			}
@@ -815,7 +815,7 @@
 				}
 				{
 						var list = obj.list ?? new global::System.Collections.Generic.List<global::Quanonia.CollectionTheme>();
-						var tryField = reader.FieldNumber;
+						var fieldNumber = reader.FieldNumber;
 						do
 						{
 							var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -823,7 +823,7 @@
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 							list.Add(newItem);
 						}
-						while (reader.TryReadFieldHeader(tryField));
+						while (reader.TryReadFieldHeader(fieldNumber));
 					}
 				break;
 			}

@@ -592,7 +592,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				// The inner loop takes back-to-back field 1 entries without returning to the outer
 				// loop. Entries separated by other fields are picked up on later passes of the
 				// outer loop.
-				int listField = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					// The sub-item token confines the nested Read to this element's
@@ -605,7 +605,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 					ProtoReader.EndSubItem(token, reader);
 					items.Add(element);
 				}
-				while (reader.TryReadFieldHeader(listField));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			if (item == null)
@@ -813,7 +813,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				{
 					items = new List<global::Quanonia.EpFever>();
 				}
-				int listField = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -822,7 +822,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 					ProtoReader.EndSubItem(token, reader);
 					items.Add(element);
 				}
-				while (reader.TryReadFieldHeader(listField));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			if (item == null)

@@ -342,12 +342,12 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
           ThrowUnexpectedSubtype(typeof(Quanonia.EncoreAppearList), _value.GetType());
 
         {
-            System.Collections.Generic.List<Quanonia.EncoreAppear> field = _value.list;
-            if(field != null)
+            System.Collections.Generic.List<Quanonia.EncoreAppear> list = _value.list;
+            if(list != null)
             {
                 // Each element becomes its own field-1 record, in list order, so the reader
                 // rebuilds the same order.
-                foreach(var item in field)
+                foreach(var item in list)
                 {
                     // WireType.String marks a length-delimited record. The nested message is
                     // framed by the sub-item pair below.
@@ -355,9 +355,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                     // The token from StartSubItem must go to the matching EndSubItem. The nested
                     // write has to sit between them so the length prefix covers exactly that
                     // element.
-                    var tok0 = global::ProtoBuf.ProtoWriter.StartSubItem(item, ctx);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, ctx);
                     Write(item, ctx);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tok0, ctx);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
                 }
             }
         }
@@ -382,13 +382,13 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         if (list == null) {list = new System.Collections.Generic.List<Quanonia.EncoreAppear>();}
                             // Limits the reader to this element's length, so the nested Read stops
                             // at the element boundary and not at the end of the outer message.
-                            var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
                             // Passing default forces a new element for every record rather than
                             // reusing one.
                             Quanonia.EncoreAppear obj = Read(default(Quanonia.EncoreAppear), ctx);
                             // Must follow the nested Read. It checks that the element's bytes were
                             // fully consumed and restores the outer limit.
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok0, ctx);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, ctx);
                             list.Add(obj);
 
                         break;
@@ -557,15 +557,15 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
           ThrowUnexpectedSubtype(typeof(Quanonia.EncoreFeverList), _value.GetType());
 
         {
-            System.Collections.Generic.List<Quanonia.EncoreFever> field = _value.list;
-            if(field != null)
+            System.Collections.Generic.List<Quanonia.EncoreFever> list = _value.list;
+            if(list != null)
             {
-                foreach(var item in field)
+                foreach(var item in list)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, ctx);
-                    var tok0 = global::ProtoBuf.ProtoWriter.StartSubItem(item, ctx);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, ctx);
                     Write(item, ctx);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tok0, ctx);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
                 }
             }
         }
@@ -588,9 +588,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         if (_value == null) {_value = new Quanonia.EncoreFeverList(); global::ProtoBuf.ProtoReader.NoteObject(_value, ctx);}
                         var list = _value.list;
                         if (list == null) {list = new System.Collections.Generic.List<Quanonia.EncoreFever>();}
-                            var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
                             Quanonia.EncoreFever obj = Read(default(Quanonia.EncoreFever), ctx);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok0, ctx);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, ctx);
                             list.Add(obj);
 
                         break;
@@ -616,15 +616,15 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
           ThrowUnexpectedSubtype(typeof(Quanonia.EncoreList), _value.GetType());
 
         {
-            System.Collections.Generic.List<Quanonia.Encore> field = _value.list;
-            if(field != null)
+            System.Collections.Generic.List<Quanonia.Encore> list = _value.list;
+            if(list != null)
             {
-                foreach(var item in field)
+                foreach(var item in list)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, ctx);
-                    var tok0 = global::ProtoBuf.ProtoWriter.StartSubItem(item, ctx);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, ctx);
                     Write(item, ctx);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tok0, ctx);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
                 }
             }
         }
@@ -647,9 +647,9 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         if (_value == null) {_value = new Quanonia.EncoreList(); global::ProtoBuf.ProtoReader.NoteObject(_value, ctx);}
                         var list = _value.list;
                         if (list == null) {list = new System.Collections.Generic.List<Quanonia.Encore>();}
-                            var tok0 = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(ctx);
                             Quanonia.Encore obj = Read(default(Quanonia.Encore), ctx);
-                            global::ProtoBuf.ProtoReader.EndSubItem(tok0, ctx);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, ctx);
                             list.Add(obj);
 
                         break;

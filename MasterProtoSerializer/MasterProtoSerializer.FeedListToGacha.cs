@@ -38,9 +38,9 @@
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Passing null makes every element a fresh Feed instead of reusing an earlier
 					// one.
-					global::Quanonia.Feed value2 = Read((global::Quanonia.Feed)null, source);
+					global::Quanonia.Feed item = Read((global::Quanonia.Feed)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					list.Add(value2);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(num));
 						continue;
@@ -235,13 +235,13 @@
 				global::System.Collections.Generic.List<global::Quanonia.FuncNotify>.Enumerator en = list.GetEnumerator();
 				while(en.MoveNext())
 				{
-					Quanonia.FuncNotify tmp = en.Current;
+					Quanonia.FuncNotify item = en.Current;
 					// WireType.String marks the element as length-delimited. StartSubItem reserves
 					// the length prefix and EndSubItem fills it in once the nested fields are
 					// written.
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-					Write(tmp, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -267,9 +267,9 @@
 				do
 				{
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::Quanonia.FuncNotify value2 = Read((global::Quanonia.FuncNotify)null, source);
+					global::Quanonia.FuncNotify item = Read((global::Quanonia.FuncNotify)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					list.Add(value2);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(num));
 						continue;
@@ -450,10 +450,10 @@
 				global::System.Collections.Generic.List<global::Quanonia.FuncTutorial>.Enumerator en = list.GetEnumerator();
 				while(en.MoveNext())
 				{
-					Quanonia.FuncTutorial tmp = en.Current;
+					Quanonia.FuncTutorial item = en.Current;
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest);
-					Write(tmp, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -483,9 +483,9 @@
 				do
 				{
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::Quanonia.FuncTutorial value2 = Read((global::Quanonia.FuncTutorial)null, source);
+					global::Quanonia.FuncTutorial item = Read((global::Quanonia.FuncTutorial)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					list.Add(value2);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(num));
 						continue;

@@ -33,7 +33,7 @@ public partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 				// Kept so that the loop below takes only further headers with this same number.
 				// TryReadFieldHeader leaves any other header for the outer loop, so runs of
 				// consecutive entries are read in one pass.
-				int num2 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do {
 					// Each item is length-prefixed. The token must go back to EndSubItem, which
 					// restores the outer message's bounds once the item is read.
@@ -43,7 +43,7 @@ public partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					Quanonia.GachaLineupHomeMemberPicture item = Read((Quanonia.GachaLineupHomeMemberPicture)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list.Add(item);
-				} while (source.TryReadFieldHeader(num2));
+				} while (source.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			if (obj == null)
@@ -119,13 +119,13 @@ public partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				global::System.Collections.Generic.List<Quanonia.GachaLineup> list = obj.list;
 				if (list == null) list = new global::System.Collections.Generic.List<Quanonia.GachaLineup>();
-				int num2 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do {
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					Quanonia.GachaLineup item = Read((Quanonia.GachaLineup)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list.Add(item);
-				} while (source.TryReadFieldHeader(num2));
+				} while (source.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			if (obj == null)
@@ -190,13 +190,13 @@ public partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				global::System.Collections.Generic.List<Quanonia.Gacha> list = obj.list;
 				if (list == null) list = new global::System.Collections.Generic.List<Quanonia.Gacha>();
-				int num2 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do {
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					Quanonia.Gacha item = Read((Quanonia.Gacha)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list.Add(item);
-				} while (source.TryReadFieldHeader(num2));
+				} while (source.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			if (obj == null)
@@ -834,13 +834,13 @@ public partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				global::System.Collections.Generic.List<Quanonia.GachaOption> list = obj.list;
 				if (list == null) list = new global::System.Collections.Generic.List<Quanonia.GachaOption>();
-				int num2 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do {
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					Quanonia.GachaOption item = Read((Quanonia.GachaOption)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					list.Add(item);
-				} while (source.TryReadFieldHeader(num2));
+				} while (source.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			if (obj == null)

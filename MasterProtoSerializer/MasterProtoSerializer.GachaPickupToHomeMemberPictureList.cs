@@ -109,10 +109,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		{
 			ThrowUnexpectedSubtype(typeof(Quanonia.GachaPickupList), type);
 		}
-		System.Collections.Generic.List<Quanonia.GachaPickup> tmpList = value.list;
-		if (tmpList != null)
+		System.Collections.Generic.List<Quanonia.GachaPickup> list = value.list;
+		if (list != null)
 		{
-			foreach (Quanonia.GachaPickup subItem in tmpList)
+			foreach (Quanonia.GachaPickup item in list)
 			{
 				// Each entry goes out as field 1, length-delimited: tag byte 0x0A ((1 << 3) | 2),
 				// then the length, then the entry's own fields. A null list writes no entries, the
@@ -121,8 +121,8 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 				// StartSubItem reserves the length prefix and EndSubItem fills it in once the
 				// nested Write has finished. The two calls must pair around that Write with the
 				// same token.
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(subItem, writer);
-				Write(subItem, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -143,10 +143,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					value = new Quanonia.GachaPickupList();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				System.Collections.Generic.List<Quanonia.GachaPickup> tmpList = value.list;
-				if(tmpList == null)
+				System.Collections.Generic.List<Quanonia.GachaPickup> list = value.list;
+				if(list == null)
 				{
-					tmpList = new System.Collections.Generic.List<Quanonia.GachaPickup>();
+					list = new System.Collections.Generic.List<Quanonia.GachaPickup>();
 				}
 				// The number of the header just read is kept so the loop below can accept every
 				// directly following entry under that number. For a list this is always 1.
@@ -166,7 +166,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					// null.
 					Quanonia.GachaPickup item = Read(default(Quanonia.GachaPickup), reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					tmpList.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -275,14 +275,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		{
 			ThrowUnexpectedSubtype(typeof(Quanonia.GachaTextList), type);
 		}
-		System.Collections.Generic.List<Quanonia.GachaText> tmpList = value.list;
-		if (tmpList != null)
+		System.Collections.Generic.List<Quanonia.GachaText> list = value.list;
+		if (list != null)
 		{
-			foreach (Quanonia.GachaText subItem in tmpList)
+			foreach (Quanonia.GachaText item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(subItem, writer);
-				Write(subItem, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -301,10 +301,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					value = new Quanonia.GachaTextList();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				System.Collections.Generic.List<Quanonia.GachaText> tmpList = value.list;
-				if(tmpList == null)
+				System.Collections.Generic.List<Quanonia.GachaText> list = value.list;
+				if(list == null)
 				{
-					tmpList = new System.Collections.Generic.List<Quanonia.GachaText>();
+					list = new System.Collections.Generic.List<Quanonia.GachaText>();
 				}
 				int fieldNumber = reader.FieldNumber;
 				do
@@ -312,7 +312,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					Quanonia.GachaText item = Read(default(Quanonia.GachaText), reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					tmpList.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -511,14 +511,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		{
 			ThrowUnexpectedSubtype(typeof(Quanonia.HelpList), type);
 		}
-		System.Collections.Generic.List<Quanonia.Help> tmpList = value.list;
-		if (tmpList != null)
+		System.Collections.Generic.List<Quanonia.Help> list = value.list;
+		if (list != null)
 		{
-			foreach (Quanonia.Help subItem in tmpList)
+			foreach (Quanonia.Help item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(subItem, writer);
-				Write(subItem, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -537,10 +537,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					value = new Quanonia.HelpList();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				System.Collections.Generic.List<Quanonia.Help> tmpList = value.list;
-				if(tmpList == null)
+				System.Collections.Generic.List<Quanonia.Help> list = value.list;
+				if(list == null)
 				{
-					tmpList = new System.Collections.Generic.List<Quanonia.Help>();
+					list = new System.Collections.Generic.List<Quanonia.Help>();
 				}
 				int fieldNumber = reader.FieldNumber;
 				do
@@ -548,7 +548,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					Quanonia.Help item = Read(default(Quanonia.Help), reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					tmpList.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -700,14 +700,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		{
 			ThrowUnexpectedSubtype(typeof(Quanonia.HomeBackgroundList), type);
 		}
-		System.Collections.Generic.List<Quanonia.HomeBackground> tmpList = value.list;
-		if (tmpList != null)
+		System.Collections.Generic.List<Quanonia.HomeBackground> list = value.list;
+		if (list != null)
 		{
-			foreach (Quanonia.HomeBackground subItem in tmpList)
+			foreach (Quanonia.HomeBackground item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(subItem, writer);
-				Write(subItem, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -726,10 +726,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					value = new Quanonia.HomeBackgroundList();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				System.Collections.Generic.List<Quanonia.HomeBackground> tmpList = value.list;
-				if(tmpList == null)
+				System.Collections.Generic.List<Quanonia.HomeBackground> list = value.list;
+				if(list == null)
 				{
-					tmpList = new System.Collections.Generic.List<Quanonia.HomeBackground>();
+					list = new System.Collections.Generic.List<Quanonia.HomeBackground>();
 				}
 				int fieldNumber = reader.FieldNumber;
 				do
@@ -737,7 +737,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					Quanonia.HomeBackground item = Read(default(Quanonia.HomeBackground), reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					tmpList.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -935,14 +935,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		{
 			ThrowUnexpectedSubtype(typeof(Quanonia.HomeMemberPictureList), type);
 		}
-		System.Collections.Generic.List<Quanonia.HomeMemberPicture> tmpList = value.list;
-		if (tmpList != null)
+		System.Collections.Generic.List<Quanonia.HomeMemberPicture> list = value.list;
+		if (list != null)
 		{
-			foreach (Quanonia.HomeMemberPicture subItem in tmpList)
+			foreach (Quanonia.HomeMemberPicture item in list)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(subItem, writer);
-				Write(subItem, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}

@@ -384,14 +384,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(Quanonia.GachaBonusChoiceList obj, ProtoBuf.ProtoWriter dest) {
     if (obj.GetType() != typeof(Quanonia.GachaBonusChoiceList)) ThrowUnexpectedSubtype(typeof(Quanonia.GachaBonusChoiceList), obj.GetType());
-    List<Quanonia.GachaBonusChoice> tmp = obj.list;
+    List<Quanonia.GachaBonusChoice> list = obj.list;
     // Elements must not be null, because Write dereferences each one to check its type.
-    if(tmp!=null) { System.Collections.Generic.List<Quanonia.GachaBonusChoice>.Enumerator en = tmp.GetEnumerator(); while(en.MoveNext()) { var val = en.Current;
+    if(list!=null) { System.Collections.Generic.List<Quanonia.GachaBonusChoice>.Enumerator en = list.GetEnumerator(); while(en.MoveNext()) { var item = en.Current;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
       // StartSubItem reserves the length prefix, and EndSubItem fills it in once the element's
       // bytes are known. Every StartSubItem needs its matching EndSubItem, or the outer message is
       // left inconsistent.
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest); Write(val, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
@@ -417,10 +417,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
         {
           if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj=new Quanonia.GachaBonusChoiceList(), source);
           {
-            List<Quanonia.GachaBonusChoice> tmp = obj.list;
-            if (tmp == null)
+            List<Quanonia.GachaBonusChoice> list = obj.list;
+            if (list == null)
             {
-              tmp = new List<Quanonia.GachaBonusChoice>();
+              list = new List<Quanonia.GachaBonusChoice>();
             }
             // Remembered so the inner loop can keep consuming consecutive entries of the same
             // field without going back through the outer switch.
@@ -433,7 +433,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
               // Passing null makes each element a new instance rather than reusing an earlier one.
               Quanonia.GachaBonusChoice item = Read((Quanonia.GachaBonusChoice) null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-              tmp.Add(item);
+              list.Add(item);
             } while (source.TryReadFieldHeader(fieldNumber));
           }
           break;
@@ -608,11 +608,11 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(Quanonia.GachaBoxList obj, ProtoBuf.ProtoWriter dest) {
     if (obj.GetType() != typeof(Quanonia.GachaBoxList)) ThrowUnexpectedSubtype(typeof(Quanonia.GachaBoxList), obj.GetType());
-    List<Quanonia.GachaBox> tmp = obj.list;
+    List<Quanonia.GachaBox> list = obj.list;
     // Elements must not be null, because the nested Write dereferences each one.
-    if(tmp!=null) { System.Collections.Generic.List<Quanonia.GachaBox>.Enumerator en = tmp.GetEnumerator(); while(en.MoveNext()) { var val = en.Current;
+    if(list!=null) { System.Collections.Generic.List<Quanonia.GachaBox>.Enumerator en = list.GetEnumerator(); while(en.MoveNext()) { var item = en.Current;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest); Write(val, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
@@ -638,10 +638,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
         {
           if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj=new Quanonia.GachaBoxList(), source);
           {
-            List<Quanonia.GachaBox> tmp = obj.list;
-            if (tmp == null)
+            List<Quanonia.GachaBox> list = obj.list;
+            if (list == null)
             {
-              tmp = new List<Quanonia.GachaBox>();
+              list = new List<Quanonia.GachaBox>();
             }
             // Lets the inner loop pull every consecutive field 1 entry before returning to the
             // outer switch.
@@ -652,7 +652,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
               // Each element starts from a new instance, bounded by its own length prefix.
               Quanonia.GachaBox item = Read((Quanonia.GachaBox) null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-              tmp.Add(item);
+              list.Add(item);
             } while (source.TryReadFieldHeader(fieldNumber));
           }
           break;
@@ -755,11 +755,11 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(Quanonia.GachaCardPremiumList obj, ProtoBuf.ProtoWriter dest) {
     if (obj.GetType() != typeof(Quanonia.GachaCardPremiumList)) ThrowUnexpectedSubtype(typeof(Quanonia.GachaCardPremiumList), obj.GetType());
-    List<Quanonia.GachaCardPremium> tmp = obj.list;
+    List<Quanonia.GachaCardPremium> list = obj.list;
     // Elements must not be null, because the nested Write dereferences each one.
-    if(tmp!=null) { System.Collections.Generic.List<Quanonia.GachaCardPremium>.Enumerator en = tmp.GetEnumerator(); while(en.MoveNext()) { var val = en.Current;
+    if(list!=null) { System.Collections.Generic.List<Quanonia.GachaCardPremium>.Enumerator en = list.GetEnumerator(); while(en.MoveNext()) { var item = en.Current;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, dest); Write(val, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest); }
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }

@@ -310,7 +310,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                     // The field number is kept so the do/while below can consume every consecutive
                     // entry with the same number in one pass, without going back through the outer
                     // switch.
-                    int num2 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     
                     do
                     {
@@ -324,7 +324,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         Quanonia.MemberDearlevel item = MasterProtoSerializer.Read((Quanonia.MemberDearlevel) null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
-                    } while (reader.TryReadFieldHeader(num2));
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                     
                     break;
                 }
@@ -608,7 +608,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         list = new List<Quanonia.MemberDeartoolReaction>();
                     }
                     
-                    int num2 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     
                     do
                     {
@@ -617,7 +617,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         Quanonia.MemberDeartoolReaction item = MasterProtoSerializer.Read((Quanonia.MemberDeartoolReaction) null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
-                    } while (reader.TryReadFieldHeader(num2));
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                     
                     break;
                 }
@@ -833,7 +833,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         list = new List<Quanonia.MemberGroup>();
                     }
                     
-                    int num2 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     
                     do
                     {
@@ -842,7 +842,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         Quanonia.MemberGroup item = MasterProtoSerializer.Read((Quanonia.MemberGroup) null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
-                    } while (reader.TryReadFieldHeader(num2));
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                     
                     break;
                 }
@@ -925,7 +925,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         list = new List<Quanonia.Member>();
                     }
                     
-                    int num2 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     
                     do
                     {
@@ -935,7 +935,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         Quanonia.Member item = MasterProtoSerializer.Read((Quanonia.Member) null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
-                    } while (reader.TryReadFieldHeader(num2));
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                     
                     break;
                 }
@@ -1126,7 +1126,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         list = new List<Quanonia.MemberLoginBonus>();
                     }
                     
-                    int num2 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     
                     do
                     {
@@ -1135,7 +1135,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                         Quanonia.MemberLoginBonus item = MasterProtoSerializer.Read((Quanonia.MemberLoginBonus) null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
-                    } while (reader.TryReadFieldHeader(num2));
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                     
                     break;
                 }

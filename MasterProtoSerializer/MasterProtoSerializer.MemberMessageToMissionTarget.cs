@@ -151,7 +151,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					// The field number is captured so the do/while keeps reading elements while
 					// the next header repeats it. A repeat that comes after some other field goes
 					// back through the switch and re-enters case 1.
-					int num1 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do {
 						Quanonia.MemberMessage item;
 						SubItemToken token = ProtoReader.StartSubItem(source);
@@ -160,7 +160,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 						item = Read((Quanonia.MemberMessage)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list.Add(item);
-					} while(source.TryReadFieldHeader(num1));
+					} while(source.TryReadFieldHeader(fieldNumber));
 					break;
 				default:
 					if(instance == null) {
@@ -284,14 +284,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					}
 					List<Quanonia.MembershipContinueReward> list = instance.list;
 					if(list == null)list = new List<Quanonia.MembershipContinueReward>();
-					int num1 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do {
 						Quanonia.MembershipContinueReward item;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						item = Read((Quanonia.MembershipContinueReward)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list.Add(item);
-					} while(source.TryReadFieldHeader(num1));
+					} while(source.TryReadFieldHeader(fieldNumber));
 					break;
 				default:
 					if(instance == null) {
@@ -387,14 +387,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					}
 					List<Quanonia.MemberText> list = instance.list;
 					if(list == null)list = new List<Quanonia.MemberText>();
-					int num1 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do {
 						Quanonia.MemberText item;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						item = Read((Quanonia.MemberText)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list.Add(item);
-					} while(source.TryReadFieldHeader(num1));
+					} while(source.TryReadFieldHeader(fieldNumber));
 					break;
 				default:
 					if(instance == null) {
@@ -513,14 +513,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					}
 					List<Quanonia.MemorialPhoto> list = instance.list;
 					if(list == null)list = new List<Quanonia.MemorialPhoto>();
-					int num1 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do {
 						Quanonia.MemorialPhoto item;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						item = Read((Quanonia.MemorialPhoto)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list.Add(item);
-					} while(source.TryReadFieldHeader(num1));
+					} while(source.TryReadFieldHeader(fieldNumber));
 					break;
 				default:
 					if(instance == null) {

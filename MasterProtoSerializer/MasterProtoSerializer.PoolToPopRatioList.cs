@@ -169,7 +169,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 
                 // fieldnum is kept so the inner loop takes further headers only when they carry
                 // the same number.
-                int fieldnum = source.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 // Consecutive entries with the same field number are read in this inner loop
                 // without going back to the outer loop. TryReadFieldHeader consumes the next
                 // header only when it matches fieldnum; any other header is left for the outer
@@ -184,7 +184,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     list.Add(item);
                 }
-                while (source.TryReadFieldHeader(fieldnum));
+                while (source.TryReadFieldHeader(fieldNumber));
                 
                 continue;
             }
@@ -1067,7 +1067,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 
                 // fieldnum is kept so the inner loop takes only adjacent headers with the same
                 // number.
-                int fieldnum = source.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do
                 {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -1077,7 +1077,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     list.Add(item);
                 }
-                while (source.TryReadFieldHeader(fieldnum));
+                while (source.TryReadFieldHeader(fieldNumber));
                 
                 continue;
             }

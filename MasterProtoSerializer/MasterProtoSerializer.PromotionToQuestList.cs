@@ -153,7 +153,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
         var list = obj.list ?? new System.Collections.Generic.List<global::Quanonia.Promotion>();
         // The field number is captured so that TryReadFieldHeader below takes only further entries
         // of this same field.
-        var _field = reader.FieldNumber;
+        var fieldNumber = reader.FieldNumber;
         // Consecutive field-1 entries are read in this one pass. Entries separated by other fields
         // come back through the outer loop and enter this branch again.
         do
@@ -166,7 +166,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
          global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
          list.Add(item);
         }
-        while(reader.TryReadFieldHeader(_field));
+        while(reader.TryReadFieldHeader(fieldNumber));
        }
        else{
         if(obj == null) { obj = new global::Quanonia.PromotionList(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -395,7 +395,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
        {
         if(obj == null) { obj = new global::Quanonia.PuzzleList(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         var list = obj.list ?? new System.Collections.Generic.List<global::Quanonia.Puzzle>();
-        var _field = reader.FieldNumber;
+        var fieldNumber = reader.FieldNumber;
         do
         {
          var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -404,7 +404,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
          global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
          list.Add(item);
         }
-        while(reader.TryReadFieldHeader(_field));
+        while(reader.TryReadFieldHeader(fieldNumber));
        }
        else{
         if(obj == null) { obj = new global::Quanonia.PuzzleList(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -500,7 +500,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
        {
         if(obj == null) { obj = new global::Quanonia.PuzzleTextList(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         var list = obj.list ?? new System.Collections.Generic.List<global::Quanonia.PuzzleText>();
-        var _field = reader.FieldNumber;
+        var fieldNumber = reader.FieldNumber;
         do
         {
          var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -508,7 +508,7 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
          global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
          list.Add(item);
         }
-        while(reader.TryReadFieldHeader(_field));
+        while(reader.TryReadFieldHeader(fieldNumber));
        }
        else{
         if(obj == null) { obj = new global::Quanonia.PuzzleTextList(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }

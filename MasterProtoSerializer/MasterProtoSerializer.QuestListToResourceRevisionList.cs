@@ -17,28 +17,28 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 					// NoteObject registers the new object with the reader for its object tracking
 					// before any nested element is read.
 					if(instance==null){instance=new Quanonia.QuestList ();ProtoBuf.ProtoReader.NoteObject(instance, source);}
-					List< Quanonia.Quest > tmp4 = instance.list;
-					if (tmp4 == null) {
-						tmp4 = new List<  Quanonia.Quest  >();
+					List< Quanonia.Quest > list = instance.list;
+					if (list == null) {
+						list = new List<  Quanonia.Quest  >();
 					} 
-					int fieldNumber5 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					// Repeated entries with the same field number usually arrive back to back.
 					// This loop takes the whole run without going back through the outer switch.
 					do {
 						// StartSubItem reads the length prefix and limits the nested Read to that
 						// many bytes. EndSubItem checks that the limit was reached exactly, so a
 						// bad length fails here instead of running into the next entry.
-						ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoReader.StartSubItem(source);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						// Passing null makes each element a fresh Quest rather than merging into
 						// an existing one.
-						Quanonia.Quest tmp7 = Read((Quanonia.Quest)null, source);
-						ProtoBuf.ProtoReader.EndSubItem(token6, source);
-						tmp4.Add(tmp7);
+						Quanonia.Quest item = Read((Quanonia.Quest)null, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					}
 					// TryReadFieldHeader moves on only when the next header has this same number.
 					// Otherwise it leaves the header for the outer loop. A field 1 entry that
 					// reappears after some other field starts a new run here.
-					while (source.TryReadFieldHeader(fieldNumber5)
+					while (source.TryReadFieldHeader(fieldNumber)
 );
 						continue;
 				default:
@@ -115,19 +115,19 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 		// Each element is written as its own length-delimited field 1 entry, with header 0x0A and
 		// then the byte length. A null or empty list writes no entries, and the two cannot be told
 		// apart on reading.
-		List< Quanonia.QuestText > tmp8 = instance.list;
-		if(tmp8==null)
+		List< Quanonia.QuestText > list = instance.list;
+		if(list==null)
 		{
 		}
 		else
 		{
-			foreach (Quanonia.QuestText tmp10 in tmp8) {
+			foreach (Quanonia.QuestText item in list) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 				// EndSubItem completes the length prefix once the size of the nested message is
 				// known, so the pair must always be balanced around the nested Write.
-				var token14 = ProtoBuf.ProtoWriter.StartSubItem(tmp10, dest);
-				Write(tmp10, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token14, dest);
+				var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -138,18 +138,18 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 			switch (num) {
 				case 1:
 					if(instance==null){instance=new Quanonia.QuestTextList ();ProtoBuf.ProtoReader.NoteObject(instance, source);}
-					List< Quanonia.QuestText > tmp9 = instance.list;
-					if (tmp9 == null) {
-						tmp9 = new List<  Quanonia.QuestText  >();
+					List< Quanonia.QuestText > list = instance.list;
+					if (list == null) {
+						list = new List<  Quanonia.QuestText  >();
 					} 
-					int fieldNumber10 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do {
-						ProtoBuf.SubItemToken token11 = ProtoBuf.ProtoReader.StartSubItem(source);
-						Quanonia.QuestText tmp12 = Read((Quanonia.QuestText)null, source);
-						ProtoBuf.ProtoReader.EndSubItem(token11, source);
-						tmp9.Add(tmp12);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+						Quanonia.QuestText item = Read((Quanonia.QuestText)null, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					}
-					while (source.TryReadFieldHeader(fieldNumber10)
+					while (source.TryReadFieldHeader(fieldNumber)
 );
 						continue;
 				default:
@@ -309,17 +309,17 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(Quanonia.RelationshipList instance, ProtoBuf.ProtoWriter dest) {
 		if( ((object)instance).GetType() != typeof(Quanonia.RelationshipList))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.RelationshipList),((object)instance).GetType());
-		List< Quanonia.Relationship > tmp57 = instance.list;
-		if(tmp57==null)
+		List< Quanonia.Relationship > list = instance.list;
+		if(list==null)
 		{
 		}
 		else
 		{
-			foreach (Quanonia.Relationship tmp58 in tmp57) {
+			foreach (Quanonia.Relationship item in list) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				var token59 = ProtoBuf.ProtoWriter.StartSubItem(tmp58, dest);
-				Write(tmp58, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token59, dest);
+				var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -330,18 +330,18 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 			switch (num) {
 				case 1:
 					if(instance==null){instance=new Quanonia.RelationshipList ();ProtoBuf.ProtoReader.NoteObject(instance, source);}
-					List< Quanonia.Relationship > tmp58 = instance.list;
-					if (tmp58 == null) {
-						tmp58 = new List<  Quanonia.Relationship  >();
+					List< Quanonia.Relationship > list = instance.list;
+					if (list == null) {
+						list = new List<  Quanonia.Relationship  >();
 					} 
-					int fieldNumber59 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do {
-						ProtoBuf.SubItemToken token60 = ProtoBuf.ProtoReader.StartSubItem(source);
-						Quanonia.Relationship tmp61 = Read((Quanonia.Relationship)null, source);
-						ProtoBuf.ProtoReader.EndSubItem(token60, source);
-						tmp58.Add(tmp61);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+						Quanonia.Relationship item = Read((Quanonia.Relationship)null, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					}
-					while (source.TryReadFieldHeader(fieldNumber59)
+					while (source.TryReadFieldHeader(fieldNumber)
 );
 						continue;
 				default:
@@ -390,17 +390,17 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(Quanonia.ResourceInitialList instance, ProtoBuf.ProtoWriter dest) {
 		if( ((object)instance).GetType() != typeof(Quanonia.ResourceInitialList))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.ResourceInitialList),((object)instance).GetType());
-		List< Quanonia.ResourceInitial > tmp63 = instance.list;
-		if(tmp63==null)
+		List< Quanonia.ResourceInitial > list = instance.list;
+		if(list==null)
 		{
 		}
 		else
 		{
-			foreach (Quanonia.ResourceInitial tmp64 in tmp63) {
+			foreach (Quanonia.ResourceInitial item in list) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				var token65 = ProtoBuf.ProtoWriter.StartSubItem(tmp64, dest);
-				Write(tmp64, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token65, dest);
+				var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -411,18 +411,18 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 			switch (num) {
 				case 1:
 					if(instance==null){instance=new Quanonia.ResourceInitialList ();ProtoBuf.ProtoReader.NoteObject(instance, source);}
-					List< Quanonia.ResourceInitial > tmp64 = instance.list;
-					if (tmp64 == null) {
-						tmp64 = new List<  Quanonia.ResourceInitial  >();
+					List< Quanonia.ResourceInitial > list = instance.list;
+					if (list == null) {
+						list = new List<  Quanonia.ResourceInitial  >();
 					} 
-					int fieldNumber65 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do {
-						ProtoBuf.SubItemToken token66 = ProtoBuf.ProtoReader.StartSubItem(source);
-						Quanonia.ResourceInitial tmp67 = Read((Quanonia.ResourceInitial)null, source);
-						ProtoBuf.ProtoReader.EndSubItem(token66, source);
-						tmp64.Add(tmp67);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+						Quanonia.ResourceInitial item = Read((Quanonia.ResourceInitial)null, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					}
-					while (source.TryReadFieldHeader(fieldNumber65)
+					while (source.TryReadFieldHeader(fieldNumber)
 );
 						continue;
 				default:
@@ -504,17 +504,17 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(Quanonia.ResourceRevisionList instance, ProtoBuf.ProtoWriter dest) {
 		if( ((object)instance).GetType() != typeof(Quanonia.ResourceRevisionList))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.ResourceRevisionList),((object)instance).GetType());
-		List< Quanonia.ResourceRevision > tmp76 = instance.list;
-		if(tmp76==null)
+		List< Quanonia.ResourceRevision > list = instance.list;
+		if(list==null)
 		{
 		}
 		else
 		{
-			foreach (Quanonia.ResourceRevision tmp77 in tmp76) {
+			foreach (Quanonia.ResourceRevision item in list) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				var token78 = ProtoBuf.ProtoWriter.StartSubItem(tmp77, dest);
-				Write(tmp77, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(token78, dest);
+				var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+				Write(item, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -525,18 +525,18 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel {
 			switch (num) {
 				case 1:
 					if(instance==null){instance=new Quanonia.ResourceRevisionList ();ProtoBuf.ProtoReader.NoteObject(instance, source);}
-					List< Quanonia.ResourceRevision > tmp77 = instance.list;
-					if (tmp77 == null) {
-						tmp77 = new List<  Quanonia.ResourceRevision  >();
+					List< Quanonia.ResourceRevision > list = instance.list;
+					if (list == null) {
+						list = new List<  Quanonia.ResourceRevision  >();
 					} 
-					int fieldNumber78 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do {
-						ProtoBuf.SubItemToken token79 = ProtoBuf.ProtoReader.StartSubItem(source);
-						Quanonia.ResourceRevision tmp80 = Read((Quanonia.ResourceRevision)null, source);
-						ProtoBuf.ProtoReader.EndSubItem(token79, source);
-						tmp77.Add(tmp80);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+						Quanonia.ResourceRevision item = Read((Quanonia.ResourceRevision)null, source);
+						ProtoBuf.ProtoReader.EndSubItem(token, source);
+						list.Add(item);
 					}
-					while (source.TryReadFieldHeader(fieldNumber78)
+					while (source.TryReadFieldHeader(fieldNumber)
 );
 						continue;
 				default:

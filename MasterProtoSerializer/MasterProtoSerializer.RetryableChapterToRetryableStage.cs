@@ -381,13 +381,13 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             // A null list writes no entries, the same as an empty one. Elements must not be null,
             // since Write calls GetType on each.
             if(list != null)
-                foreach(Pmr::RetryableChapter sub in list)
+                foreach(Pmr::RetryableChapter item in list)
                 {
                     // Each chapter is a length-delimited field 1. StartSubItem and EndSubItem
                     // frame it with its length so the reader knows where the element ends.
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    var token = ProtoWriter.StartSubItem(sub, writer);
-                    Write(sub, writer);
+                    var token = ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
         }
@@ -623,11 +623,11 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             var list = obj.list;
             // A null list writes no entries.
             if(list != null)
-                foreach(Pmr::RetryableQuest sub in list)
+                foreach(Pmr::RetryableQuest item in list)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    var token = ProtoWriter.StartSubItem(sub, writer);
-                    Write(sub, writer);
+                    var token = ProtoWriter.StartSubItem(item, writer);
+                    Write(item, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
         }

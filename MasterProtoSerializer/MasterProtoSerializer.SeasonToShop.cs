@@ -77,16 +77,16 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
         // Only the exact type is accepted. A subclass throws here, because its extra members would
         // not be written by this method.
         if(obj.GetType() != typeof(Quanonia.SeasonList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.SeasonList), obj.GetType());
-        var s_list = obj.list;
+        var list = obj.list;
         // A null list and an empty list both produce no field 1 entries, so the two cannot be told
         // apart on the wire.
-        if (s_list != null) foreach(var item in s_list) {
+        if (list != null) foreach(var item in list) {
             // Wire type String is the length-delimited type that carries nested messages. Each
             // item repeats field 1 rather than being packed together.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            var t_token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             Write(item, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(t_token, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // Unknown fields captured on read are written after the known ones, so data from a newer
         // schema survives a read-then-write round trip.
@@ -106,27 +106,27 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                 case 1:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Quanonia.SeasonList(), reader);
                     {
-                        var s_list = obj.list;
-                        if (s_list == null)
+                        var list = obj.list;
+                        if (list == null)
                         {
-                            s_list = new global::System.Collections.Generic.List<Quanonia.Season>();
+                            list = new global::System.Collections.Generic.List<Quanonia.Season>();
                         }
                         // Consecutive repeats of field 1 are read in this inner loop without going
                         // back through the switch. A repeat that arrives after some other field
                         // re-enters case 1 on a later pass.
-                        int a_field = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
                             // Each element is a length-prefixed nested message. StartSubItem
                             // limits reading to that length, and EndSubItem must follow it, or the
                             // outer reader loses its position in the stream.
-                            var t_token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Passing null makes every element a fresh instance built inside its
                             // own sub-item, so entries never share state.
-                            s_list.Add(Read((Quanonia.Season)null, reader));
-                            global::ProtoBuf.ProtoReader.EndSubItem(t_token, reader);
+                            list.Add(Read((Quanonia.Season)null, reader));
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         }
-                        while (reader.TryReadFieldHeader(a_field));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     break;
                 default:
@@ -269,12 +269,12 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
     /// </summary>
     private static void Write(Quanonia.SeasonRankingRewardList obj, global::ProtoBuf.ProtoWriter writer) {
         if(obj.GetType() != typeof(Quanonia.SeasonRankingRewardList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.SeasonRankingRewardList), obj.GetType());
-        var s_list = obj.list;
-        if (s_list != null) foreach(var item in s_list) {
+        var list = obj.list;
+        if (list != null) foreach(var item in list) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            var t_token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
             Write(item, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(t_token, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -292,19 +292,19 @@ public sealed partial class MasterProtoSerializer : global::ProtoBuf.Meta.TypeMo
                 case 1:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new Quanonia.SeasonRankingRewardList(), reader);
                     {
-                        var s_list = obj.list;
-                        if (s_list == null)
+                        var list = obj.list;
+                        if (list == null)
                         {
-                            s_list = new global::System.Collections.Generic.List<Quanonia.SeasonRankingReward>();
+                            list = new global::System.Collections.Generic.List<Quanonia.SeasonRankingReward>();
                         }
-                        int a_field = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            var t_token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            s_list.Add(Read((Quanonia.SeasonRankingReward)null, reader));
-                            global::ProtoBuf.ProtoReader.EndSubItem(t_token, reader);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            list.Add(Read((Quanonia.SeasonRankingReward)null, reader));
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         }
-                        while (reader.TryReadFieldHeader(a_field));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     break;
                 default:

@@ -87,15 +87,15 @@ public sealed partial class MasterProtoSerializer : TypeModel {
     if (list != null) {
       List<Quanonia.SpecialRankingReward>.Enumerator enumerator = list.GetEnumerator();
       while (enumerator.MoveNext()) {
-        Quanonia.SpecialRankingReward subObj = enumerator.Current;
+        Quanonia.SpecialRankingReward item = enumerator.Current;
         // WireType.String is the length-delimited wire type, used here for a nested message rather
         // than text.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         // StartSubItem and EndSubItem bracket the element so its length prefix is filled in after
         // the body is written. Pairs must stay nested and each token must be returned to its own
         // EndSubItem.
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subObj, dest);
-        Write(subObj, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+        Write(item, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -122,19 +122,19 @@ public sealed partial class MasterProtoSerializer : TypeModel {
           // The field number is captured so TryReadFieldHeader below consumes the next header only
           // when it repeats field 1. Any other header is left unread for the outer switch to
           // handle.
-          int num1 = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
             // Each element is length-prefixed. This token must go back to EndSubItem unchanged, so
             // the reader ends exactly at the element's end whatever the element Read consumed.
-            global::ProtoBuf.SubItemToken sub = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // Passing null makes the element Read build a fresh object. A zero-length element
             // therefore still adds a non-null entry with every member left as the new object holds
             // it.
             Quanonia.SpecialRankingReward newObj = null;
             newObj = Read(newObj, source);
-            global::ProtoBuf.ProtoReader.EndSubItem(sub, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             list.Add(newObj);
-          } while (source.TryReadFieldHeader(num1));
+          } while (source.TryReadFieldHeader(fieldNumber));
           continue;
         default:
           if ((object)instance == null) {
@@ -482,10 +482,10 @@ public sealed partial class MasterProtoSerializer : TypeModel {
     if (list != null) {
       List<Quanonia.SpecialStage>.Enumerator enumerator = list.GetEnumerator();
       while (enumerator.MoveNext()) {
-        Quanonia.SpecialStage subObj = enumerator.Current;
+        Quanonia.SpecialStage item = enumerator.Current;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subObj, dest);
-        Write(subObj, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+        Write(item, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -507,14 +507,14 @@ public sealed partial class MasterProtoSerializer : TypeModel {
           }
           List<Quanonia.SpecialStage> list = instance.list;
           if (list == null) list = new List<Quanonia.SpecialStage>();
-          int num1 = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do {
-            global::ProtoBuf.SubItemToken sub = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             Quanonia.SpecialStage newObj = null;
             newObj = Read(newObj, source);
-            global::ProtoBuf.ProtoReader.EndSubItem(sub, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             list.Add(newObj);
-          } while (source.TryReadFieldHeader(num1));
+          } while (source.TryReadFieldHeader(fieldNumber));
           continue;
         default:
           if ((object)instance == null) {

@@ -166,13 +166,13 @@ global::System.Collections.Generic.List<global::Quanonia.VrContent> list = obj.l
 // A null list and an empty list both write nothing, so they read back the same way.
 if(list != null)
 {
-foreach (global::Quanonia.VrContent val in list)
+foreach (global::Quanonia.VrContent item in list)
 { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 // StartSubItem and EndSubItem must stay paired around the nested Write. The token is what lets the
 // writer fill in the element's length prefix once its body is known.
-global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-Write(val, dest);
-global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+Write(item, dest);
+global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 }
 }
 
@@ -290,11 +290,11 @@ if(obj.GetType() != typeof(global::Quanonia.VrContentResourceList)) ThrowUnexpec
 global::System.Collections.Generic.List<global::Quanonia.VrContentResource> list = obj.list;
 if(list != null)
 {
-foreach (global::Quanonia.VrContentResource val in list)
+foreach (global::Quanonia.VrContentResource item in list)
 { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-Write(val, dest);
-global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+Write(item, dest);
+global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 }
 }
 
