@@ -15,10 +15,10 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
           ThrowUnexpectedSubtype(typeof(Quanonia.Encore), _value.GetType());
 
         {
-            long field = _value.id;
+            long num = _value.id;
             // A zero value is left off the wire entirely. On read, an absent field leaves the
             // member as the instance already has it, so zero and "not sent" look the same.
-            if (field != default(long))
+            if (num != default(long))
             {
                 // The header is (field << 3) | wiretype. For field 1 varint that is 0x08, and for
                 // field 13 it is 104 (0x68). Both fit in one byte because the field number is at
@@ -26,103 +26,103 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
                 // Int64 is written as a plain varint, not zigzag. 300 takes two bytes (0xAC 0x02),
                 // but any negative value, such as -1, takes the full ten bytes.
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.feature_id;
-            if (field != default(long))
+            long num = _value.feature_id;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.type;
-            if (field != default(long))
+            long num = _value.type;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.name_text_id;
-            if (field != default(long))
+            long num = _value.name_text_id;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.appearance_time;
-            if (field != default(long))
+            long num = _value.appearance_time;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.firstclear_reward_id;
-            if (field != default(long))
+            long num = _value.firstclear_reward_id;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.rank_s_reward_id;
-            if (field != default(long))
+            long num = _value.rank_s_reward_id;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.clear_reward_id;
-            if (field != default(long))
+            long num = _value.clear_reward_id;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.drop_reward1_id;
-            if (field != default(long))
+            long num = _value.drop_reward1_id;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.drop_reward2_id;
-            if (field != default(long))
+            long num = _value.drop_reward2_id;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.drop_reward3_id;
-            if (field != default(long))
+            long num = _value.drop_reward3_id;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.exp;
-            if (field != default(long))
+            long num = _value.exp;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.card_exp;
-            if (field != default(long))
+            long num = _value.card_exp;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
 
@@ -251,35 +251,35 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
           ThrowUnexpectedSubtype(typeof(Quanonia.EncoreAppear), _value.GetType());
 
         {
-            long field = _value.id;
-            if (field != default(long))
+            long num = _value.id;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.feature_id;
-            if (field != default(long))
+            long num = _value.feature_id;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.streak;
-            if (field != default(long))
+            long num = _value.streak;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.encore_probability;
-            if (field != default(long))
+            long num = _value.encore_probability;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
 
@@ -414,54 +414,54 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
           ThrowUnexpectedSubtype(typeof(Quanonia.EncoreFever), _value.GetType());
 
         {
-            long field = _value.id;
-            if (field != default(long))
+            long num = _value.id;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            long field = _value.feature_id;
-            if (field != default(long))
+            long num = _value.feature_id;
+            if (num != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ctx);
-                global::ProtoBuf.ProtoWriter.WriteInt64(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteInt64(num, ctx);
             }
         }
         {
-            string field = _value.open_time;
+            string text = _value.open_time;
             // Both null and "" are left off the wire, so a reader cannot tell them apart. The
             // member keeps whatever the instance already had.
-            if(field != null && field != "")
+            if(text != null && text != "")
             {
                 // The header for field 3 with wire type 2 is (3 << 3) | 2 = 0x1A.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, ctx);
-                global::ProtoBuf.ProtoWriter.WriteString(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteString(text, ctx);
             }
         }
         {
-            string field = _value.close_time;
-            if(field != null && field != "")
+            string text = _value.close_time;
+            if(text != null && text != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, ctx);
-                global::ProtoBuf.ProtoWriter.WriteString(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteString(text, ctx);
             }
         }
         {
-            string field = _value.open_date;
-            if(field != null && field != "")
+            string text = _value.open_date;
+            if(text != null && text != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, ctx);
-                global::ProtoBuf.ProtoWriter.WriteString(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteString(text, ctx);
             }
         }
         {
-            string field = _value.close_date;
-            if(field != null && field != "")
+            string text = _value.close_date;
+            if(text != null && text != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, ctx);
-                global::ProtoBuf.ProtoWriter.WriteString(field, ctx);
+                global::ProtoBuf.ProtoWriter.WriteString(text, ctx);
             }
         }
 
