@@ -175,11 +175,11 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 int tag = reader.FieldNumber;
                 do
                 {
-                    SubItemToken subItem = ProtoReader.StartSubItem(reader);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Passing null makes each element a fresh instance instead of merging into a
                     // previous element.
                     Quanonia.FeatureAppointment featureAppointment = Read((Quanonia.FeatureAppointment) null, reader);
-                    ProtoReader.EndSubItem(subItem, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     featureAppointmentList.Add(featureAppointment);
                 }
                 while (reader.TryReadFieldHeader(tag));
@@ -350,9 +350,9 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 int tag = reader.FieldNumber;
                 do
                 {
-                    SubItemToken subItem = ProtoReader.StartSubItem(reader);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     Quanonia.FeatureAppointmentMessage appointmentMessage = Read((Quanonia.FeatureAppointmentMessage) null, reader);
-                    ProtoReader.EndSubItem(subItem, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     messageList.Add(appointmentMessage);
                 }
                 while (reader.TryReadFieldHeader(tag));
@@ -618,9 +618,9 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 int tag = reader.FieldNumber;
                 do
                 {
-                    SubItemToken subItem = ProtoReader.StartSubItem(reader);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     Quanonia.FeatureCouponCode featureCouponCode = Read((Quanonia.FeatureCouponCode) null, reader);
-                    ProtoReader.EndSubItem(subItem, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     featureCouponCodeList.Add(featureCouponCode);
                 }
                 while (reader.TryReadFieldHeader(tag));
@@ -685,9 +685,9 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 int tag = reader.FieldNumber;
                 do
                 {
-                    SubItemToken subItem = ProtoReader.StartSubItem(reader);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     Quanonia.FeatureCoupon featureCoupon = Read((Quanonia.FeatureCoupon) null, reader);
-                    ProtoReader.EndSubItem(subItem, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     featureCouponList.Add(featureCoupon);
                 }
                 while (reader.TryReadFieldHeader(tag));

@@ -31,8 +31,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     }
                     // If field 1 appears more than once, the last value read wins, as protobuf
                     // expects for scalar fields.
-                    long Value = source.ReadInt64();
-                    (obj).id = Value;
+                    long val = source.ReadInt64();
+                    obj.id = val;
                     continue;
                 }
                 case 2:
@@ -43,8 +43,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).pool_id = Value;
+                    long val = source.ReadInt64();
+                    obj.pool_id = val;
                     continue;
                 }
                 case 3:
@@ -55,8 +55,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).card_id = Value;
+                    long val = source.ReadInt64();
+                    obj.card_id = val;
                     continue;
                 }
                 case 4:
@@ -67,9 +67,9 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    string Value = source.ReadString();
+                    string text = source.ReadString();
                     // A null string leaves the previous open_date in place instead of clearing it.
-                    if (Value != null) (obj).open_date = Value;
+                    if (text != null) obj.open_date = text;
                     continue;
                 }
                 case 5:
@@ -80,9 +80,9 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    string Value = source.ReadString();
+                    string text = source.ReadString();
                     // As with open_date, a null string keeps the earlier close_date.
-                    if (Value != null) (obj).close_date = Value;
+                    if (text != null) obj.close_date = text;
                     continue;
                 }
                 // Any field number other than 1 to 5 is kept as extension data on obj, so Write
@@ -531,8 +531,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     // Field numbers here must stay in step with Write(PopRatio). Each of 1 to 39
                     // has to map to the same member in both methods, or values land in the wrong
                     // setting.
-                    long Value = source.ReadInt64();
-                    (obj).id = Value;
+                    long val = source.ReadInt64();
+                    obj.id = val;
                     continue;
                 }
                 case 2:
@@ -543,8 +543,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).red = Value;
+                    long val = source.ReadInt64();
+                    obj.red = val;
                     continue;
                 }
                 case 3:
@@ -555,8 +555,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).green = Value;
+                    long val = source.ReadInt64();
+                    obj.green = val;
                     continue;
                 }
                 case 4:
@@ -567,8 +567,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).blue = Value;
+                    long val = source.ReadInt64();
+                    obj.blue = val;
                     continue;
                 }
                 case 5:
@@ -579,8 +579,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).yellow = Value;
+                    long val = source.ReadInt64();
+                    obj.yellow = val;
                     continue;
                 }
                 case 6:
@@ -591,8 +591,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).purple = Value;
+                    long val = source.ReadInt64();
+                    obj.purple = val;
                     continue;
                 }
                 case 7:
@@ -603,8 +603,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).obstacle = Value;
+                    long val = source.ReadInt64();
+                    obj.obstacle = val;
                     continue;
                 }
                 case 8:
@@ -615,8 +615,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).cold = Value;
+                    long val = source.ReadInt64();
+                    obj.cold = val;
                     continue;
                 }
                 case 9:
@@ -627,8 +627,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).block = Value;
+                    long val = source.ReadInt64();
+                    obj.block = val;
                     continue;
                 }
                 case 10:
@@ -639,8 +639,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).ameba = Value;
+                    long val = source.ReadInt64();
+                    obj.ameba = val;
                     continue;
                 }
                 case 11:
@@ -651,8 +651,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).chest = Value;
+                    long val = source.ReadInt64();
+                    obj.chest = val;
                     continue;
                 }
                 case 12:
@@ -663,8 +663,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).countdown = Value;
+                    long val = source.ReadInt64();
+                    obj.countdown = val;
                     continue;
                 }
                 case 13:
@@ -675,8 +675,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).trap = Value;
+                    long val = source.ReadInt64();
+                    obj.trap = val;
                     continue;
                 }
                 case 14:
@@ -687,8 +687,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).barrier = Value;
+                    long val = source.ReadInt64();
+                    obj.barrier = val;
                     continue;
                 }
                 case 15:
@@ -699,8 +699,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).normal = Value;
+                    long val = source.ReadInt64();
+                    obj.normal = val;
                     continue;
                 }
                 case 16:
@@ -711,8 +711,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).normal_level1 = Value;
+                    long val = source.ReadInt64();
+                    obj.normal_level1 = val;
                     continue;
                 }
                 case 17:
@@ -723,8 +723,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).normal_level2 = Value;
+                    long val = source.ReadInt64();
+                    obj.normal_level2 = val;
                     continue;
                 }
                 case 18:
@@ -735,8 +735,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).normal_level3 = Value;
+                    long val = source.ReadInt64();
+                    obj.normal_level3 = val;
                     continue;
                 }
                 case 19:
@@ -747,8 +747,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).universal_ball = Value;
+                    long val = source.ReadInt64();
+                    obj.universal_ball = val;
                     continue;
                 }
                 case 20:
@@ -759,8 +759,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).special_param = Value;
+                    long val = source.ReadInt64();
+                    obj.special_param = val;
                     continue;
                 }
                 case 21:
@@ -771,8 +771,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).obstacle_life_min = Value;
+                    long val = source.ReadInt64();
+                    obj.obstacle_life_min = val;
                     continue;
                 }
                 case 22:
@@ -783,8 +783,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).obstacle_life_max = Value;
+                    long val = source.ReadInt64();
+                    obj.obstacle_life_max = val;
                     continue;
                 }
                 case 23:
@@ -795,8 +795,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).cold_life_min = Value;
+                    long val = source.ReadInt64();
+                    obj.cold_life_min = val;
                     continue;
                 }
                 case 24:
@@ -807,8 +807,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).cold_life_max = Value;
+                    long val = source.ReadInt64();
+                    obj.cold_life_max = val;
                     continue;
                 }
                 case 25:
@@ -819,8 +819,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).block_life_min = Value;
+                    long val = source.ReadInt64();
+                    obj.block_life_min = val;
                     continue;
                 }
                 case 26:
@@ -831,8 +831,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).block_life_max = Value;
+                    long val = source.ReadInt64();
+                    obj.block_life_max = val;
                     continue;
                 }
                 case 27:
@@ -843,8 +843,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).countdown_life_min = Value;
+                    long val = source.ReadInt64();
+                    obj.countdown_life_min = val;
                     continue;
                 }
                 case 28:
@@ -855,8 +855,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).countdown_life_max = Value;
+                    long val = source.ReadInt64();
+                    obj.countdown_life_max = val;
                     continue;
                 }
                 case 29:
@@ -867,8 +867,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).trap_life_min = Value;
+                    long val = source.ReadInt64();
+                    obj.trap_life_min = val;
                     continue;
                 }
                 case 30:
@@ -879,8 +879,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).trap_life_max = Value;
+                    long val = source.ReadInt64();
+                    obj.trap_life_max = val;
                     continue;
                 }
                 case 31:
@@ -891,8 +891,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).trap_param_min = Value;
+                    long val = source.ReadInt64();
+                    obj.trap_param_min = val;
                     continue;
                 }
                 case 32:
@@ -903,8 +903,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).trap_param_max = Value;
+                    long val = source.ReadInt64();
+                    obj.trap_param_max = val;
                     continue;
                 }
                 case 33:
@@ -915,8 +915,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).barrier_life_min = Value;
+                    long val = source.ReadInt64();
+                    obj.barrier_life_min = val;
                     continue;
                 }
                 case 34:
@@ -927,8 +927,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).barrier_life_max = Value;
+                    long val = source.ReadInt64();
+                    obj.barrier_life_max = val;
                     continue;
                 }
                 case 35:
@@ -939,8 +939,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).special_param_min = Value;
+                    long val = source.ReadInt64();
+                    obj.special_param_min = val;
                     continue;
                 }
                 case 36:
@@ -951,8 +951,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).special_param_max = Value;
+                    long val = source.ReadInt64();
+                    obj.special_param_max = val;
                     continue;
                 }
                 case 37:
@@ -963,8 +963,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).event_small = Value;
+                    long val = source.ReadInt64();
+                    obj.event_small = val;
                     continue;
                 }
                 case 38:
@@ -975,8 +975,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).event_medium = Value;
+                    long val = source.ReadInt64();
+                    obj.event_medium = val;
                     continue;
                 }
                 case 39:
@@ -987,8 +987,8 @@ public sealed partial class MasterProtoSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(new_obj, source);
                         obj = new_obj;
                     }
-                    long Value = source.ReadInt64();
-                    (obj).event_large = Value;
+                    long val = source.ReadInt64();
+                    obj.event_large = val;
                     continue;
                 }
                 // Any field number other than 1 to 39 is kept as extension data so it survives a
