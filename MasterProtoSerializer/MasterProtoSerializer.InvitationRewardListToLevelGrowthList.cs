@@ -25,9 +25,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                     // filled.
                     if (invitationRewardList == null)
                     {
-                        InvitationRewardList list = new InvitationRewardList();
-                        ProtoReader.NoteObject(list, reader);
-                        invitationRewardList = list;
+                        ProtoReader.NoteObject(invitationRewardList = new InvitationRewardList(), reader);
                     }
                     List<InvitationReward> list2 = invitationRewardList.list;
                     if (list2 == null)
@@ -59,9 +57,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
             // so a later Write sends them out again instead of dropping them.
             if (invitationRewardList == null)
             {
-                InvitationRewardList list3 = new InvitationRewardList();
-                ProtoReader.NoteObject(list3, reader);
-                invitationRewardList = list3;
+                ProtoReader.NoteObject(invitationRewardList = new InvitationRewardList(), reader);
             }
             reader.AppendExtensionData(invitationRewardList);
         }
@@ -69,9 +65,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
         // returns null.
         if (invitationRewardList == null)
         {
-            InvitationRewardList list4 = new InvitationRewardList();
-            ProtoReader.NoteObject(list4, reader);
-            invitationRewardList = list4;
+            ProtoReader.NoteObject(invitationRewardList = new InvitationRewardList(), reader);
         }
         return invitationRewardList;
     }
@@ -215,9 +209,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 1:
                     if (item == null)
                     {
-                        Item item2 = new Item();
-                        ProtoReader.NoteObject(item2, reader);
-                        item = item2;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.id = num3;
@@ -226,9 +218,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 2:
                     if (item == null)
                     {
-                        Item item3 = new Item();
-                        ProtoReader.NoteObject(item3, reader);
-                        item = item3;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.sort_id = num3;
@@ -237,9 +227,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 3:
                     if (item == null)
                     {
-                        Item item4 = new Item();
-                        ProtoReader.NoteObject(item4, reader);
-                        item = item4;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.name_text_id = num3;
@@ -248,9 +236,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 4:
                     if (item == null)
                     {
-                        Item item5 = new Item();
-                        ProtoReader.NoteObject(item5, reader);
-                        item = item5;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.description_text_id = num3;
@@ -259,9 +245,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 5:
                     if (item == null)
                     {
-                        Item item6 = new Item();
-                        ProtoReader.NoteObject(item6, reader);
-                        item = item6;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.type = num3;
@@ -270,9 +254,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 6:
                     if (item == null)
                     {
-                        Item item7 = new Item();
-                        ProtoReader.NoteObject(item7, reader);
-                        item = item7;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.value = num3;
@@ -281,9 +263,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 7:
                     if (item == null)
                     {
-                        Item item8 = new Item();
-                        ProtoReader.NoteObject(item8, reader);
-                        item = item8;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.target_id = num3;
@@ -292,9 +272,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 8:
                     if (item == null)
                     {
-                        Item item9 = new Item();
-                        ProtoReader.NoteObject(item9, reader);
-                        item = item9;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.feature_id = num3;
@@ -303,9 +281,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 9:
                     if (item == null)
                     {
-                        Item item10 = new Item();
-                        ProtoReader.NoteObject(item10, reader);
-                        item = item10;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.season_id = num3;
@@ -314,9 +290,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 10:
                     if (item == null)
                     {
-                        Item item11 = new Item();
-                        ProtoReader.NoteObject(item11, reader);
-                        item = item11;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.resource_id = num3;
@@ -325,9 +299,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 11:
                     if (item == null)
                     {
-                        Item item12 = new Item();
-                        ProtoReader.NoteObject(item12, reader);
-                        item = item12;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.duration = num3;
@@ -336,9 +308,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 12:
                     if (item == null)
                     {
-                        Item item13 = new Item();
-                        ProtoReader.NoteObject(item13, reader);
-                        item = item13;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.expire = num3;
@@ -347,9 +317,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 13:
                     if (item == null)
                     {
-                        Item item14 = new Item();
-                        ProtoReader.NoteObject(item14, reader);
-                        item = item14;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.price = num3;
@@ -358,9 +326,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 14:
                     if (item == null)
                     {
-                        Item item15 = new Item();
-                        ProtoReader.NoteObject(item15, reader);
-                        item = item15;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.disp_flag = num3;
@@ -369,9 +335,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 15:
                     if (item == null)
                     {
-                        Item item16 = new Item();
-                        ProtoReader.NoteObject(item16, reader);
-                        item = item16;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     num3 = reader.ReadInt64();
                     item.real_incentive = num3;
@@ -381,9 +345,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 {
                     if (item == null)
                     {
-                        Item item17 = new Item();
-                        ProtoReader.NoteObject(item17, reader);
-                        item = item17;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     // Only a non-null string is assigned, so open_date is never set to null here.
                     string str = reader.ReadString();
@@ -397,9 +359,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 {
                     if (item == null)
                     {
-                        Item item18 = new Item();
-                        ProtoReader.NoteObject(item18, reader);
-                        item = item18;
+                        ProtoReader.NoteObject(item = new Item(), reader);
                     }
                     string str2 = reader.ReadString();
                     if (str2 != null)
@@ -411,9 +371,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
             }
             if (item == null)
             {
-                Item item19 = new Item();
-                ProtoReader.NoteObject(item19, reader);
-                item = item19;
+                ProtoReader.NoteObject(item = new Item(), reader);
             }
             // Unknown field numbers, including any above 0x11, are kept raw on the item instead of
             // failing the read.
@@ -421,9 +379,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
         }
         if (item == null)
         {
-            Item item20 = new Item();
-            ProtoReader.NoteObject(item20, reader);
-            item = item20;
+            ProtoReader.NoteObject(item = new Item(), reader);
         }
         return item;
     }
@@ -468,9 +424,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 1:
                     if (itemList == null)
                     {
-                        ItemList list = new ItemList();
-                        ProtoReader.NoteObject(list, reader);
-                        itemList = list;
+                        ProtoReader.NoteObject(itemList = new ItemList(), reader);
                     }
                     List<Item> list2 = itemList.list;
                     if (list2 == null)
@@ -494,17 +448,13 @@ public sealed partial class MasterProtoSerializer : TypeModel
             }
             if (itemList == null)
             {
-                ItemList list3 = new ItemList();
-                ProtoReader.NoteObject(list3, reader);
-                itemList = list3;
+                ProtoReader.NoteObject(itemList = new ItemList(), reader);
             }
             reader.AppendExtensionData(itemList);
         }
         if (itemList == null)
         {
-            ItemList list4 = new ItemList();
-            ProtoReader.NoteObject(list4, reader);
-            itemList = list4;
+            ProtoReader.NoteObject(itemList = new ItemList(), reader);
         }
         return itemList;
     }
@@ -545,9 +495,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 {
                     if (itemText == null)
                     {
-                        ItemText text = new ItemText();
-                        ProtoReader.NoteObject(text, reader);
-                        itemText = text;
+                        ProtoReader.NoteObject(itemText = new ItemText(), reader);
                     }
                     // A second id in the same record replaces the first.
                     long num3 = reader.ReadInt64();
@@ -558,9 +506,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 {
                     if (itemText == null)
                     {
-                        ItemText text2 = new ItemText();
-                        ProtoReader.NoteObject(text2, reader);
-                        itemText = text2;
+                        ProtoReader.NoteObject(itemText = new ItemText(), reader);
                     }
                     // Only a non-null string is assigned, so text is never set to null here.
                     string str = reader.ReadString();
@@ -573,17 +519,13 @@ public sealed partial class MasterProtoSerializer : TypeModel
             }
             if (itemText == null)
             {
-                ItemText text3 = new ItemText();
-                ProtoReader.NoteObject(text3, reader);
-                itemText = text3;
+                ProtoReader.NoteObject(itemText = new ItemText(), reader);
             }
             reader.AppendExtensionData(itemText);
         }
         if (itemText == null)
         {
-            ItemText text4 = new ItemText();
-            ProtoReader.NoteObject(text4, reader);
-            itemText = text4;
+            ProtoReader.NoteObject(itemText = new ItemText(), reader);
         }
         return itemText;
     }
@@ -622,9 +564,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 1:
                     if (itemTextList == null)
                     {
-                        ItemTextList list = new ItemTextList();
-                        ProtoReader.NoteObject(list, reader);
-                        itemTextList = list;
+                        ProtoReader.NoteObject(itemTextList = new ItemTextList(), reader);
                     }
                     List<ItemText> list2 = itemTextList.list;
                     if (list2 == null)
@@ -644,17 +584,13 @@ public sealed partial class MasterProtoSerializer : TypeModel
             }
             if (itemTextList == null)
             {
-                ItemTextList list3 = new ItemTextList();
-                ProtoReader.NoteObject(list3, reader);
-                itemTextList = list3;
+                ProtoReader.NoteObject(itemTextList = new ItemTextList(), reader);
             }
             reader.AppendExtensionData(itemTextList);
         }
         if (itemTextList == null)
         {
-            ItemTextList list4 = new ItemTextList();
-            ProtoReader.NoteObject(list4, reader);
-            itemTextList = list4;
+            ProtoReader.NoteObject(itemTextList = new ItemTextList(), reader);
         }
         return itemTextList;
     }
@@ -714,9 +650,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 1:
                     if (itemVip == null)
                     {
-                        ItemVip vip = new ItemVip();
-                        ProtoReader.NoteObject(vip, reader);
-                        itemVip = vip;
+                        ProtoReader.NoteObject(itemVip = new ItemVip(), reader);
                     }
                     num3 = reader.ReadInt64();
                     itemVip.item_id = num3;
@@ -725,9 +659,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 2:
                     if (itemVip == null)
                     {
-                        ItemVip vip2 = new ItemVip();
-                        ProtoReader.NoteObject(vip2, reader);
-                        itemVip = vip2;
+                        ProtoReader.NoteObject(itemVip = new ItemVip(), reader);
                     }
                     num3 = reader.ReadInt64();
                     itemVip.type = num3;
@@ -737,9 +669,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 {
                     if (itemVip == null)
                     {
-                        ItemVip vip3 = new ItemVip();
-                        ProtoReader.NoteObject(vip3, reader);
-                        itemVip = vip3;
+                        ProtoReader.NoteObject(itemVip = new ItemVip(), reader);
                     }
                     // Only a non-null string is assigned, so label is never set to null here.
                     string str = reader.ReadString();
@@ -752,9 +682,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 4:
                     if (itemVip == null)
                     {
-                        ItemVip vip4 = new ItemVip();
-                        ProtoReader.NoteObject(vip4, reader);
-                        itemVip = vip4;
+                        ProtoReader.NoteObject(itemVip = new ItemVip(), reader);
                     }
                     num3 = reader.ReadInt64();
                     itemVip.value = num3;
@@ -763,9 +691,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 5:
                     if (itemVip == null)
                     {
-                        ItemVip vip5 = new ItemVip();
-                        ProtoReader.NoteObject(vip5, reader);
-                        itemVip = vip5;
+                        ProtoReader.NoteObject(itemVip = new ItemVip(), reader);
                     }
                     num3 = reader.ReadInt64();
                     itemVip.target_id = num3;
@@ -773,17 +699,13 @@ public sealed partial class MasterProtoSerializer : TypeModel
             }
             if (itemVip == null)
             {
-                ItemVip vip6 = new ItemVip();
-                ProtoReader.NoteObject(vip6, reader);
-                itemVip = vip6;
+                ProtoReader.NoteObject(itemVip = new ItemVip(), reader);
             }
             reader.AppendExtensionData(itemVip);
         }
         if (itemVip == null)
         {
-            ItemVip vip7 = new ItemVip();
-            ProtoReader.NoteObject(vip7, reader);
-            itemVip = vip7;
+            ProtoReader.NoteObject(itemVip = new ItemVip(), reader);
         }
         return itemVip;
     }
@@ -822,9 +744,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 1:
                     if (itemVipList == null)
                     {
-                        ItemVipList list = new ItemVipList();
-                        ProtoReader.NoteObject(list, reader);
-                        itemVipList = list;
+                        ProtoReader.NoteObject(itemVipList = new ItemVipList(), reader);
                     }
                     List<ItemVip> list2 = itemVipList.list;
                     if (list2 == null)
@@ -844,17 +764,13 @@ public sealed partial class MasterProtoSerializer : TypeModel
             }
             if (itemVipList == null)
             {
-                ItemVipList list3 = new ItemVipList();
-                ProtoReader.NoteObject(list3, reader);
-                itemVipList = list3;
+                ProtoReader.NoteObject(itemVipList = new ItemVipList(), reader);
             }
             reader.AppendExtensionData(itemVipList);
         }
         if (itemVipList == null)
         {
-            ItemVipList list4 = new ItemVipList();
-            ProtoReader.NoteObject(list4, reader);
-            itemVipList = list4;
+            ProtoReader.NoteObject(itemVipList = new ItemVipList(), reader);
         }
         return itemVipList;
     }
@@ -902,9 +818,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 1:
                     if (levelGrowth == null)
                     {
-                        LevelGrowth growth = new LevelGrowth();
-                        ProtoReader.NoteObject(growth, reader);
-                        levelGrowth = growth;
+                        ProtoReader.NoteObject(levelGrowth = new LevelGrowth(), reader);
                     }
                     num3 = reader.ReadInt64();
                     levelGrowth.id = num3;
@@ -913,9 +827,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 2:
                     if (levelGrowth == null)
                     {
-                        LevelGrowth growth2 = new LevelGrowth();
-                        ProtoReader.NoteObject(growth2, reader);
-                        levelGrowth = growth2;
+                        ProtoReader.NoteObject(levelGrowth = new LevelGrowth(), reader);
                     }
                     num3 = reader.ReadInt64();
                     levelGrowth.level = num3;
@@ -924,9 +836,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 3:
                     if (levelGrowth == null)
                     {
-                        LevelGrowth growth3 = new LevelGrowth();
-                        ProtoReader.NoteObject(growth3, reader);
-                        levelGrowth = growth3;
+                        ProtoReader.NoteObject(levelGrowth = new LevelGrowth(), reader);
                     }
                     num3 = reader.ReadInt64();
                     levelGrowth.value = num3;
@@ -934,17 +844,13 @@ public sealed partial class MasterProtoSerializer : TypeModel
             }
             if (levelGrowth == null)
             {
-                LevelGrowth growth4 = new LevelGrowth();
-                ProtoReader.NoteObject(growth4, reader);
-                levelGrowth = growth4;
+                ProtoReader.NoteObject(levelGrowth = new LevelGrowth(), reader);
             }
             reader.AppendExtensionData(levelGrowth);
         }
         if (levelGrowth == null)
         {
-            LevelGrowth growth5 = new LevelGrowth();
-            ProtoReader.NoteObject(growth5, reader);
-            levelGrowth = growth5;
+            ProtoReader.NoteObject(levelGrowth = new LevelGrowth(), reader);
         }
         return levelGrowth;
     }
@@ -985,9 +891,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
                 case 1:
                     if (levelGrowthList == null)
                     {
-                        LevelGrowthList list = new LevelGrowthList();
-                        ProtoReader.NoteObject(list, reader);
-                        levelGrowthList = list;
+                        ProtoReader.NoteObject(levelGrowthList = new LevelGrowthList(), reader);
                     }
                     List<LevelGrowth> list2 = levelGrowthList.list;
                     if (list2 == null)
@@ -1009,9 +913,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
             }
             if (levelGrowthList == null)
             {
-                LevelGrowthList list3 = new LevelGrowthList();
-                ProtoReader.NoteObject(list3, reader);
-                levelGrowthList = list3;
+                ProtoReader.NoteObject(levelGrowthList = new LevelGrowthList(), reader);
             }
             // Fields other than 1 at list level are kept as extension data, so a Write after this
             // Read sends them out again.
@@ -1019,9 +921,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
         }
         if (levelGrowthList == null)
         {
-            LevelGrowthList list4 = new LevelGrowthList();
-            ProtoReader.NoteObject(list4, reader);
-            levelGrowthList = list4;
+            ProtoReader.NoteObject(levelGrowthList = new LevelGrowthList(), reader);
         }
         return levelGrowthList;
     }

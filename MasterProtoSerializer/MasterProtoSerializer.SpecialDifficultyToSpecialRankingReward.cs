@@ -106,9 +106,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				// reader before any member is assigned.
 				if (obj == null)
 				{
-					SpecialDifficulty specialDifficulty = new SpecialDifficulty();
-					ProtoReader.NoteObject(specialDifficulty, protoReader);
-					obj = specialDifficulty;
+					ProtoReader.NoteObject(obj = new SpecialDifficulty(), protoReader);
 				}
 				long num2 = protoReader.ReadInt64();
 				obj.id = num2;
@@ -118,9 +116,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialDifficulty specialDifficulty2 = new SpecialDifficulty();
-					ProtoReader.NoteObject(specialDifficulty2, protoReader);
-					obj = specialDifficulty2;
+					ProtoReader.NoteObject(obj = new SpecialDifficulty(), protoReader);
 				}
 				long num3 = protoReader.ReadInt64();
 				obj.difficulty = num3;
@@ -130,9 +126,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialDifficulty specialDifficulty3 = new SpecialDifficulty();
-					ProtoReader.NoteObject(specialDifficulty3, protoReader);
-					obj = specialDifficulty3;
+					ProtoReader.NoteObject(obj = new SpecialDifficulty(), protoReader);
 				}
 				long num4 = protoReader.ReadInt64();
 				obj.limit_time = num4;
@@ -142,9 +136,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialDifficulty specialDifficulty4 = new SpecialDifficulty();
-					ProtoReader.NoteObject(specialDifficulty4, protoReader);
-					obj = specialDifficulty4;
+					ProtoReader.NoteObject(obj = new SpecialDifficulty(), protoReader);
 				}
 				long num5 = protoReader.ReadInt64();
 				obj.treasure_gold_weight = num5;
@@ -154,9 +146,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialDifficulty specialDifficulty5 = new SpecialDifficulty();
-					ProtoReader.NoteObject(specialDifficulty5, protoReader);
-					obj = specialDifficulty5;
+					ProtoReader.NoteObject(obj = new SpecialDifficulty(), protoReader);
 				}
 				long num6 = protoReader.ReadInt64();
 				obj.treasure_silver_weight = num6;
@@ -166,9 +156,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialDifficulty specialDifficulty6 = new SpecialDifficulty();
-					ProtoReader.NoteObject(specialDifficulty6, protoReader);
-					obj = specialDifficulty6;
+					ProtoReader.NoteObject(obj = new SpecialDifficulty(), protoReader);
 				}
 				long num7 = protoReader.ReadInt64();
 				obj.treasure_bronze_weight = num7;
@@ -178,9 +166,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialDifficulty specialDifficulty7 = new SpecialDifficulty();
-					ProtoReader.NoteObject(specialDifficulty7, protoReader);
-					obj = specialDifficulty7;
+					ProtoReader.NoteObject(obj = new SpecialDifficulty(), protoReader);
 				}
 				long num8 = protoReader.ReadInt64();
 				obj.scroll_time = num8;
@@ -190,9 +176,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialDifficulty specialDifficulty8 = new SpecialDifficulty();
-					ProtoReader.NoteObject(specialDifficulty8, protoReader);
-					obj = specialDifficulty8;
+					ProtoReader.NoteObject(obj = new SpecialDifficulty(), protoReader);
 				}
 				long num9 = protoReader.ReadInt64();
 				obj.scroll_step = num9;
@@ -202,9 +186,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialDifficulty specialDifficulty9 = new SpecialDifficulty();
-					ProtoReader.NoteObject(specialDifficulty9, protoReader);
-					obj = specialDifficulty9;
+					ProtoReader.NoteObject(obj = new SpecialDifficulty(), protoReader);
 				}
 				long num10 = protoReader.ReadInt64();
 				obj.additional_time = num10;
@@ -214,9 +196,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialDifficulty specialDifficulty10 = new SpecialDifficulty();
-					ProtoReader.NoteObject(specialDifficulty10, protoReader);
-					obj = specialDifficulty10;
+					ProtoReader.NoteObject(obj = new SpecialDifficulty(), protoReader);
 				}
 				long num11 = protoReader.ReadInt64();
 				obj.bonus_treasure = num11;
@@ -228,9 +208,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialDifficulty specialDifficulty11 = new SpecialDifficulty();
-					ProtoReader.NoteObject(specialDifficulty11, protoReader);
-					obj = specialDifficulty11;
+					ProtoReader.NoteObject(obj = new SpecialDifficulty(), protoReader);
 				}
 				protoReader.AppendExtensionData(obj);
 				break;
@@ -241,9 +219,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		// here, never null.
 		if (obj == null)
 		{
-			SpecialDifficulty specialDifficulty12 = new SpecialDifficulty();
-			ProtoReader.NoteObject(specialDifficulty12, protoReader);
-			obj = specialDifficulty12;
+			ProtoReader.NoteObject(obj = new SpecialDifficulty(), protoReader);
 		}
 		return obj;
 	}
@@ -291,9 +267,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialDifficultyList specialDifficultyList = new SpecialDifficultyList();
-					ProtoReader.NoteObject(specialDifficultyList, protoReader);
-					obj = specialDifficultyList;
+					ProtoReader.NoteObject(obj = new SpecialDifficultyList(), protoReader);
 				}
 				protoReader.AppendExtensionData(obj);
 			}
@@ -301,9 +275,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialDifficultyList specialDifficultyList2 = new SpecialDifficultyList();
-					ProtoReader.NoteObject(specialDifficultyList2, protoReader);
-					obj = specialDifficultyList2;
+					ProtoReader.NoteObject(obj = new SpecialDifficultyList(), protoReader);
 				}
 				List<SpecialDifficulty> list = obj.list;
 				if (list == null)
@@ -328,9 +300,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			SpecialDifficultyList specialDifficultyList3 = new SpecialDifficultyList();
-			ProtoReader.NoteObject(specialDifficultyList3, protoReader);
-			obj = specialDifficultyList3;
+			ProtoReader.NoteObject(obj = new SpecialDifficultyList(), protoReader);
 		}
 		return obj;
 	}
@@ -419,9 +389,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialHowto specialHowto = new SpecialHowto();
-					ProtoReader.NoteObject(specialHowto, protoReader);
-					obj = specialHowto;
+					ProtoReader.NoteObject(obj = new SpecialHowto(), protoReader);
 				}
 				long num2 = protoReader.ReadInt64();
 				obj.quest_id = num2;
@@ -431,9 +399,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialHowto specialHowto2 = new SpecialHowto();
-					ProtoReader.NoteObject(specialHowto2, protoReader);
-					obj = specialHowto2;
+					ProtoReader.NoteObject(obj = new SpecialHowto(), protoReader);
 				}
 				long num3 = protoReader.ReadInt64();
 				obj.no = num3;
@@ -443,9 +409,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialHowto specialHowto3 = new SpecialHowto();
-					ProtoReader.NoteObject(specialHowto3, protoReader);
-					obj = specialHowto3;
+					ProtoReader.NoteObject(obj = new SpecialHowto(), protoReader);
 				}
 				long num4 = protoReader.ReadInt64();
 				obj.header_text_id = num4;
@@ -455,9 +419,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialHowto specialHowto4 = new SpecialHowto();
-					ProtoReader.NoteObject(specialHowto4, protoReader);
-					obj = specialHowto4;
+					ProtoReader.NoteObject(obj = new SpecialHowto(), protoReader);
 				}
 				string text = protoReader.ReadString();
 				if (text != null)
@@ -470,9 +432,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialHowto specialHowto5 = new SpecialHowto();
-					ProtoReader.NoteObject(specialHowto5, protoReader);
-					obj = specialHowto5;
+					ProtoReader.NoteObject(obj = new SpecialHowto(), protoReader);
 				}
 				long num5 = protoReader.ReadInt64();
 				obj.resource_id = num5;
@@ -482,9 +442,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialHowto specialHowto6 = new SpecialHowto();
-					ProtoReader.NoteObject(specialHowto6, protoReader);
-					obj = specialHowto6;
+					ProtoReader.NoteObject(obj = new SpecialHowto(), protoReader);
 				}
 				long num6 = protoReader.ReadInt64();
 				obj.link_type = num6;
@@ -494,9 +452,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialHowto specialHowto7 = new SpecialHowto();
-					ProtoReader.NoteObject(specialHowto7, protoReader);
-					obj = specialHowto7;
+					ProtoReader.NoteObject(obj = new SpecialHowto(), protoReader);
 				}
 				string text2 = protoReader.ReadString();
 				if (text2 != null)
@@ -509,9 +465,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialHowto specialHowto8 = new SpecialHowto();
-					ProtoReader.NoteObject(specialHowto8, protoReader);
-					obj = specialHowto8;
+					ProtoReader.NoteObject(obj = new SpecialHowto(), protoReader);
 				}
 				string text3 = protoReader.ReadString();
 				if (text3 != null)
@@ -524,9 +478,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialHowto specialHowto9 = new SpecialHowto();
-					ProtoReader.NoteObject(specialHowto9, protoReader);
-					obj = specialHowto9;
+					ProtoReader.NoteObject(obj = new SpecialHowto(), protoReader);
 				}
 				string text4 = protoReader.ReadString();
 				if (text4 != null)
@@ -539,9 +491,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialHowto specialHowto10 = new SpecialHowto();
-					ProtoReader.NoteObject(specialHowto10, protoReader);
-					obj = specialHowto10;
+					ProtoReader.NoteObject(obj = new SpecialHowto(), protoReader);
 				}
 				protoReader.AppendExtensionData(obj);
 				break;
@@ -550,9 +500,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			SpecialHowto specialHowto11 = new SpecialHowto();
-			ProtoReader.NoteObject(specialHowto11, protoReader);
-			obj = specialHowto11;
+			ProtoReader.NoteObject(obj = new SpecialHowto(), protoReader);
 		}
 		return obj;
 	}
@@ -588,9 +536,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialHowtoList specialHowtoList = new SpecialHowtoList();
-					ProtoReader.NoteObject(specialHowtoList, protoReader);
-					obj = specialHowtoList;
+					ProtoReader.NoteObject(obj = new SpecialHowtoList(), protoReader);
 				}
 				protoReader.AppendExtensionData(obj);
 			}
@@ -598,9 +544,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialHowtoList specialHowtoList2 = new SpecialHowtoList();
-					ProtoReader.NoteObject(specialHowtoList2, protoReader);
-					obj = specialHowtoList2;
+					ProtoReader.NoteObject(obj = new SpecialHowtoList(), protoReader);
 				}
 				List<SpecialHowto> list = obj.list;
 				if (list == null)
@@ -620,9 +564,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			SpecialHowtoList specialHowtoList3 = new SpecialHowtoList();
-			ProtoReader.NoteObject(specialHowtoList3, protoReader);
-			obj = specialHowtoList3;
+			ProtoReader.NoteObject(obj = new SpecialHowtoList(), protoReader);
 		}
 		return obj;
 	}
@@ -706,9 +648,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialQuest specialQuest = new SpecialQuest();
-					ProtoReader.NoteObject(specialQuest, protoReader);
-					obj = specialQuest;
+					ProtoReader.NoteObject(obj = new SpecialQuest(), protoReader);
 				}
 				long num2 = protoReader.ReadInt64();
 				obj.id = num2;
@@ -718,9 +658,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialQuest specialQuest2 = new SpecialQuest();
-					ProtoReader.NoteObject(specialQuest2, protoReader);
-					obj = specialQuest2;
+					ProtoReader.NoteObject(obj = new SpecialQuest(), protoReader);
 				}
 				string text = protoReader.ReadString();
 				if (text != null)
@@ -733,9 +671,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialQuest specialQuest3 = new SpecialQuest();
-					ProtoReader.NoteObject(specialQuest3, protoReader);
-					obj = specialQuest3;
+					ProtoReader.NoteObject(obj = new SpecialQuest(), protoReader);
 				}
 				string text2 = protoReader.ReadString();
 				if (text2 != null)
@@ -748,9 +684,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialQuest specialQuest4 = new SpecialQuest();
-					ProtoReader.NoteObject(specialQuest4, protoReader);
-					obj = specialQuest4;
+					ProtoReader.NoteObject(obj = new SpecialQuest(), protoReader);
 				}
 				string text3 = protoReader.ReadString();
 				if (text3 != null)
@@ -763,9 +697,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialQuest specialQuest5 = new SpecialQuest();
-					ProtoReader.NoteObject(specialQuest5, protoReader);
-					obj = specialQuest5;
+					ProtoReader.NoteObject(obj = new SpecialQuest(), protoReader);
 				}
 				string text4 = protoReader.ReadString();
 				if (text4 != null)
@@ -778,9 +710,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialQuest specialQuest6 = new SpecialQuest();
-					ProtoReader.NoteObject(specialQuest6, protoReader);
-					obj = specialQuest6;
+					ProtoReader.NoteObject(obj = new SpecialQuest(), protoReader);
 				}
 				string text5 = protoReader.ReadString();
 				if (text5 != null)
@@ -793,9 +723,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialQuest specialQuest7 = new SpecialQuest();
-					ProtoReader.NoteObject(specialQuest7, protoReader);
-					obj = specialQuest7;
+					ProtoReader.NoteObject(obj = new SpecialQuest(), protoReader);
 				}
 				string text6 = protoReader.ReadString();
 				if (text6 != null)
@@ -808,9 +736,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialQuest specialQuest8 = new SpecialQuest();
-					ProtoReader.NoteObject(specialQuest8, protoReader);
-					obj = specialQuest8;
+					ProtoReader.NoteObject(obj = new SpecialQuest(), protoReader);
 				}
 				string text7 = protoReader.ReadString();
 				if (text7 != null)
@@ -823,9 +749,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialQuest specialQuest9 = new SpecialQuest();
-					ProtoReader.NoteObject(specialQuest9, protoReader);
-					obj = specialQuest9;
+					ProtoReader.NoteObject(obj = new SpecialQuest(), protoReader);
 				}
 				protoReader.AppendExtensionData(obj);
 				break;
@@ -834,9 +758,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			SpecialQuest specialQuest10 = new SpecialQuest();
-			ProtoReader.NoteObject(specialQuest10, protoReader);
-			obj = specialQuest10;
+			ProtoReader.NoteObject(obj = new SpecialQuest(), protoReader);
 		}
 		return obj;
 	}
@@ -875,9 +797,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialQuestList specialQuestList = new SpecialQuestList();
-					ProtoReader.NoteObject(specialQuestList, protoReader);
-					obj = specialQuestList;
+					ProtoReader.NoteObject(obj = new SpecialQuestList(), protoReader);
 				}
 				protoReader.AppendExtensionData(obj);
 			}
@@ -885,9 +805,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					SpecialQuestList specialQuestList2 = new SpecialQuestList();
-					ProtoReader.NoteObject(specialQuestList2, protoReader);
-					obj = specialQuestList2;
+					ProtoReader.NoteObject(obj = new SpecialQuestList(), protoReader);
 				}
 				List<SpecialQuest> list = obj.list;
 				if (list == null)
@@ -907,9 +825,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			SpecialQuestList specialQuestList3 = new SpecialQuestList();
-			ProtoReader.NoteObject(specialQuestList3, protoReader);
-			obj = specialQuestList3;
+			ProtoReader.NoteObject(obj = new SpecialQuestList(), protoReader);
 		}
 		return obj;
 	}

@@ -64,9 +64,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
                 // any member is set, so the reader's object tracking sees it from the start.
                 if (obj == null)
                 {
-                    Quanonia.StagePlayCondition stagePlayCondition = new Quanonia.StagePlayCondition();
-                    ProtoReader.NoteObject(stagePlayCondition, reader);
-                    obj = stagePlayCondition;
+                    ProtoReader.NoteObject(obj = new Quanonia.StagePlayCondition(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.id = num2;
@@ -76,9 +74,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StagePlayCondition stagePlayCondition2 = new Quanonia.StagePlayCondition();
-                    ProtoReader.NoteObject(stagePlayCondition2, reader);
-                    obj = stagePlayCondition2;
+                    ProtoReader.NoteObject(obj = new Quanonia.StagePlayCondition(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.type = num2;
@@ -88,9 +84,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StagePlayCondition stagePlayCondition3 = new Quanonia.StagePlayCondition();
-                    ProtoReader.NoteObject(stagePlayCondition3, reader);
-                    obj = stagePlayCondition3;
+                    ProtoReader.NoteObject(obj = new Quanonia.StagePlayCondition(), reader);
                 }
                 text = reader.ReadString();
                 // A null result leaves the existing condition untouched rather than clearing it.
@@ -104,18 +98,14 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             // exist first. Write appends these bytes back out unchanged.
             if (obj == null)
             {
-                Quanonia.StagePlayCondition stagePlayCondition4 = new Quanonia.StagePlayCondition();
-                ProtoReader.NoteObject(stagePlayCondition4, reader);
-                obj = stagePlayCondition4;
+                ProtoReader.NoteObject(obj = new Quanonia.StagePlayCondition(), reader);
             }
             reader.AppendExtensionData(obj);
         }
         // An empty payload still yields a new instance, so this method never returns null.
         if (obj == null)
         {
-            Quanonia.StagePlayCondition stagePlayCondition5 = new Quanonia.StagePlayCondition();
-            ProtoReader.NoteObject(stagePlayCondition5, reader);
-            obj = stagePlayCondition5;
+            ProtoReader.NoteObject(obj = new Quanonia.StagePlayCondition(), reader);
         }
         return obj;
     }
@@ -165,9 +155,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StagePlayConditionList result = new Quanonia.StagePlayConditionList();
-                    ProtoReader.NoteObject(result, reader);
-                    obj = result;
+                    ProtoReader.NoteObject(obj = new Quanonia.StagePlayConditionList(), reader);
                 }
                 reader.AppendExtensionData(obj);
             }
@@ -175,9 +163,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StagePlayConditionList result2 = new Quanonia.StagePlayConditionList();
-                    ProtoReader.NoteObject(result2, reader);
-                    obj = result2;
+                    ProtoReader.NoteObject(obj = new Quanonia.StagePlayConditionList(), reader);
                 }
                 List<Quanonia.StagePlayCondition> list = obj.list;
                 if (list == null)
@@ -205,9 +191,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         // null.
         if (obj == null)
         {
-            Quanonia.StagePlayConditionList result3 = new Quanonia.StagePlayConditionList();
-            ProtoReader.NoteObject(result3, reader);
-            obj = result3;
+            ProtoReader.NoteObject(obj = new Quanonia.StagePlayConditionList(), reader);
         }
         return obj;
     }
@@ -287,9 +271,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StageUnlockReceipe stageUnlockReceipe = new Quanonia.StageUnlockReceipe();
-                    ProtoReader.NoteObject(stageUnlockReceipe, reader);
-                    obj = stageUnlockReceipe;
+                    ProtoReader.NoteObject(obj = new Quanonia.StageUnlockReceipe(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.id = num2;
@@ -299,9 +281,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StageUnlockReceipe stageUnlockReceipe2 = new Quanonia.StageUnlockReceipe();
-                    ProtoReader.NoteObject(stageUnlockReceipe2, reader);
-                    obj = stageUnlockReceipe2;
+                    ProtoReader.NoteObject(obj = new Quanonia.StageUnlockReceipe(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.master_type = num2;
@@ -311,9 +291,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StageUnlockReceipe stageUnlockReceipe3 = new Quanonia.StageUnlockReceipe();
-                    ProtoReader.NoteObject(stageUnlockReceipe3, reader);
-                    obj = stageUnlockReceipe3;
+                    ProtoReader.NoteObject(obj = new Quanonia.StageUnlockReceipe(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.leaf = num2;
@@ -323,9 +301,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StageUnlockReceipe stageUnlockReceipe4 = new Quanonia.StageUnlockReceipe();
-                    ProtoReader.NoteObject(stageUnlockReceipe4, reader);
-                    obj = stageUnlockReceipe4;
+                    ProtoReader.NoteObject(obj = new Quanonia.StageUnlockReceipe(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.material1 = num2;
@@ -335,9 +311,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StageUnlockReceipe stageUnlockReceipe5 = new Quanonia.StageUnlockReceipe();
-                    ProtoReader.NoteObject(stageUnlockReceipe5, reader);
-                    obj = stageUnlockReceipe5;
+                    ProtoReader.NoteObject(obj = new Quanonia.StageUnlockReceipe(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.material2 = num2;
@@ -347,9 +321,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StageUnlockReceipe stageUnlockReceipe6 = new Quanonia.StageUnlockReceipe();
-                    ProtoReader.NoteObject(stageUnlockReceipe6, reader);
-                    obj = stageUnlockReceipe6;
+                    ProtoReader.NoteObject(obj = new Quanonia.StageUnlockReceipe(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.material3 = num2;
@@ -359,9 +331,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StageUnlockReceipe stageUnlockReceipe7 = new Quanonia.StageUnlockReceipe();
-                    ProtoReader.NoteObject(stageUnlockReceipe7, reader);
-                    obj = stageUnlockReceipe7;
+                    ProtoReader.NoteObject(obj = new Quanonia.StageUnlockReceipe(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.value1 = num2;
@@ -371,9 +341,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StageUnlockReceipe stageUnlockReceipe8 = new Quanonia.StageUnlockReceipe();
-                    ProtoReader.NoteObject(stageUnlockReceipe8, reader);
-                    obj = stageUnlockReceipe8;
+                    ProtoReader.NoteObject(obj = new Quanonia.StageUnlockReceipe(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.value2 = num2;
@@ -383,9 +351,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StageUnlockReceipe stageUnlockReceipe9 = new Quanonia.StageUnlockReceipe();
-                    ProtoReader.NoteObject(stageUnlockReceipe9, reader);
-                    obj = stageUnlockReceipe9;
+                    ProtoReader.NoteObject(obj = new Quanonia.StageUnlockReceipe(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.value3 = num2;
@@ -395,17 +361,13 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             // emit them again.
             if (obj == null)
             {
-                Quanonia.StageUnlockReceipe stageUnlockReceipe10 = new Quanonia.StageUnlockReceipe();
-                ProtoReader.NoteObject(stageUnlockReceipe10, reader);
-                obj = stageUnlockReceipe10;
+                ProtoReader.NoteObject(obj = new Quanonia.StageUnlockReceipe(), reader);
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            Quanonia.StageUnlockReceipe stageUnlockReceipe11 = new Quanonia.StageUnlockReceipe();
-            ProtoReader.NoteObject(stageUnlockReceipe11, reader);
-            obj = stageUnlockReceipe11;
+            ProtoReader.NoteObject(obj = new Quanonia.StageUnlockReceipe(), reader);
         }
         return obj;
     }
@@ -448,9 +410,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StageUnlockReceipeList result = new Quanonia.StageUnlockReceipeList();
-                    ProtoReader.NoteObject(result, reader);
-                    obj = result;
+                    ProtoReader.NoteObject(obj = new Quanonia.StageUnlockReceipeList(), reader);
                 }
                 reader.AppendExtensionData(obj);
             }
@@ -458,9 +418,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StageUnlockReceipeList result2 = new Quanonia.StageUnlockReceipeList();
-                    ProtoReader.NoteObject(result2, reader);
-                    obj = result2;
+                    ProtoReader.NoteObject(obj = new Quanonia.StageUnlockReceipeList(), reader);
                 }
                 List<Quanonia.StageUnlockReceipe> list = obj.list;
                 if (list == null)
@@ -480,9 +438,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            Quanonia.StageUnlockReceipeList result3 = new Quanonia.StageUnlockReceipeList();
-            ProtoReader.NoteObject(result3, reader);
-            obj = result3;
+            ProtoReader.NoteObject(obj = new Quanonia.StageUnlockReceipeList(), reader);
         }
         return obj;
     }
@@ -537,9 +493,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.Stamp stamp = new Quanonia.Stamp();
-                    ProtoReader.NoteObject(stamp, reader);
-                    obj = stamp;
+                    ProtoReader.NoteObject(obj = new Quanonia.Stamp(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.id = num2;
@@ -549,9 +503,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.Stamp stamp2 = new Quanonia.Stamp();
-                    ProtoReader.NoteObject(stamp2, reader);
-                    obj = stamp2;
+                    ProtoReader.NoteObject(obj = new Quanonia.Stamp(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.stamp_pack_id = num2;
@@ -561,9 +513,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.Stamp stamp3 = new Quanonia.Stamp();
-                    ProtoReader.NoteObject(stamp3, reader);
-                    obj = stamp3;
+                    ProtoReader.NoteObject(obj = new Quanonia.Stamp(), reader);
                 }
                 // A null result keeps the current name instead of overwriting it.
                 text = reader.ReadString();
@@ -577,9 +527,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.Stamp stamp4 = new Quanonia.Stamp();
-                    ProtoReader.NoteObject(stamp4, reader);
-                    obj = stamp4;
+                    ProtoReader.NoteObject(obj = new Quanonia.Stamp(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.resource_id = num2;
@@ -587,17 +535,13 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             }
             if (obj == null)
             {
-                Quanonia.Stamp stamp5 = new Quanonia.Stamp();
-                ProtoReader.NoteObject(stamp5, reader);
-                obj = stamp5;
+                ProtoReader.NoteObject(obj = new Quanonia.Stamp(), reader);
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            Quanonia.Stamp stamp6 = new Quanonia.Stamp();
-            ProtoReader.NoteObject(stamp6, reader);
-            obj = stamp6;
+            ProtoReader.NoteObject(obj = new Quanonia.Stamp(), reader);
         }
         return obj;
     }
@@ -646,9 +590,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StampCategory stampCategory = new Quanonia.StampCategory();
-                    ProtoReader.NoteObject(stampCategory, reader);
-                    obj = stampCategory;
+                    ProtoReader.NoteObject(obj = new Quanonia.StampCategory(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.id = num2;
@@ -658,9 +600,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StampCategory stampCategory2 = new Quanonia.StampCategory();
-                    ProtoReader.NoteObject(stampCategory2, reader);
-                    obj = stampCategory2;
+                    ProtoReader.NoteObject(obj = new Quanonia.StampCategory(), reader);
                 }
                 text = reader.ReadString();
                 if (text != null)
@@ -673,9 +613,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StampCategory stampCategory3 = new Quanonia.StampCategory();
-                    ProtoReader.NoteObject(stampCategory3, reader);
-                    obj = stampCategory3;
+                    ProtoReader.NoteObject(obj = new Quanonia.StampCategory(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.resource_id = num2;
@@ -683,17 +621,13 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             }
             if (obj == null)
             {
-                Quanonia.StampCategory stampCategory4 = new Quanonia.StampCategory();
-                ProtoReader.NoteObject(stampCategory4, reader);
-                obj = stampCategory4;
+                ProtoReader.NoteObject(obj = new Quanonia.StampCategory(), reader);
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            Quanonia.StampCategory stampCategory5 = new Quanonia.StampCategory();
-            ProtoReader.NoteObject(stampCategory5, reader);
-            obj = stampCategory5;
+            ProtoReader.NoteObject(obj = new Quanonia.StampCategory(), reader);
         }
         return obj;
     }
@@ -736,9 +670,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StampCategoryList result = new Quanonia.StampCategoryList();
-                    ProtoReader.NoteObject(result, reader);
-                    obj = result;
+                    ProtoReader.NoteObject(obj = new Quanonia.StampCategoryList(), reader);
                 }
                 reader.AppendExtensionData(obj);
             }
@@ -746,9 +678,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StampCategoryList result2 = new Quanonia.StampCategoryList();
-                    ProtoReader.NoteObject(result2, reader);
-                    obj = result2;
+                    ProtoReader.NoteObject(obj = new Quanonia.StampCategoryList(), reader);
                 }
                 List<Quanonia.StampCategory> list = obj.list;
                 if (list == null)
@@ -768,9 +698,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            Quanonia.StampCategoryList result3 = new Quanonia.StampCategoryList();
-            ProtoReader.NoteObject(result3, reader);
-            obj = result3;
+            ProtoReader.NoteObject(obj = new Quanonia.StampCategoryList(), reader);
         }
         return obj;
     }
@@ -813,9 +741,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StampList result = new Quanonia.StampList();
-                    ProtoReader.NoteObject(result, reader);
-                    obj = result;
+                    ProtoReader.NoteObject(obj = new Quanonia.StampList(), reader);
                 }
                 reader.AppendExtensionData(obj);
             }
@@ -823,9 +749,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StampList result2 = new Quanonia.StampList();
-                    ProtoReader.NoteObject(result2, reader);
-                    obj = result2;
+                    ProtoReader.NoteObject(obj = new Quanonia.StampList(), reader);
                 }
                 List<Quanonia.Stamp> list = obj.list;
                 if (list == null)
@@ -845,9 +769,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            Quanonia.StampList result3 = new Quanonia.StampList();
-            ProtoReader.NoteObject(result3, reader);
-            obj = result3;
+            ProtoReader.NoteObject(obj = new Quanonia.StampList(), reader);
         }
         return obj;
     }
@@ -912,9 +834,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StampPack stampPack = new Quanonia.StampPack();
-                    ProtoReader.NoteObject(stampPack, reader);
-                    obj = stampPack;
+                    ProtoReader.NoteObject(obj = new Quanonia.StampPack(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.id = num2;
@@ -924,9 +844,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StampPack stampPack2 = new Quanonia.StampPack();
-                    ProtoReader.NoteObject(stampPack2, reader);
-                    obj = stampPack2;
+                    ProtoReader.NoteObject(obj = new Quanonia.StampPack(), reader);
                 }
                 text = reader.ReadString();
                 if (text != null)
@@ -939,9 +857,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StampPack stampPack3 = new Quanonia.StampPack();
-                    ProtoReader.NoteObject(stampPack3, reader);
-                    obj = stampPack3;
+                    ProtoReader.NoteObject(obj = new Quanonia.StampPack(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.member_id = num2;
@@ -951,9 +867,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StampPack stampPack4 = new Quanonia.StampPack();
-                    ProtoReader.NoteObject(stampPack4, reader);
-                    obj = stampPack4;
+                    ProtoReader.NoteObject(obj = new Quanonia.StampPack(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.resource_id = num2;
@@ -963,9 +877,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StampPack stampPack5 = new Quanonia.StampPack();
-                    ProtoReader.NoteObject(stampPack5, reader);
-                    obj = stampPack5;
+                    ProtoReader.NoteObject(obj = new Quanonia.StampPack(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.stamp_category_id = num2;
@@ -975,9 +887,7 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    Quanonia.StampPack stampPack6 = new Quanonia.StampPack();
-                    ProtoReader.NoteObject(stampPack6, reader);
-                    obj = stampPack6;
+                    ProtoReader.NoteObject(obj = new Quanonia.StampPack(), reader);
                 }
                 num2 = reader.ReadInt64();
                 obj.has_default = num2;
@@ -985,17 +895,13 @@ public sealed partial class MasterProtoSerializer : ProtoBuf.Meta.TypeModel
             }
             if (obj == null)
             {
-                Quanonia.StampPack stampPack7 = new Quanonia.StampPack();
-                ProtoReader.NoteObject(stampPack7, reader);
-                obj = stampPack7;
+                ProtoReader.NoteObject(obj = new Quanonia.StampPack(), reader);
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            Quanonia.StampPack stampPack8 = new Quanonia.StampPack();
-            ProtoReader.NoteObject(stampPack8, reader);
-            obj = stampPack8;
+            ProtoReader.NoteObject(obj = new Quanonia.StampPack(), reader);
         }
         return obj;
     }

@@ -21,9 +21,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StampPackList stampPackList = new StampPackList();
-					ProtoReader.NoteObject(stampPackList, source);
-					instance = stampPackList;
+					ProtoReader.NoteObject(instance = new StampPackList(), source);
 				}
 				source.AppendExtensionData(instance);
 			}
@@ -31,9 +29,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StampPackList stampPackList2 = new StampPackList();
-					ProtoReader.NoteObject(stampPackList2, source);
-					instance = stampPackList2;
+					ProtoReader.NoteObject(instance = new StampPackList(), source);
 				}
 				List<StampPack> list = instance.list;
 				if (list == null)
@@ -60,9 +56,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		// Reached with null only when no field was present.
 		if (instance == null)
 		{
-			StampPackList stampPackList3 = new StampPackList();
-			ProtoReader.NoteObject(stampPackList3, source);
-			instance = stampPackList3;
+			ProtoReader.NoteObject(instance = new StampPackList(), source);
 		}
 		return instance;
 	}
@@ -222,9 +216,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 				// in, fields read here are merged onto it.
 				if (instance == null)
 				{
-					Story story = new Story();
-					ProtoReader.NoteObject(story, source);
-					instance = story;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				// If the same field number appears twice, the later value overwrites the earlier
 				// one.
@@ -236,9 +228,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story2 = new Story();
-					ProtoReader.NoteObject(story2, source);
-					instance = story2;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long story_type = source.ReadInt64();
 				instance.story_type = story_type;
@@ -248,9 +238,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story3 = new Story();
-					ProtoReader.NoteObject(story3, source);
-					instance = story3;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long chapter_text_id = source.ReadInt64();
 				instance.chapter_text_id = chapter_text_id;
@@ -260,9 +248,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story4 = new Story();
-					ProtoReader.NoteObject(story4, source);
-					instance = story4;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long title_text_id = source.ReadInt64();
 				instance.title_text_id = title_text_id;
@@ -272,9 +258,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story5 = new Story();
-					ProtoReader.NoteObject(story5, source);
-					instance = story5;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long media_type = source.ReadInt64();
 				instance.media_type = media_type;
@@ -284,9 +268,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story6 = new Story();
-					ProtoReader.NoteObject(story6, source);
-					instance = story6;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long feature_id = source.ReadInt64();
 				instance.feature_id = feature_id;
@@ -296,9 +278,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story7 = new Story();
-					ProtoReader.NoteObject(story7, source);
-					instance = story7;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long target_id = source.ReadInt64();
 				instance.target_id = target_id;
@@ -308,9 +288,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story8 = new Story();
-					ProtoReader.NoteObject(story8, source);
-					instance = story8;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long sort_id = source.ReadInt64();
 				instance.sort_id = sort_id;
@@ -320,9 +298,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story9 = new Story();
-					ProtoReader.NoteObject(story9, source);
-					instance = story9;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long prev_id = source.ReadInt64();
 				instance.prev_id = prev_id;
@@ -332,9 +308,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story10 = new Story();
-					ProtoReader.NoteObject(story10, source);
-					instance = story10;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long card_lv = source.ReadInt64();
 				instance.card_lv = card_lv;
@@ -344,9 +318,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story11 = new Story();
-					ProtoReader.NoteObject(story11, source);
-					instance = story11;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long awakening_type = source.ReadInt64();
 				instance.awakening_type = awakening_type;
@@ -356,9 +328,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story12 = new Story();
-					ProtoReader.NoteObject(story12, source);
-					instance = story12;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long limitbreak_rank = source.ReadInt64();
 				instance.limitbreak_rank = limitbreak_rank;
@@ -368,9 +338,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story13 = new Story();
-					ProtoReader.NoteObject(story13, source);
-					instance = story13;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long dear_point = source.ReadInt64();
 				instance.dear_point = dear_point;
@@ -380,9 +348,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story14 = new Story();
-					ProtoReader.NoteObject(story14, source);
-					instance = story14;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long media_id = source.ReadInt64();
 				instance.media_id = media_id;
@@ -392,9 +358,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story15 = new Story();
-					ProtoReader.NoteObject(story15, source);
-					instance = story15;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long has_choice = source.ReadInt64();
 				instance.has_choice = has_choice;
@@ -404,9 +368,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story16 = new Story();
-					ProtoReader.NoteObject(story16, source);
-					instance = story16;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				long name_rank = source.ReadInt64();
 				instance.name_rank = name_rank;
@@ -416,9 +378,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story17 = new Story();
-					ProtoReader.NoteObject(story17, source);
-					instance = story17;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				// A null result leaves the member's current value untouched.
 				string publish_date = source.ReadString();
@@ -432,9 +392,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story18 = new Story();
-					ProtoReader.NoteObject(story18, source);
-					instance = story18;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				string open_date = source.ReadString();
 				if (open_date != null)
@@ -447,9 +405,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story19 = new Story();
-					ProtoReader.NoteObject(story19, source);
-					instance = story19;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				string close_date = source.ReadString();
 				if (close_date != null)
@@ -462,9 +418,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					Story story20 = new Story();
-					ProtoReader.NoteObject(story20, source);
-					instance = story20;
+					ProtoReader.NoteObject(instance = new Story(), source);
 				}
 				// Unrecognised field numbers are stored on the instance instead of dropped, so
 				// Write can emit them again.
@@ -477,9 +431,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		// yields a new Story, never null.
 		if (instance == null)
 		{
-			Story story21 = new Story();
-			ProtoReader.NoteObject(story21, source);
-			instance = story21;
+			ProtoReader.NoteObject(instance = new Story(), source);
 		}
 		return instance;
 	}
@@ -672,9 +624,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup, source);
-					instance = storyGroup;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long id = source.ReadInt64();
 				instance.id = id;
@@ -684,9 +634,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup2 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup2, source);
-					instance = storyGroup2;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				// A null result keeps the existing name.
 				string name = source.ReadString();
@@ -700,9 +648,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup3 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup3, source);
-					instance = storyGroup3;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member_cnt = source.ReadInt64();
 				instance.member_cnt = member_cnt;
@@ -712,9 +658,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup4 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup4, source);
-					instance = storyGroup4;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long card_id = source.ReadInt64();
 				instance.card_id = card_id;
@@ -724,9 +668,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup5 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup5, source);
-					instance = storyGroup5;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				// memberN is stored at field N + 4: member1 is field 5, and member20 is field 24.
 				long member = source.ReadInt64();
@@ -737,9 +679,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup6 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup6, source);
-					instance = storyGroup6;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member2 = source.ReadInt64();
 				instance.member2 = member2;
@@ -749,9 +689,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup7 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup7, source);
-					instance = storyGroup7;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member3 = source.ReadInt64();
 				instance.member3 = member3;
@@ -761,9 +699,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup8 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup8, source);
-					instance = storyGroup8;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member4 = source.ReadInt64();
 				instance.member4 = member4;
@@ -773,9 +709,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup9 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup9, source);
-					instance = storyGroup9;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member5 = source.ReadInt64();
 				instance.member5 = member5;
@@ -785,9 +719,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup10 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup10, source);
-					instance = storyGroup10;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member6 = source.ReadInt64();
 				instance.member6 = member6;
@@ -797,9 +729,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup11 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup11, source);
-					instance = storyGroup11;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member7 = source.ReadInt64();
 				instance.member7 = member7;
@@ -809,9 +739,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup12 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup12, source);
-					instance = storyGroup12;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member8 = source.ReadInt64();
 				instance.member8 = member8;
@@ -821,9 +749,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup13 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup13, source);
-					instance = storyGroup13;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member9 = source.ReadInt64();
 				instance.member9 = member9;
@@ -833,9 +759,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup14 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup14, source);
-					instance = storyGroup14;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member10 = source.ReadInt64();
 				instance.member10 = member10;
@@ -845,9 +769,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup15 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup15, source);
-					instance = storyGroup15;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member11 = source.ReadInt64();
 				instance.member11 = member11;
@@ -857,9 +779,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup16 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup16, source);
-					instance = storyGroup16;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member12 = source.ReadInt64();
 				instance.member12 = member12;
@@ -869,9 +789,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup17 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup17, source);
-					instance = storyGroup17;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member13 = source.ReadInt64();
 				instance.member13 = member13;
@@ -881,9 +799,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup18 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup18, source);
-					instance = storyGroup18;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member14 = source.ReadInt64();
 				instance.member14 = member14;
@@ -893,9 +809,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup19 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup19, source);
-					instance = storyGroup19;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member15 = source.ReadInt64();
 				instance.member15 = member15;
@@ -905,9 +819,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup20 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup20, source);
-					instance = storyGroup20;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member16 = source.ReadInt64();
 				instance.member16 = member16;
@@ -917,9 +829,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup21 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup21, source);
-					instance = storyGroup21;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member17 = source.ReadInt64();
 				instance.member17 = member17;
@@ -929,9 +839,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup22 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup22, source);
-					instance = storyGroup22;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member18 = source.ReadInt64();
 				instance.member18 = member18;
@@ -941,9 +849,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup23 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup23, source);
-					instance = storyGroup23;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member19 = source.ReadInt64();
 				instance.member19 = member19;
@@ -953,9 +859,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup24 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup24, source);
-					instance = storyGroup24;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				long member20 = source.ReadInt64();
 				instance.member20 = member20;
@@ -965,9 +869,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup25 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup25, source);
-					instance = storyGroup25;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				string open_date = source.ReadString();
 				if (open_date != null)
@@ -980,9 +882,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup26 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup26, source);
-					instance = storyGroup26;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				string close_date = source.ReadString();
 				if (close_date != null)
@@ -995,9 +895,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroup storyGroup27 = new StoryGroup();
-					ProtoReader.NoteObject(storyGroup27, source);
-					instance = storyGroup27;
+					ProtoReader.NoteObject(instance = new StoryGroup(), source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -1008,9 +906,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		// object.
 		if (instance == null)
 		{
-			StoryGroup storyGroup28 = new StoryGroup();
-			ProtoReader.NoteObject(storyGroup28, source);
-			instance = storyGroup28;
+			ProtoReader.NoteObject(instance = new StoryGroup(), source);
 		}
 		return instance;
 	}
@@ -1056,9 +952,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroupList storyGroupList = new StoryGroupList();
-					ProtoReader.NoteObject(storyGroupList, source);
-					instance = storyGroupList;
+					ProtoReader.NoteObject(instance = new StoryGroupList(), source);
 				}
 				source.AppendExtensionData(instance);
 			}
@@ -1066,9 +960,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					StoryGroupList storyGroupList2 = new StoryGroupList();
-					ProtoReader.NoteObject(storyGroupList2, source);
-					instance = storyGroupList2;
+					ProtoReader.NoteObject(instance = new StoryGroupList(), source);
 				}
 				List<StoryGroup> list = instance.list;
 				if (list == null)
@@ -1098,9 +990,7 @@ public sealed partial class MasterProtoSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			StoryGroupList storyGroupList3 = new StoryGroupList();
-			ProtoReader.NoteObject(storyGroupList3, source);
-			instance = storyGroupList3;
+			ProtoReader.NoteObject(instance = new StoryGroupList(), source);
 		}
 		return instance;
 	}
