@@ -1,6 +1,5 @@
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
-  private static readonly System.Collections.Generic.Dictionary<System.Type,int> knownTypes;
   /// <summary>
   /// Writes AppointmentResult with field numbers 1 to 4. A field holding its default (null, zero or
   /// false) is left out entirely, so a reader sees it as absent and leaves the default in place.

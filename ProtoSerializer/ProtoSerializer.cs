@@ -1,4 +1,5 @@
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
+    private static readonly System.Collections.Generic.Dictionary<System.Type,int> knownTypes;
     /// <summary>
     /// Public parameterless constructor. Every instance shares the one static knownTypes table, so
     /// creating more instances adds no per-instance setup.
