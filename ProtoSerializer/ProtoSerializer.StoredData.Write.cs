@@ -11,22 +11,22 @@ public sealed partial class ProtoSerializer : TypeModel
     /// entirely, so a reader cannot tell "absent" from "zero" or from "empty list". Any field read
     /// earlier but not known to this type is appended at the end, so it survives the round trip.
     /// </summary>
-    static void Write(StoredData cfg, ProtoWriter writer)
+    static void Write(StoredData instance, ProtoWriter writer)
     {
         // The exact-type check matters because this method only writes the fields StoredData
         // declares. A derived instance would silently lose its extra members, so a subtype is
         // rejected rather than being written as a truncated base.
-        if (cfg.GetType() != typeof(StoredData))
+        if (instance.GetType() != typeof(StoredData))
         {
-            ThrowUnexpectedSubtype(typeof(StoredData), cfg.GetType());
+            ThrowUnexpectedSubtype(typeof(StoredData), instance.GetType());
         }
 
         // A repeated string field is written as one tagged entry per element, not as a packed
         // block. An empty list produces no bytes, which is the same output a null list gives. An
         // element that is itself null is handed to WriteString as is.
-        if (cfg.clear != null)
+        if (instance.clear != null)
         {
-            foreach (var value in cfg.clear)
+            foreach (var value in instance.clear)
             {
                 // Field 1 uses wire type String, length-delimited, because protobuf strings are
                 // UTF-8 bytes prefixed by their length.
@@ -38,9 +38,9 @@ public sealed partial class ProtoSerializer : TypeModel
         // EndSubItem. The token returned by StartSubItem must be passed to the matching
         // EndSubItem, which fills in the length prefix for this sub-message. Skipping or
         // reordering the end call leaves the length wrong and corrupts every field that follows.
-        if (cfg.user != null)
+        if (instance.user != null)
         {
-            var obj = cfg.user;
+            var obj = instance.user;
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             // This resolves by overload to the Write for the user object's static type, not to
@@ -48,41 +48,41 @@ public sealed partial class ProtoSerializer : TypeModel
             Write(obj, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (cfg.currency != null)
+        if (instance.currency != null)
         {
-            var obj = cfg.currency;
+            var obj = instance.currency;
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             Write(obj, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (cfg.puzzle != null)
+        if (instance.puzzle != null)
         {
-            var obj = cfg.puzzle;
+            var obj = instance.puzzle;
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             Write(obj, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (cfg.appointment != null)
+        if (instance.appointment != null)
         {
-            var obj = cfg.appointment;
+            var obj = instance.appointment;
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             Write(obj, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (cfg.options != null)
+        if (instance.options != null)
         {
-            var obj = cfg.options;
+            var obj = instance.options;
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             Write(obj, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (cfg.member_dearlevel_flag != null)
+        if (instance.member_dearlevel_flag != null)
         {
-            var obj = cfg.member_dearlevel_flag;
+            var obj = instance.member_dearlevel_flag;
             ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             Write(obj, writer);
@@ -91,9 +91,9 @@ public sealed partial class ProtoSerializer : TypeModel
         // A repeated message field is written as separate length-delimited entries, one header and
         // one sub-item per element, in list order. A reader appends each entry to its list, so
         // element order is preserved. Duplicates are written twice.
-        if (cfg.member != null)
+        if (instance.member != null)
         {
-            foreach (var value in cfg.member)
+            foreach (var value in instance.member)
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -101,9 +101,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.unit != null)
+        if (instance.unit != null)
         {
-            foreach (var value in cfg.unit)
+            foreach (var value in instance.unit)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -111,9 +111,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.chapter != null)
+        if (instance.chapter != null)
         {
-            foreach (var value in cfg.chapter)
+            foreach (var value in instance.chapter)
             {
                 ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -121,9 +121,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.stage != null)
+        if (instance.stage != null)
         {
-            foreach (var value in cfg.stage)
+            foreach (var value in instance.stage)
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -131,9 +131,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.card != null)
+        if (instance.card != null)
         {
-            foreach (var value in cfg.card)
+            foreach (var value in instance.card)
             {
                 ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -141,9 +141,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.item != null)
+        if (instance.item != null)
         {
-            foreach (var value in cfg.item)
+            foreach (var value in instance.item)
             {
                 ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -151,9 +151,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.member_picture != null)
+        if (instance.member_picture != null)
         {
-            foreach (var value in cfg.member_picture)
+            foreach (var value in instance.member_picture)
             {
                 ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -161,9 +161,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.member_dearpoint != null)
+        if (instance.member_dearpoint != null)
         {
-            foreach (var value in cfg.member_dearpoint)
+            foreach (var value in instance.member_dearpoint)
             {
                 ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -171,9 +171,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.home_background != null)
+        if (instance.home_background != null)
         {
-            foreach (var value in cfg.home_background)
+            foreach (var value in instance.home_background)
             {
                 ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -181,9 +181,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.book != null)
+        if (instance.book != null)
         {
-            foreach (var value in cfg.book)
+            foreach (var value in instance.book)
             {
                 ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -191,9 +191,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.story != null)
+        if (instance.story != null)
         {
-            foreach (var value in cfg.story)
+            foreach (var value in instance.story)
             {
                 ProtoWriter.WriteFieldHeader(18, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -201,9 +201,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.card_story != null)
+        if (instance.card_story != null)
         {
-            foreach (var value in cfg.card_story)
+            foreach (var value in instance.card_story)
             {
                 ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -211,9 +211,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.vip != null)
+        if (instance.vip != null)
         {
-            foreach (var value in cfg.vip)
+            foreach (var value in instance.vip)
             {
                 ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -221,9 +221,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.gacha_history != null)
+        if (instance.gacha_history != null)
         {
-            foreach (var value in cfg.gacha_history)
+            foreach (var value in instance.gacha_history)
             {
                 ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -231,9 +231,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.shop_stock != null)
+        if (instance.shop_stock != null)
         {
-            foreach (var value in cfg.shop_stock)
+            foreach (var value in instance.shop_stock)
             {
                 ProtoWriter.WriteFieldHeader(22, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -241,9 +241,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.challenge != null)
+        if (instance.challenge != null)
         {
-            foreach (var value in cfg.challenge)
+            foreach (var value in instance.challenge)
             {
                 ProtoWriter.WriteFieldHeader(23, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -251,9 +251,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.shop_fragment_lock != null)
+        if (instance.shop_fragment_lock != null)
         {
-            var obj = cfg.shop_fragment_lock;
+            var obj = instance.shop_fragment_lock;
             ProtoWriter.WriteFieldHeader(24, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             Write(obj, writer);
@@ -261,17 +261,17 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // A scalar long is written only when it differs from 0. A reader that finds no field 25
         // leaves present_count at its default, so a stored 0 still reads back as 0.
-        if (cfg.present_count != default(long))
+        if (instance.present_count != default(long))
         {
             // WriteInt64 with wire type Variant uses the plain varint form, not zigzag. A negative
             // value therefore always takes the full 10 bytes, for example -1 becomes ten bytes. A
             // small positive value such as 5 takes one byte.
             ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(cfg.present_count, writer);
+            ProtoWriter.WriteInt64(instance.present_count, writer);
         }
-        if (cfg.unlock_stories != null)
+        if (instance.unlock_stories != null)
         {
-            foreach (var value in cfg.unlock_stories)
+            foreach (var value in instance.unlock_stories)
             {
                 ProtoWriter.WriteFieldHeader(26, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -281,37 +281,37 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // Fields 27 to 30 follow the same rule as field 25: they are written only when non-zero
         // and as a plain varint.
-        if (cfg.review != default(long))
+        if (instance.review != default(long))
         {
             ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(cfg.review, writer);
+            ProtoWriter.WriteInt64(instance.review, writer);
         }
-        if (cfg.login_bonus_flag != default(long))
+        if (instance.login_bonus_flag != default(long))
         {
             ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(cfg.login_bonus_flag, writer);
+            ProtoWriter.WriteInt64(instance.login_bonus_flag, writer);
         }
-        if (cfg.news_latest_id != default(long))
+        if (instance.news_latest_id != default(long))
         {
             ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(cfg.news_latest_id, writer);
+            ProtoWriter.WriteInt64(instance.news_latest_id, writer);
         }
-        if (cfg.news_unread_count != default(long))
+        if (instance.news_unread_count != default(long))
         {
             ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(cfg.news_unread_count, writer);
+            ProtoWriter.WriteInt64(instance.news_unread_count, writer);
         }
-        if (cfg.challenge_done != null)
+        if (instance.challenge_done != null)
         {
-            var obj = cfg.challenge_done;
+            var obj = instance.challenge_done;
             ProtoWriter.WriteFieldHeader(31, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             Write(obj, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (cfg.encore_puzzle != null)
+        if (instance.encore_puzzle != null)
         {
-            foreach (var value in cfg.encore_puzzle)
+            foreach (var value in instance.encore_puzzle)
             {
                 ProtoWriter.WriteFieldHeader(32, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -319,9 +319,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.encore != null)
+        if (instance.encore != null)
         {
-            foreach (var value in cfg.encore)
+            foreach (var value in instance.encore)
             {
                 ProtoWriter.WriteFieldHeader(33, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -333,9 +333,9 @@ public sealed partial class ProtoSerializer : TypeModel
         // value. A list such as [3, 7] becomes two tag/varint pairs rather than one
         // length-prefixed block. Zero elements are still written here, because only the list
         // itself is checked, not each value.
-        if (cfg.func_tutorial_ids != null)
+        if (instance.func_tutorial_ids != null)
         {
-            foreach (var value in cfg.func_tutorial_ids)
+            foreach (var value in instance.func_tutorial_ids)
             {
                 ProtoWriter.WriteFieldHeader(34, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(value, writer);
@@ -343,19 +343,19 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // Fields 35 and 36 are scalar longs, so the non-zero rule described at field 25 applies to
         // them.
-        if (cfg.received_greeting_count != default(long))
+        if (instance.received_greeting_count != default(long))
         {
             ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(cfg.received_greeting_count, writer);
+            ProtoWriter.WriteInt64(instance.received_greeting_count, writer);
         }
-        if (cfg.member_dearpoint_rank != default(long))
+        if (instance.member_dearpoint_rank != default(long))
         {
             ProtoWriter.WriteFieldHeader(36, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(cfg.member_dearpoint_rank, writer);
+            ProtoWriter.WriteInt64(instance.member_dearpoint_rank, writer);
         }
-        if (cfg.unlock_dearlevels != null)
+        if (instance.unlock_dearlevels != null)
         {
-            foreach (var value in cfg.unlock_dearlevels)
+            foreach (var value in instance.unlock_dearlevels)
             {
                 ProtoWriter.WriteFieldHeader(37, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -363,17 +363,17 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.appointment_surprise != null)
+        if (instance.appointment_surprise != null)
         {
-            var obj = cfg.appointment_surprise;
+            var obj = instance.appointment_surprise;
             ProtoWriter.WriteFieldHeader(38, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             Write(obj, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (cfg.feature_effects != null)
+        if (instance.feature_effects != null)
         {
-            foreach (var value in cfg.feature_effects)
+            foreach (var value in instance.feature_effects)
             {
                 ProtoWriter.WriteFieldHeader(39, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -381,9 +381,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.feature_selection_ids != null)
+        if (instance.feature_selection_ids != null)
         {
-            foreach (var value in cfg.feature_selection_ids)
+            foreach (var value in instance.feature_selection_ids)
             {
                 ProtoWriter.WriteFieldHeader(40, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -391,9 +391,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.season_oshimen_ids != null)
+        if (instance.season_oshimen_ids != null)
         {
-            foreach (var value in cfg.season_oshimen_ids)
+            foreach (var value in instance.season_oshimen_ids)
             {
                 ProtoWriter.WriteFieldHeader(41, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -402,25 +402,25 @@ public sealed partial class ProtoSerializer : TypeModel
             }
         }
         // Field 42 is written unpacked, one header per element, in the same way as field 34.
-        if (cfg.feature_unread_lottery_result_ids != null)
+        if (instance.feature_unread_lottery_result_ids != null)
         {
-            foreach (var value in cfg.feature_unread_lottery_result_ids)
+            foreach (var value in instance.feature_unread_lottery_result_ids)
             {
                 ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(value, writer);
             }
         }
-        if (cfg.player_title_summary != null)
+        if (instance.player_title_summary != null)
         {
-            var obj = cfg.player_title_summary;
+            var obj = instance.player_title_summary;
             ProtoWriter.WriteFieldHeader(43, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             Write(obj, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (cfg.chapter_expire != null)
+        if (instance.chapter_expire != null)
         {
-            foreach (var value in cfg.chapter_expire)
+            foreach (var value in instance.chapter_expire)
             {
                 ProtoWriter.WriteFieldHeader(44, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -428,9 +428,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.shop_dearpoint_stock != null)
+        if (instance.shop_dearpoint_stock != null)
         {
-            foreach (var value in cfg.shop_dearpoint_stock)
+            foreach (var value in instance.shop_dearpoint_stock)
             {
                 ProtoWriter.WriteFieldHeader(45, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -440,9 +440,9 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // The member name is used exactly as declared. The wire field is identified only by its
         // number, 46, so renaming the member would not change the encoded bytes.
-        if (cfg.home_messgae != null)
+        if (instance.home_messgae != null)
         {
-            foreach (var value in cfg.home_messgae)
+            foreach (var value in instance.home_messgae)
             {
                 ProtoWriter.WriteFieldHeader(46, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -450,9 +450,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.challenge_group != null)
+        if (instance.challenge_group != null)
         {
-            foreach (var value in cfg.challenge_group)
+            foreach (var value in instance.challenge_group)
             {
                 ProtoWriter.WriteFieldHeader(47, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -460,9 +460,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.vr_content != null)
+        if (instance.vr_content != null)
         {
-            foreach (var value in cfg.vr_content)
+            foreach (var value in instance.vr_content)
             {
                 ProtoWriter.WriteFieldHeader(48, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -470,9 +470,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.stage_skip != null)
+        if (instance.stage_skip != null)
         {
-            foreach (var value in cfg.stage_skip)
+            foreach (var value in instance.stage_skip)
             {
                 ProtoWriter.WriteFieldHeader(49, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -480,9 +480,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.stage_fail_lock != null)
+        if (instance.stage_fail_lock != null)
         {
-            foreach (var value in cfg.stage_fail_lock)
+            foreach (var value in instance.stage_fail_lock)
             {
                 ProtoWriter.WriteFieldHeader(50, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -490,9 +490,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.retryable_quest != null)
+        if (instance.retryable_quest != null)
         {
-            foreach (var value in cfg.retryable_quest)
+            foreach (var value in instance.retryable_quest)
             {
                 ProtoWriter.WriteFieldHeader(51, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -500,9 +500,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.retryable_chapter != null)
+        if (instance.retryable_chapter != null)
         {
-            foreach (var value in cfg.retryable_chapter)
+            foreach (var value in instance.retryable_chapter)
             {
                 ProtoWriter.WriteFieldHeader(52, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -510,9 +510,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.retryable_stage_group != null)
+        if (instance.retryable_stage_group != null)
         {
-            foreach (var value in cfg.retryable_stage_group)
+            foreach (var value in instance.retryable_stage_group)
             {
                 ProtoWriter.WriteFieldHeader(53, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -520,25 +520,25 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.retryable_puzzle != null)
+        if (instance.retryable_puzzle != null)
         {
-            var obj = cfg.retryable_puzzle;
+            var obj = instance.retryable_puzzle;
             ProtoWriter.WriteFieldHeader(54, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             Write(obj, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (cfg.work != null)
+        if (instance.work != null)
         {
-            var obj = cfg.work;
+            var obj = instance.work;
             ProtoWriter.WriteFieldHeader(55, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             Write(obj, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (cfg.work_lineup != null)
+        if (instance.work_lineup != null)
         {
-            foreach (var value in cfg.work_lineup)
+            foreach (var value in instance.work_lineup)
             {
                 ProtoWriter.WriteFieldHeader(56, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -546,9 +546,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.work_member_summary != null)
+        if (instance.work_member_summary != null)
         {
-            foreach (var value in cfg.work_member_summary)
+            foreach (var value in instance.work_member_summary)
             {
                 ProtoWriter.WriteFieldHeader(57, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -556,9 +556,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.unit_skill != null)
+        if (instance.unit_skill != null)
         {
-            foreach (var value in cfg.unit_skill)
+            foreach (var value in instance.unit_skill)
             {
                 ProtoWriter.WriteFieldHeader(58, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -566,9 +566,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.card_special != null)
+        if (instance.card_special != null)
         {
-            foreach (var value in cfg.card_special)
+            foreach (var value in instance.card_special)
             {
                 ProtoWriter.WriteFieldHeader(59, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -576,9 +576,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.card_special_property != null)
+        if (instance.card_special_property != null)
         {
-            foreach (var value in cfg.card_special_property)
+            foreach (var value in instance.card_special_property)
             {
                 ProtoWriter.WriteFieldHeader(60, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -586,9 +586,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.card_special_slot != null)
+        if (instance.card_special_slot != null)
         {
-            foreach (var value in cfg.card_special_slot)
+            foreach (var value in instance.card_special_slot)
             {
                 ProtoWriter.WriteFieldHeader(61, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -596,9 +596,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.card_special_property_slot != null)
+        if (instance.card_special_property_slot != null)
         {
-            foreach (var value in cfg.card_special_property_slot)
+            foreach (var value in instance.card_special_property_slot)
             {
                 ProtoWriter.WriteFieldHeader(62, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -606,17 +606,17 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.card_special_slot_status != null)
+        if (instance.card_special_slot_status != null)
         {
-            var obj = cfg.card_special_slot_status;
+            var obj = instance.card_special_slot_status;
             ProtoWriter.WriteFieldHeader(63, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             Write(obj, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (cfg.feature_coupon != null)
+        if (instance.feature_coupon != null)
         {
-            foreach (var value in cfg.feature_coupon)
+            foreach (var value in instance.feature_coupon)
             {
                 ProtoWriter.WriteFieldHeader(64, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -624,9 +624,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.feature_appointment != null)
+        if (instance.feature_appointment != null)
         {
-            foreach (var value in cfg.feature_appointment)
+            foreach (var value in instance.feature_appointment)
             {
                 ProtoWriter.WriteFieldHeader(65, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -634,17 +634,17 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.home_picture != null)
+        if (instance.home_picture != null)
         {
-            var obj = cfg.home_picture;
+            var obj = instance.home_picture;
             ProtoWriter.WriteFieldHeader(66, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             Write(obj, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (cfg.feature_treasure_hunting_stage != null)
+        if (instance.feature_treasure_hunting_stage != null)
         {
-            foreach (var value in cfg.feature_treasure_hunting_stage)
+            foreach (var value in instance.feature_treasure_hunting_stage)
             {
                 ProtoWriter.WriteFieldHeader(67, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -652,9 +652,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.feature_item != null)
+        if (instance.feature_item != null)
         {
-            foreach (var value in cfg.feature_item)
+            foreach (var value in instance.feature_item)
             {
                 ProtoWriter.WriteFieldHeader(68, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -662,9 +662,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.stamp_pack != null)
+        if (instance.stamp_pack != null)
         {
-            foreach (var value in cfg.stamp_pack)
+            foreach (var value in instance.stamp_pack)
             {
                 ProtoWriter.WriteFieldHeader(69, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -674,25 +674,25 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // Field 70 is another unpacked repeated long: each card id is written as its own tag and
         // varint, and the list order is kept.
-        if (cfg.growth_reward_card_ids != null)
+        if (instance.growth_reward_card_ids != null)
         {
-            foreach (var value in cfg.growth_reward_card_ids)
+            foreach (var value in instance.growth_reward_card_ids)
             {
                 ProtoWriter.WriteFieldHeader(70, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(value, writer);
             }
         }
-        if (cfg.special_puzzle != null)
+        if (instance.special_puzzle != null)
         {
-            var obj = cfg.special_puzzle;
+            var obj = instance.special_puzzle;
             ProtoWriter.WriteFieldHeader(71, WireType.String, writer);
             var token = ProtoWriter.StartSubItem(obj, writer);
             Write(obj, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        if (cfg.special_stage != null)
+        if (instance.special_stage != null)
         {
-            foreach (var value in cfg.special_stage)
+            foreach (var value in instance.special_stage)
             {
                 ProtoWriter.WriteFieldHeader(72, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -700,9 +700,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.gacha_bonus_choice != null)
+        if (instance.gacha_bonus_choice != null)
         {
-            foreach (var value in cfg.gacha_bonus_choice)
+            foreach (var value in instance.gacha_bonus_choice)
             {
                 ProtoWriter.WriteFieldHeader(73, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -710,9 +710,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.gacha_box != null)
+        if (instance.gacha_box != null)
         {
-            foreach (var value in cfg.gacha_box)
+            foreach (var value in instance.gacha_box)
             {
                 ProtoWriter.WriteFieldHeader(74, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -720,9 +720,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.feature_revival != null)
+        if (instance.feature_revival != null)
         {
-            foreach (var value in cfg.feature_revival)
+            foreach (var value in instance.feature_revival)
             {
                 ProtoWriter.WriteFieldHeader(75, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -730,9 +730,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.collection_reward_flags != null)
+        if (instance.collection_reward_flags != null)
         {
-            foreach (var value in cfg.collection_reward_flags)
+            foreach (var value in instance.collection_reward_flags)
             {
                 ProtoWriter.WriteFieldHeader(76, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -740,9 +740,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.bgm != null)
+        if (instance.bgm != null)
         {
-            foreach (var value in cfg.bgm)
+            foreach (var value in instance.bgm)
             {
                 ProtoWriter.WriteFieldHeader(77, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -750,9 +750,9 @@ public sealed partial class ProtoSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        if (cfg.gacha_omake_history != null)
+        if (instance.gacha_omake_history != null)
         {
-            foreach (var value in cfg.gacha_omake_history)
+            foreach (var value in instance.gacha_omake_history)
             {
                 ProtoWriter.WriteFieldHeader(78, WireType.String, writer);
                 var token = ProtoWriter.StartSubItem(value, writer);
@@ -764,6 +764,6 @@ public sealed partial class ProtoSerializer : TypeModel
         // fields not recognised when the object was read, which keeps unknown fields intact across
         // a read and write. Protobuf readers accept fields in any order, but keeping this call
         // last keeps the known fields in ascending order.
-        ProtoWriter.AppendExtensionData(cfg, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 }
