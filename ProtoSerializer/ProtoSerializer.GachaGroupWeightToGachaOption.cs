@@ -93,13 +93,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// Writes a GachaLineup as fields 1 to 12 in ascending order, followed by any unknown fields
     /// kept from an earlier read.
     /// </summary>
-    static void Write(Quanonia.GachaLineup source, ProtoBuf.ProtoWriter dest)
+    static void Write(Quanonia.GachaLineup value, ProtoBuf.ProtoWriter dest)
     {
         // Only this exact type's members are written. A derived instance throws rather than
         // silently losing its extra members.
-        if (source.GetType() != typeof(Quanonia.GachaLineup)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.GachaLineup), source.GetType());
+        if (value.GetType() != typeof(Quanonia.GachaLineup)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.GachaLineup), value.GetType());
         
-        long value1 = source.id;
+        long value1 = value.id;
         // A member equal to zero is not written at all. A fresh object read back gets zero anyway,
         // but reading into an existing object leaves that member's old value in place.
         if (value1 != default(long))
@@ -111,55 +111,55 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // takes ten.
             ProtoBuf.ProtoWriter.WriteInt64(value1, dest);
         }
-        long value2 = source.lineup_id;
+        long value2 = value.lineup_id;
         if (value2 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value2, dest);
         }
-        long value3 = source.group_id;
+        long value3 = value.group_id;
         if (value3 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value3, dest);
         }
-        long value4 = source.card_id;
+        long value4 = value.card_id;
         if (value4 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value4, dest);
         }
-        long value5 = source.weight;
+        long value5 = value.weight;
         if (value5 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value5, dest);
         }
-        long value6 = source.bonus_weight;
+        long value6 = value.bonus_weight;
         if (value6 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value6, dest);
         }
-        long value7 = source.level;
+        long value7 = value.level;
         if (value7 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value7, dest);
         }
-        long value8 = source.skill_level;
+        long value8 = value.skill_level;
         if (value8 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value8, dest);
         }
-        long value9 = source.priority;
+        long value9 = value.priority;
         if (value9 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value9, dest);
         }
-        string value10 = source.open_date;
+        string value10 = value.open_date;
         // Null and empty strings are both left out, so after a read each of them comes back as
         // whatever the target object already held.
         if (value10 != null && value10 != "")
@@ -169,13 +169,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value10, dest);
         }
-        string value11 = source.bonus_start_date;
+        string value11 = value.bonus_start_date;
         if (value11 != null && value11 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value11, dest);
         }
-        string value12 = source.bonus_end_date;
+        string value12 = value.bonus_end_date;
         if (value12 != null && value12 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
@@ -183,7 +183,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // This must come after the known fields so that unknown fields kept from a read are
         // re-emitted unchanged.
-        ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -312,24 +312,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// field 7 here, and the three date strings are 8 to 10. Cases must not be copied across these
     /// two types.
     /// </summary>
-    static void Write(Quanonia.GachaLineupHomeMemberPicture source, ProtoBuf.ProtoWriter dest)
+    static void Write(Quanonia.GachaLineupHomeMemberPicture value, ProtoBuf.ProtoWriter dest)
     {
         // Only this exact type's members are written. A derived instance throws.
-        if (source.GetType() != typeof(Quanonia.GachaLineupHomeMemberPicture)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.GachaLineupHomeMemberPicture), source.GetType());
+        if (value.GetType() != typeof(Quanonia.GachaLineupHomeMemberPicture)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.GachaLineupHomeMemberPicture), value.GetType());
         
-        long value1 = source.id;
+        long value1 = value.id;
         if (value1 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value1, dest);
         }
-        long value2 = source.lineup_id;
+        long value2 = value.lineup_id;
         if (value2 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value2, dest);
         }
-        long value3 = source.group_id;
+        long value3 = value.group_id;
         if (value3 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
@@ -337,19 +337,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // Field 4 carries home_member_picture_id where GachaLineup carries card_id. The two types
         // are not interchangeable on the wire.
-        long value4 = source.home_member_picture_id;
+        long value4 = value.home_member_picture_id;
         if (value4 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value4, dest);
         }
-        long value5 = source.weight;
+        long value5 = value.weight;
         if (value5 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value5, dest);
         }
-        long value6 = source.bonus_weight;
+        long value6 = value.bonus_weight;
         if (value6 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
@@ -357,32 +357,32 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // Field 7 here is priority. In GachaLineup field 7 is level, so data of one type read as
         // the other mixes up these members.
-        long value7 = source.priority;
+        long value7 = value.priority;
         if (value7 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value7, dest);
         }
-        string value8 = source.open_date;
+        string value8 = value.open_date;
         if (value8 != null && value8 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value8, dest);
         }
-        string value9 = source.bonus_start_date;
+        string value9 = value.bonus_start_date;
         if (value9 != null && value9 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value9, dest);
         }
-        string value10 = source.bonus_end_date;
+        string value10 = value.bonus_end_date;
         if (value10 != null && value10 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value10, dest);
         }
         // Re-emits unknown fields kept from an earlier read, after all known fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -498,50 +498,50 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// interleaved by number. Zero longs and null or empty strings are left out, and unknown fields
     /// kept from a read follow last.
     /// </summary>
-    static void Write(Quanonia.GachaOption source, ProtoBuf.ProtoWriter dest)
+    static void Write(Quanonia.GachaOption value, ProtoBuf.ProtoWriter dest)
     {
         // Only this exact type's members are written. A derived instance throws.
-        if (source.GetType() != typeof(Quanonia.GachaOption)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.GachaOption), source.GetType());
+        if (value.GetType() != typeof(Quanonia.GachaOption)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.GachaOption), value.GetType());
         
-        long value1 = source.id;
+        long value1 = value.id;
         if (value1 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value1, dest);
         }
         // Count is written only when nonzero, like every long field in this method.
-        long value2 = source.count;
+        long value2 = value.count;
         if (value2 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value2, dest);
         }
-        long value3 = source.single_price;
+        long value3 = value.single_price;
         if (value3 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value3, dest);
         }
-        long value4 = source.paid_single_price;
+        long value4 = value.paid_single_price;
         if (value4 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value4, dest);
         }
-        long value5 = source.discount_single;
+        long value5 = value.discount_single;
         if (value5 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value5, dest);
         }
-        long value6 = source.reward_id_single;
+        long value6 = value.reward_id_single;
         if (value6 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value6, dest);
         }
         // The single-draw reward label is written only when it is non-empty.
-        string value7 = source.reward_label_single;
+        string value7 = value.reward_label_single;
         if (value7 != null && value7 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
@@ -549,25 +549,25 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // Fields 8 to 17 describe the bulk draw. Their numbers must stay fixed for existing data
         // to read back correctly.
-        long value8 = source.lump_num;
+        long value8 = value.lump_num;
         if (value8 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value8, dest);
         }
-        long value9 = source.lump_price;
+        long value9 = value.lump_price;
         if (value9 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value9, dest);
         }
-        long value10 = source.paid_lump_price;
+        long value10 = value.paid_lump_price;
         if (value10 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value10, dest);
         }
-        long value11 = source.discount_lump;
+        long value11 = value.discount_lump;
         if (value11 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
@@ -575,32 +575,32 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // Field 12 is lump_bonus_lot and field 13 is lump_bonus_lot2. These are separate fields,
         // and swapping their numbers swaps the values on read.
-        long value12 = source.lump_bonus_lot;
+        long value12 = value.lump_bonus_lot;
         if (value12 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value12, dest);
         }
-        long value13 = source.lump_bonus_lot2;
+        long value13 = value.lump_bonus_lot2;
         if (value13 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value13, dest);
         }
-        long value14 = source.reward_id_lump;
+        long value14 = value.reward_id_lump;
         if (value14 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value14, dest);
         }
-        string value15 = source.reward_label_lump;
+        string value15 = value.reward_label_lump;
         if (value15 != null && value15 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value15, dest);
         }
         // From field 16 on, the header needs two bytes, because (16 << 3) | 2 = 130 is above 127.
-        string value16 = source.lump_bonus_lot_group_id;
+        string value16 = value.lump_bonus_lot_group_id;
         if (value16 != null && value16 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, dest);
@@ -608,50 +608,50 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // Fields 16 and 17 are strings even though fields 12 and 13 are longs, so their wire types
         // differ.
-        string value17 = source.lump_bonus_lot_group2;
+        string value17 = value.lump_bonus_lot_group2;
         if (value17 != null && value17 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value17, dest);
         }
         // Fields 18 to 20 and 23 are longs and are written only when nonzero.
-        long value18 = source.oshimen_single;
+        long value18 = value.oshimen_single;
         if (value18 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value18, dest);
         }
-        long value19 = source.oshimen_lump;
+        long value19 = value.oshimen_lump;
         if (value19 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value19, dest);
         }
-        long value20 = source.oshimen_lump_bonus;
+        long value20 = value.oshimen_lump_bonus;
         if (value20 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value20, dest);
         }
-        string value21 = source.step_description;
+        string value21 = value.step_description;
         if (value21 != null && value21 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value21, dest);
         }
-        string value22 = source.step_rewards_info;
+        string value22 = value.step_rewards_info;
         if (value22 != null && value22 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value22, dest);
         }
-        long value23 = source.oshimen_odds;
+        long value23 = value.oshimen_odds;
         if (value23 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(value23, dest);
         }
-        long value24 = source.home_member_picture_alter_reward_id;
+        long value24 = value.home_member_picture_alter_reward_id;
         if (value24 != default(long))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
@@ -659,7 +659,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // Fields 25 and 27 are strings, unlike reward_id_single (field 6) and reward_id_lump
         // (field 14), which are longs.
-        string value25 = source.first_reward_id_single;
+        string value25 = value.first_reward_id_single;
         if (value25 != null && value25 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.String, dest);
@@ -667,31 +667,31 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // The member names are used exactly as declared. Renaming one here would not change the
         // wire, because only the field number 26 is written.
-        string value26 = source.firest_reward_single_reset_date;
+        string value26 = value.firest_reward_single_reset_date;
         if (value26 != null && value26 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value26, dest);
         }
-        string value27 = source.first_reward_id_lump;
+        string value27 = value.first_reward_id_lump;
         if (value27 != null && value27 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value27, dest);
         }
-        string value28 = source.firest_reward_lump_reset_date;
+        string value28 = value.firest_reward_lump_reset_date;
         if (value28 != null && value28 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value28, dest);
         }
-        string value29 = source.paid_single_reset_date;
+        string value29 = value.paid_single_reset_date;
         if (value29 != null && value29 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(value29, dest);
         }
-        string value30 = source.paid_lump_reset_date;
+        string value30 = value.paid_lump_reset_date;
         if (value30 != null && value30 != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.String, dest);
@@ -699,7 +699,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // This must follow field 30 so that unknown fields kept from a read are appended after all
         // known fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
 }
