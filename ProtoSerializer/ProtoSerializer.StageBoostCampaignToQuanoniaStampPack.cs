@@ -17,13 +17,13 @@ using el = System.Collections.IList;
 /// This is auto-generated code. Do not modify!
 /// </summary>
 public sealed partial class ProtoSerializer : TypeModel {
-    private static void Write(Quanonia.StageBoostCampaign key, ProtoWriter dest) {
+    private static void Write(Quanonia.StageBoostCampaign value, ProtoWriter dest) {
         // Only the exact type is accepted. A subclass would be written without its extra members,
         // so it is rejected through ThrowUnexpectedSubtype before any byte is written.
-        if(key.GetType()!=typeof(Quanonia.StageBoostCampaign))ThrowUnexpectedSubtype(typeof(Quanonia.StageBoostCampaign), key.GetType());
+        if(value.GetType()!=typeof(Quanonia.StageBoostCampaign))ThrowUnexpectedSubtype(typeof(Quanonia.StageBoostCampaign), value.GetType());
         // id
         {
-            l l2 = key.id;
+            l l2 = value.id;
             // Zero is the default and is not written. On read a missing field keeps the value it
             // has on the instance, which is 0 for a new one. If an existing instance is passed to
             // Read, a non-zero id there survives a stream that left the id out.
@@ -36,7 +36,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // stage_type
         {
-            l l2 = key.stage_type;
+            l l2 = value.stage_type;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -44,7 +44,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // stage_id
         {
-            l l2 = key.stage_id;
+            l l2 = value.stage_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -52,7 +52,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // type
         {
-            l l2 = key.type;
+            l l2 = value.type;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -60,7 +60,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // title
         {
-            string s2 = key.title;
+            string s2 = value.title;
             // Null and "" are treated alike and neither is written. Both read back as the
             // instance's current value, so "" and null cannot be told apart after a round trip.
             if (s2 != null && s2 != "")
@@ -71,7 +71,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // effect_label
         {
-            string s2 = key.effect_label;
+            string s2 = value.effect_label;
             if (s2 != null && s2 != "")
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
@@ -80,7 +80,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // effect_value
         {
-            d d2 = key.effect_value;
+            d d2 = value.effect_value;
             // Only exact zero is skipped. The double is always 8 bytes on the wire, Fixed64, so
             // 1.5 costs a 1-byte header plus 8 bytes. A negative zero compares equal to 0 and is
             // not written, so it reads back as +0.
@@ -95,7 +95,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             // open_date and close_date are carried as plain strings with no parsing or checks
             // here, so their format is whatever the caller stored.
-            string s2 = key.open_date;
+            string s2 = value.open_date;
             if (s2 != null && s2 != "")
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
@@ -104,7 +104,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // close_date
         {
-            string s2 = key.close_date;
+            string s2 = value.close_date;
             if (s2 != null && s2 != "")
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
@@ -113,7 +113,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // Extension data goes last, after the known fields, so unknown fields captured during Read
         // are written back unchanged.
-        ProtoWriter.AppendExtensionData(key, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Field numbers 1 to 9 must stay in step with the numbers used in Write above. Renumbering one
@@ -241,12 +241,12 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         return value;
     }
-    private static void Write(Quanonia.StagePlayCondition key, ProtoWriter dest) {
+    private static void Write(Quanonia.StagePlayCondition value, ProtoWriter dest) {
         // Only the exact StagePlayCondition type is written. Subclasses are rejected.
-        if(key.GetType()!=typeof(Quanonia.StagePlayCondition))ThrowUnexpectedSubtype(typeof(Quanonia.StagePlayCondition), key.GetType());
+        if(value.GetType()!=typeof(Quanonia.StagePlayCondition))ThrowUnexpectedSubtype(typeof(Quanonia.StagePlayCondition), value.GetType());
         // id
         {
-            l l2 = key.id;
+            l l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -254,7 +254,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // type
         {
-            l l2 = key.type;
+            l l2 = value.type;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -262,14 +262,14 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // condition
         {
-            string s2 = key.condition;
+            string s2 = value.condition;
             if (s2 != null && s2 != "")
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 ProtoWriter.WriteString(s2, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(key, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Fields 1 to 3 mirror Write. Any other number is kept as extension data.
@@ -325,11 +325,11 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Only the exact StageUnlockReceipe type is written. The type name is used as spelled here and
     /// must match the declared type.
     /// </summary>
-    private static void Write(Quanonia.StageUnlockReceipe key, ProtoWriter dest) {
-        if(key.GetType()!=typeof(Quanonia.StageUnlockReceipe))ThrowUnexpectedSubtype(typeof(Quanonia.StageUnlockReceipe), key.GetType());
+    private static void Write(Quanonia.StageUnlockReceipe value, ProtoWriter dest) {
+        if(value.GetType()!=typeof(Quanonia.StageUnlockReceipe))ThrowUnexpectedSubtype(typeof(Quanonia.StageUnlockReceipe), value.GetType());
         // id
         {
-            l l2 = key.id;
+            l l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -337,7 +337,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // master_type
         {
-            l l2 = key.master_type;
+            l l2 = value.master_type;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -345,7 +345,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // leaf
         {
-            l l2 = key.leaf;
+            l l2 = value.leaf;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -356,7 +356,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // material1 to material3 and value1 to value3 are independent fields, numbered 4 to 9.
             // A zero in any of them is omitted, so a zero in one of them on its own does not shift
             // the others.
-            l l2 = key.material1;
+            l l2 = value.material1;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -364,7 +364,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // material2
         {
-            l l2 = key.material2;
+            l l2 = value.material2;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -372,7 +372,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // material3
         {
-            l l2 = key.material3;
+            l l2 = value.material3;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -380,7 +380,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // value1
         {
-            l l2 = key.value1;
+            l l2 = value.value1;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -388,7 +388,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // value2
         {
-            l l2 = key.value2;
+            l l2 = value.value2;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -396,13 +396,13 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // value3
         {
-            l l2 = key.value3;
+            l l2 = value.value3;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(key, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Fields 1 to 9 mirror Write for StageUnlockReceipe. Fields left out of the stream keep the
@@ -511,11 +511,11 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Only the exact Stamp type is written. Field numbers 1 to 4 must match the cases in the Read
     /// below.
     /// </summary>
-    private static void Write(Quanonia.Stamp key, ProtoWriter dest) {
-        if(key.GetType()!=typeof(Quanonia.Stamp))ThrowUnexpectedSubtype(typeof(Quanonia.Stamp), key.GetType());
+    private static void Write(Quanonia.Stamp value, ProtoWriter dest) {
+        if(value.GetType()!=typeof(Quanonia.Stamp))ThrowUnexpectedSubtype(typeof(Quanonia.Stamp), value.GetType());
         // id
         {
-            l l2 = key.id;
+            l l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -523,7 +523,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // stamp_pack_id
         {
-            l l2 = key.stamp_pack_id;
+            l l2 = value.stamp_pack_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -531,7 +531,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // name
         {
-            string s2 = key.name;
+            string s2 = value.name;
             if (s2 != null && s2 != "")
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -540,13 +540,13 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // resource_id
         {
-            l l2 = key.resource_id;
+            l l2 = value.resource_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(key, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Stamp fields 1 to 4 mirror Write. The name string is applied only when it is not null.
@@ -611,11 +611,11 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Only the exact StampCategory type is written. Here name is field 2 and resource_id is field
     /// 3, which differs from Stamp, where name is 3 and resource_id is 4.
     /// </summary>
-    private static void Write(Quanonia.StampCategory key, ProtoWriter dest) {
-        if(key.GetType()!=typeof(Quanonia.StampCategory))ThrowUnexpectedSubtype(typeof(Quanonia.StampCategory), key.GetType());
+    private static void Write(Quanonia.StampCategory value, ProtoWriter dest) {
+        if(value.GetType()!=typeof(Quanonia.StampCategory))ThrowUnexpectedSubtype(typeof(Quanonia.StampCategory), value.GetType());
         // id
         {
-            l l2 = key.id;
+            l l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -623,7 +623,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // name
         {
-            string s2 = key.name;
+            string s2 = value.name;
             if (s2 != null && s2 != "")
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -632,13 +632,13 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // resource_id
         {
-            l l2 = key.resource_id;
+            l l2 = value.resource_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(key, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// The field numbers follow StampCategory's own Write, not Stamp's layout.
@@ -693,11 +693,11 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// <summary>
     /// Only the exact StampPack type is written. Fields 1 to 6 must match the Read below.
     /// </summary>
-    private static void Write(Quanonia.StampPack key, ProtoWriter dest) {
-        if(key.GetType()!=typeof(Quanonia.StampPack))ThrowUnexpectedSubtype(typeof(Quanonia.StampPack), key.GetType());
+    private static void Write(Quanonia.StampPack value, ProtoWriter dest) {
+        if(value.GetType()!=typeof(Quanonia.StampPack))ThrowUnexpectedSubtype(typeof(Quanonia.StampPack), value.GetType());
         // id
         {
-            l l2 = key.id;
+            l l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -705,7 +705,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // name
         {
-            string s2 = key.name;
+            string s2 = value.name;
             if (s2 != null && s2 != "")
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -714,7 +714,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // member_id
         {
-            l l2 = key.member_id;
+            l l2 = value.member_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -722,7 +722,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // resource_id
         {
-            l l2 = key.resource_id;
+            l l2 = value.resource_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -730,7 +730,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // stamp_category_id
         {
-            l l2 = key.stamp_category_id;
+            l l2 = value.stamp_category_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -740,13 +740,13 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             // has_default is an Int64 like the other numeric fields, so any non-zero value is
             // written as is. A 0 is omitted and reads back as the instance's current value.
-            l l2 = key.has_default;
+            l l2 = value.has_default;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(key, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// StampPack fields 1 to 6 mirror Write. Unknown numbers are kept as extension data.
