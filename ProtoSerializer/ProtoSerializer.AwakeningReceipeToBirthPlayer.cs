@@ -3,7 +3,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 using System.Reflection.Emit;
-using Protocol = global::Quanonia;
 
 public sealed partial class ProtoSerializer : TypeModel {
 	/// <summary>
@@ -12,7 +11,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// object merges into it rather than resetting it. Every known field is a long read as a
 	/// varint. If a field number appears twice, the last value wins.
 	/// </summary>
-	private static Protocol.AwakeningReceipe Read(Protocol.AwakeningReceipe instance, global::ProtoBuf.ProtoReader source) {
+	private static global::Quanonia.AwakeningReceipe Read(global::Quanonia.AwakeningReceipe instance, global::ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of this message, which ends the loop. Any positive
 		// number is a field to handle or keep.
@@ -126,7 +125,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 	/// Reads a Banner with the same merge rules as the other readers. Absent fields keep their
 	/// current value, and a repeated field keeps the last value read.
 	/// </summary>
-	private static Protocol.Banner Read(Protocol.Banner instance, global::ProtoBuf.ProtoReader source) {
+	private static global::Quanonia.Banner Read(global::Quanonia.Banner instance, global::ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
@@ -231,7 +230,7 @@ if(__close_date != null) ((global::Quanonia.Banner) instance).close_date = __clo
 	/// Reads a BbsTerm. Field numbers 1 to 3 mirror Write(BbsTerm), and anything else is kept as
 	/// extension data.
 	/// </summary>
-	private static Protocol.BbsTerm Read(Protocol.BbsTerm instance, global::ProtoBuf.ProtoReader source) {
+	private static global::Quanonia.BbsTerm Read(global::Quanonia.BbsTerm instance, global::ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
@@ -282,7 +281,7 @@ if(__open_date != null) ((global::Quanonia.BbsTerm) instance).open_date = __open
 	/// Reads a Bgm. Cases 1 to 5 mirror Write(Bgm), and any other field number is kept for
 	/// round-tripping.
 	/// </summary>
-	private static Protocol.Bgm Read(Protocol.Bgm instance, global::ProtoBuf.ProtoReader source) {
+	private static global::Quanonia.Bgm Read(global::Quanonia.Bgm instance, global::ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
@@ -332,7 +331,7 @@ if(__filename != null) ((global::Quanonia.Bgm) instance).filename = __filename;
 	/// <summary>
 	/// Reads a BgmText. A repeated field 2 keeps the last string read.
 	/// </summary>
-	private static Protocol.BgmText Read(Protocol.BgmText instance, global::ProtoBuf.ProtoReader source) {
+	private static global::Quanonia.BgmText Read(global::Quanonia.BgmText instance, global::ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
@@ -385,7 +384,7 @@ if(__text != null) ((global::Quanonia.BgmText) instance).text = __text;
 	/// <summary>
 	/// Reads a BirthFestival. Cases 1 to 9 must stay in step with Write(BirthFestival).
 	/// </summary>
-	private static Protocol.BirthFestival Read(Protocol.BirthFestival instance, global::ProtoBuf.ProtoReader source) {
+	private static global::Quanonia.BirthFestival Read(global::Quanonia.BirthFestival instance, global::ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
@@ -453,7 +452,7 @@ if(__close_date != null) ((global::Quanonia.BirthFestival) instance).close_date 
 	/// Reads a BirthPlayer. Unknown fields are kept, so a newer schema's extra fields survive being
 	/// read and written by this code.
 	/// </summary>
-	private static Protocol.BirthPlayer Read(Protocol.BirthPlayer instance, global::ProtoBuf.ProtoReader source) {
+	private static global::Quanonia.BirthPlayer Read(global::Quanonia.BirthPlayer instance, global::ProtoBuf.ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
