@@ -23,52 +23,52 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// Each branch repeats this null check because the object is created only when
 					// the first field arrives. NoteObject registers the new object with the reader
 					// before any value is stored on it.
-					if (((global::Quanonia.AwakeningReceipe) instance) == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					// The unknown field's raw bytes are stored on the object through IExtensible.
 					// The cast throws InvalidCastException if the record type does not implement
 					// that interface.
 					source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
 					break;
 				case 1:
-					if (((global::Quanonia.AwakeningReceipe) instance) == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					// The value goes into a local before the assignment. If ReadInt64 throws, the
 					// member keeps its previous value.
-					long __id = source.ReadInt64();((global::Quanonia.AwakeningReceipe) instance).id = __id;
+					long __id = source.ReadInt64();instance.id = __id;
 					break;
 				case 2:
-					if (((global::Quanonia.AwakeningReceipe) instance) == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __leaf = source.ReadInt64();((global::Quanonia.AwakeningReceipe) instance).leaf = __leaf;
+					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __leaf = source.ReadInt64();instance.leaf = __leaf;
 					break;
 				case 3:
-					if (((global::Quanonia.AwakeningReceipe) instance) == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __material1 = source.ReadInt64();((global::Quanonia.AwakeningReceipe) instance).material1 = __material1;
+					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __material1 = source.ReadInt64();instance.material1 = __material1;
 					break;
 				case 4:
-					if (((global::Quanonia.AwakeningReceipe) instance) == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __material2 = source.ReadInt64();((global::Quanonia.AwakeningReceipe) instance).material2 = __material2;
+					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __material2 = source.ReadInt64();instance.material2 = __material2;
 					break;
 				case 5:
-					if (((global::Quanonia.AwakeningReceipe) instance) == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __material3 = source.ReadInt64();((global::Quanonia.AwakeningReceipe) instance).material3 = __material3;
+					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __material3 = source.ReadInt64();instance.material3 = __material3;
 					break;
 				case 6:
-					if (((global::Quanonia.AwakeningReceipe) instance) == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __value1 = source.ReadInt64();((global::Quanonia.AwakeningReceipe) instance).value1 = __value1;
+					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __value1 = source.ReadInt64();instance.value1 = __value1;
 					break;
 				case 7:
-					if (((global::Quanonia.AwakeningReceipe) instance) == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __value2 = source.ReadInt64();((global::Quanonia.AwakeningReceipe) instance).value2 = __value2;
+					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __value2 = source.ReadInt64();instance.value2 = __value2;
 					break;
 				case 8:
-					if (((global::Quanonia.AwakeningReceipe) instance) == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __value3 = source.ReadInt64();((global::Quanonia.AwakeningReceipe) instance).value3 = __value3;
+					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __value3 = source.ReadInt64();instance.value3 = __value3;
 					break;
 			}
 		}
 		// Reached when the stream holds no fields at all, for example a zero-length message. The
 		// caller still gets a new object instead of null.
-		if (((global::Quanonia.AwakeningReceipe) instance) == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-		return (global::Quanonia.AwakeningReceipe) instance;
+		if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+		return instance;
 	}
 	/// <summary>
 	/// Writes a Banner as protobuf fields 1 to 14 in ascending number order, then any unknown
@@ -80,40 +80,40 @@ public sealed partial class ProtoSerializer : TypeModel {
 		// know, so it throws instead of silently dropping them. instance must not be null, because
 		// GetType on a null reference throws NullReferenceException.
 		if(((object) instance).GetType() != typeof(global::Quanonia.Banner)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.Banner), ((object) instance).GetType());
-		long __id = ((global::Quanonia.Banner) instance).id;
+		long __id = instance.id;
 		// Zero is never written. A Banner with id 0 produces no bytes for it, and reading it back
 		// leaves id at whatever the constructor sets. Example: id 150 is written as header 0x08
 		// ((1 << 3) | 0 for Variant) followed by the varint bytes 0x96 0x01. A negative value
 		// takes the full ten varint bytes.
 		if(__id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__id, dest); }
-		long __type = ((global::Quanonia.Banner) instance).type;
+		long __type = instance.type;
 		if(__type != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__type, dest); }
-		long __priority = ((global::Quanonia.Banner) instance).priority;
+		long __priority = instance.priority;
 		if(__priority != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__priority, dest); }
-		string __title = ((global::Quanonia.Banner) instance).title;
+		string __title = instance.title;
 		// Null and "" are both skipped, so the two cannot be told apart after a round trip. The
 		// header for field 4 with wire type String is (4 << 3) | 2 = 0x22, followed by the UTF-8
 		// byte length and then the bytes.
 		if(__title != null && __title != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__title, dest); }
-		long __feature_id = ((global::Quanonia.Banner) instance).feature_id;
+		long __feature_id = instance.feature_id;
 		if(__feature_id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__feature_id, dest); }
-		long __resource_type = ((global::Quanonia.Banner) instance).resource_type;
+		long __resource_type = instance.resource_type;
 		if(__resource_type != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__resource_type, dest); }
-		long __resource_id = ((global::Quanonia.Banner) instance).resource_id;
+		long __resource_id = instance.resource_id;
 		if(__resource_id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__resource_id, dest); }
-		string __platform = ((global::Quanonia.Banner) instance).platform;
+		string __platform = instance.platform;
 		if(__platform != null && __platform != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__platform, dest); }
-		string __link = ((global::Quanonia.Banner) instance).link;
+		string __link = instance.link;
 		if(__link != null && __link != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__link, dest); }
-		long __link_type = ((global::Quanonia.Banner) instance).link_type;
+		long __link_type = instance.link_type;
 		if(__link_type != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__link_type, dest); }
-		long __link_id = ((global::Quanonia.Banner) instance).link_id;
+		long __link_id = instance.link_id;
 		if(__link_id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__link_id, dest); }
-		string __link_argument = ((global::Quanonia.Banner) instance).link_argument;
+		string __link_argument = instance.link_argument;
 		if(__link_argument != null && __link_argument != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__link_argument, dest); }
-		string __open_date = ((global::Quanonia.Banner) instance).open_date;
+		string __open_date = instance.open_date;
 		if(__open_date != null && __open_date != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__open_date, dest); }
-		string __close_date = ((global::Quanonia.Banner) instance).close_date;
+		string __close_date = instance.close_date;
 		// Field 14 is the highest number in this record. Numbers up to 15 keep the header to one
 		// byte, for example (14 << 3) | 2 = 0x72.
 		if(__close_date != null && __close_date != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__close_date, dest); }
@@ -130,81 +130,81 @@ public sealed partial class ProtoSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				default:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					// Unknown field numbers go into the Banner's extension data. Write(Banner)
 					// emits them again at the end.
 					source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
 					break;
 				case 1:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __id = source.ReadInt64();((global::Quanonia.Banner) instance).id = __id;
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __id = source.ReadInt64();instance.id = __id;
 					break;
 				case 2:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __type = source.ReadInt64();((global::Quanonia.Banner) instance).type = __type;
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __type = source.ReadInt64();instance.type = __type;
 					break;
 				case 3:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __priority = source.ReadInt64();((global::Quanonia.Banner) instance).priority = __priority;
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __priority = source.ReadInt64();instance.priority = __priority;
 					break;
 				case 4:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					string __title = source.ReadString();
 // A null result leaves title as it was instead of clearing it. The same guard applies to every
 // string member below.
-if(__title != null) ((global::Quanonia.Banner) instance).title = __title;
+if(__title != null) instance.title = __title;
 					break;
 				case 5:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __feature_id = source.ReadInt64();((global::Quanonia.Banner) instance).feature_id = __feature_id;
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __feature_id = source.ReadInt64();instance.feature_id = __feature_id;
 					break;
 				case 6:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __resource_type = source.ReadInt64();((global::Quanonia.Banner) instance).resource_type = __resource_type;
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __resource_type = source.ReadInt64();instance.resource_type = __resource_type;
 					break;
 				case 7:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __resource_id = source.ReadInt64();((global::Quanonia.Banner) instance).resource_id = __resource_id;
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __resource_id = source.ReadInt64();instance.resource_id = __resource_id;
 					break;
 				case 8:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					string __platform = source.ReadString();
-if(__platform != null) ((global::Quanonia.Banner) instance).platform = __platform;
+if(__platform != null) instance.platform = __platform;
 					break;
 				case 9:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					string __link = source.ReadString();
-if(__link != null) ((global::Quanonia.Banner) instance).link = __link;
+if(__link != null) instance.link = __link;
 					break;
 				case 10:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __link_type = source.ReadInt64();((global::Quanonia.Banner) instance).link_type = __link_type;
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __link_type = source.ReadInt64();instance.link_type = __link_type;
 					break;
 				case 11:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __link_id = source.ReadInt64();((global::Quanonia.Banner) instance).link_id = __link_id;
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __link_id = source.ReadInt64();instance.link_id = __link_id;
 					break;
 				case 12:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					string __link_argument = source.ReadString();
-if(__link_argument != null) ((global::Quanonia.Banner) instance).link_argument = __link_argument;
+if(__link_argument != null) instance.link_argument = __link_argument;
 					break;
 				case 13:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					string __open_date = source.ReadString();
-if(__open_date != null) ((global::Quanonia.Banner) instance).open_date = __open_date;
+if(__open_date != null) instance.open_date = __open_date;
 					break;
 				case 14:
-					if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					string __close_date = source.ReadString();
-if(__close_date != null) ((global::Quanonia.Banner) instance).close_date = __close_date;
+if(__close_date != null) instance.close_date = __close_date;
 					break;
 			}
 		}
 		// An empty Banner message still yields an object, so callers never need a null check on
 		// the result.
-		if (((global::Quanonia.Banner) instance) == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-		return (global::Quanonia.Banner) instance;
+		if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+		return instance;
 	}
 	/// <summary>
 	/// Writes a BbsTerm as revision (field 1) and description and open_date (strings 2 and 3).
@@ -215,13 +215,13 @@ if(__close_date != null) ((global::Quanonia.Banner) instance).close_date = __clo
 		// An exact-type check, as in Write(Banner). A subclass or a null instance throws before
 		// anything is written.
 		if(((object) instance).GetType() != typeof(global::Quanonia.BbsTerm)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.BbsTerm), ((object) instance).GetType());
-		long __revision = ((global::Quanonia.BbsTerm) instance).revision;
+		long __revision = instance.revision;
 		// A revision of 0 is omitted, so it reads back as the initial value rather than an
 		// explicit 0.
 		if(__revision != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__revision, dest); }
-		string __description = ((global::Quanonia.BbsTerm) instance).description;
+		string __description = instance.description;
 		if(__description != null && __description != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__description, dest); }
-		string __open_date = ((global::Quanonia.BbsTerm) instance).open_date;
+		string __open_date = instance.open_date;
 		if(__open_date != null && __open_date != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__open_date, dest); }
 		// Unknown fields come last, after field 3.
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
@@ -235,27 +235,27 @@ if(__close_date != null) ((global::Quanonia.Banner) instance).close_date = __clo
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				default:
-					if (((global::Quanonia.BbsTerm) instance) == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
 					break;
 				case 1:
-					if (((global::Quanonia.BbsTerm) instance) == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __revision = source.ReadInt64();((global::Quanonia.BbsTerm) instance).revision = __revision;
+					if (instance == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __revision = source.ReadInt64();instance.revision = __revision;
 					break;
 				case 2:
-					if (((global::Quanonia.BbsTerm) instance) == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					string __description = source.ReadString();
-if(__description != null) ((global::Quanonia.BbsTerm) instance).description = __description;
+if(__description != null) instance.description = __description;
 					break;
 				case 3:
-					if (((global::Quanonia.BbsTerm) instance) == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					string __open_date = source.ReadString();
-if(__open_date != null) ((global::Quanonia.BbsTerm) instance).open_date = __open_date;
+if(__open_date != null) instance.open_date = __open_date;
 					break;
 			}
 		}
-		if (((global::Quanonia.BbsTerm) instance) == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-		return (global::Quanonia.BbsTerm) instance;
+		if (instance == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+		return instance;
 	}
 	/// <summary>
 	/// Writes a Bgm: id, home_bgm and media_id as varints 1 to 3, then title and filename as
@@ -263,17 +263,17 @@ if(__open_date != null) ((global::Quanonia.BbsTerm) instance).open_date = __open
 	/// </summary>
 	private static void Write(global::Quanonia.Bgm instance, global::ProtoBuf.ProtoWriter dest) {
 		if(((object) instance).GetType() != typeof(global::Quanonia.Bgm)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.Bgm), ((object) instance).GetType());
-		long __id = ((global::Quanonia.Bgm) instance).id;
+		long __id = instance.id;
 		// Zero values are skipped here as in the other writers. A Bgm with all longs at 0 and both
 		// strings empty writes only its extension data.
 		if(__id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__id, dest); }
-		long __home_bgm = ((global::Quanonia.Bgm) instance).home_bgm;
+		long __home_bgm = instance.home_bgm;
 		if(__home_bgm != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__home_bgm, dest); }
-		long __media_id = ((global::Quanonia.Bgm) instance).media_id;
+		long __media_id = instance.media_id;
 		if(__media_id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__media_id, dest); }
-		string __title = ((global::Quanonia.Bgm) instance).title;
+		string __title = instance.title;
 		if(__title != null && __title != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__title, dest); }
-		string __filename = ((global::Quanonia.Bgm) instance).filename;
+		string __filename = instance.filename;
 		if(__filename != null && __filename != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__filename, dest); }
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
 	}
@@ -286,35 +286,35 @@ if(__open_date != null) ((global::Quanonia.BbsTerm) instance).open_date = __open
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				default:
-					if (((global::Quanonia.Bgm) instance) == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
 					break;
 				case 1:
-					if (((global::Quanonia.Bgm) instance) == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __id = source.ReadInt64();((global::Quanonia.Bgm) instance).id = __id;
+					if (instance == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __id = source.ReadInt64();instance.id = __id;
 					break;
 				case 2:
-					if (((global::Quanonia.Bgm) instance) == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __home_bgm = source.ReadInt64();((global::Quanonia.Bgm) instance).home_bgm = __home_bgm;
+					if (instance == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __home_bgm = source.ReadInt64();instance.home_bgm = __home_bgm;
 					break;
 				case 3:
-					if (((global::Quanonia.Bgm) instance) == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __media_id = source.ReadInt64();((global::Quanonia.Bgm) instance).media_id = __media_id;
+					if (instance == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __media_id = source.ReadInt64();instance.media_id = __media_id;
 					break;
 				case 4:
-					if (((global::Quanonia.Bgm) instance) == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					string __title = source.ReadString();
-if(__title != null) ((global::Quanonia.Bgm) instance).title = __title;
+if(__title != null) instance.title = __title;
 					break;
 				case 5:
-					if (((global::Quanonia.Bgm) instance) == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					string __filename = source.ReadString();
-if(__filename != null) ((global::Quanonia.Bgm) instance).filename = __filename;
+if(__filename != null) instance.filename = __filename;
 					break;
 			}
 		}
-		if (((global::Quanonia.Bgm) instance) == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-		return (global::Quanonia.Bgm) instance;
+		if (instance == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+		return instance;
 	}
 	/// <summary>
 	/// Writes a BgmText as id (field 1) and text (field 2). The text is encoded as UTF-8 with a
@@ -322,9 +322,9 @@ if(__filename != null) ((global::Quanonia.Bgm) instance).filename = __filename;
 	/// </summary>
 	private static void Write(global::Quanonia.BgmText instance, global::ProtoBuf.ProtoWriter dest) {
 		if(((object) instance).GetType() != typeof(global::Quanonia.BgmText)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.BgmText), ((object) instance).GetType());
-		long __id = ((global::Quanonia.BgmText) instance).id;
+		long __id = instance.id;
 		if(__id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__id, dest); }
-		string __text = ((global::Quanonia.BgmText) instance).text;
+		string __text = instance.text;
 		if(__text != null && __text != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__text, dest); }
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
 	}
@@ -336,22 +336,22 @@ if(__filename != null) ((global::Quanonia.Bgm) instance).filename = __filename;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				default:
-					if (((global::Quanonia.BgmText) instance) == null) { global::Quanonia.BgmText __ref = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BgmText __ref = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
 					break;
 				case 1:
-					if (((global::Quanonia.BgmText) instance) == null) { global::Quanonia.BgmText __ref = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __id = source.ReadInt64();((global::Quanonia.BgmText) instance).id = __id;
+					if (instance == null) { global::Quanonia.BgmText __ref = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __id = source.ReadInt64();instance.id = __id;
 					break;
 				case 2:
-					if (((global::Quanonia.BgmText) instance) == null) { global::Quanonia.BgmText __ref = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BgmText __ref = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					string __text = source.ReadString();
-if(__text != null) ((global::Quanonia.BgmText) instance).text = __text;
+if(__text != null) instance.text = __text;
 					break;
 			}
 		}
-		if (((global::Quanonia.BgmText) instance) == null) { global::Quanonia.BgmText __ref = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-		return (global::Quanonia.BgmText) instance;
+		if (instance == null) { global::Quanonia.BgmText __ref = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+		return instance;
 	}
 	/// <summary>
 	/// Writes a BirthFestival. Fields 1 to 6 are longs and fields 7 to 9 are strings. eve_date,
@@ -359,25 +359,25 @@ if(__text != null) ((global::Quanonia.BgmText) instance).text = __text;
 	/// </summary>
 	private static void Write(global::Quanonia.BirthFestival instance, global::ProtoBuf.ProtoWriter dest) {
 		if(((object) instance).GetType() != typeof(global::Quanonia.BirthFestival)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.BirthFestival), ((object) instance).GetType());
-		long __id = ((global::Quanonia.BirthFestival) instance).id;
+		long __id = instance.id;
 		if(__id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__id, dest); }
-		long __member_id = ((global::Quanonia.BirthFestival) instance).member_id;
+		long __member_id = instance.member_id;
 		if(__member_id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__member_id, dest); }
-		long __seq_id = ((global::Quanonia.BirthFestival) instance).seq_id;
+		long __seq_id = instance.seq_id;
 		if(__seq_id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__seq_id, dest); }
-		long __gacha_id = ((global::Quanonia.BirthFestival) instance).gacha_id;
+		long __gacha_id = instance.gacha_id;
 		if(__gacha_id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__gacha_id, dest); }
-		long __eve_reward_id = ((global::Quanonia.BirthFestival) instance).eve_reward_id;
+		long __eve_reward_id = instance.eve_reward_id;
 		// eve_reward_id and reward_id are separate fields, 5 and 6. Swapping these numbers without
 		// changing Read(BirthFestival) would exchange the two values on the next read.
 		if(__eve_reward_id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__eve_reward_id, dest); }
-		long __reward_id = ((global::Quanonia.BirthFestival) instance).reward_id;
+		long __reward_id = instance.reward_id;
 		if(__reward_id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__reward_id, dest); }
-		string __eve_date = ((global::Quanonia.BirthFestival) instance).eve_date;
+		string __eve_date = instance.eve_date;
 		if(__eve_date != null && __eve_date != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__eve_date, dest); }
-		string __open_date = ((global::Quanonia.BirthFestival) instance).open_date;
+		string __open_date = instance.open_date;
 		if(__open_date != null && __open_date != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__open_date, dest); }
-		string __close_date = ((global::Quanonia.BirthFestival) instance).close_date;
+		string __close_date = instance.close_date;
 		if(__close_date != null && __close_date != "") { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(__close_date, dest); }
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
 	}
@@ -389,52 +389,52 @@ if(__text != null) ((global::Quanonia.BgmText) instance).text = __text;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				default:
-					if (((global::Quanonia.BirthFestival) instance) == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
 					break;
 				case 1:
-					if (((global::Quanonia.BirthFestival) instance) == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __id = source.ReadInt64();((global::Quanonia.BirthFestival) instance).id = __id;
+					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __id = source.ReadInt64();instance.id = __id;
 					break;
 				case 2:
-					if (((global::Quanonia.BirthFestival) instance) == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __member_id = source.ReadInt64();((global::Quanonia.BirthFestival) instance).member_id = __member_id;
+					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __member_id = source.ReadInt64();instance.member_id = __member_id;
 					break;
 				case 3:
-					if (((global::Quanonia.BirthFestival) instance) == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __seq_id = source.ReadInt64();((global::Quanonia.BirthFestival) instance).seq_id = __seq_id;
+					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __seq_id = source.ReadInt64();instance.seq_id = __seq_id;
 					break;
 				case 4:
-					if (((global::Quanonia.BirthFestival) instance) == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __gacha_id = source.ReadInt64();((global::Quanonia.BirthFestival) instance).gacha_id = __gacha_id;
+					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __gacha_id = source.ReadInt64();instance.gacha_id = __gacha_id;
 					break;
 				case 5:
-					if (((global::Quanonia.BirthFestival) instance) == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __eve_reward_id = source.ReadInt64();((global::Quanonia.BirthFestival) instance).eve_reward_id = __eve_reward_id;
+					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __eve_reward_id = source.ReadInt64();instance.eve_reward_id = __eve_reward_id;
 					break;
 				case 6:
-					if (((global::Quanonia.BirthFestival) instance) == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __reward_id = source.ReadInt64();((global::Quanonia.BirthFestival) instance).reward_id = __reward_id;
+					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __reward_id = source.ReadInt64();instance.reward_id = __reward_id;
 					break;
 				case 7:
-					if (((global::Quanonia.BirthFestival) instance) == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					string __eve_date = source.ReadString();
-if(__eve_date != null) ((global::Quanonia.BirthFestival) instance).eve_date = __eve_date;
+if(__eve_date != null) instance.eve_date = __eve_date;
 					break;
 				case 8:
-					if (((global::Quanonia.BirthFestival) instance) == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					string __open_date = source.ReadString();
-if(__open_date != null) ((global::Quanonia.BirthFestival) instance).open_date = __open_date;
+if(__open_date != null) instance.open_date = __open_date;
 					break;
 				case 9:
-					if (((global::Quanonia.BirthFestival) instance) == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					string __close_date = source.ReadString();
-if(__close_date != null) ((global::Quanonia.BirthFestival) instance).close_date = __close_date;
+if(__close_date != null) instance.close_date = __close_date;
 					break;
 			}
 		}
-		if (((global::Quanonia.BirthFestival) instance) == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-		return (global::Quanonia.BirthFestival) instance;
+		if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+		return instance;
 	}
 	/// <summary>
 	/// Writes a BirthPlayer with only id and reward_id. A record with both values at 0 and no
@@ -442,9 +442,9 @@ if(__close_date != null) ((global::Quanonia.BirthFestival) instance).close_date 
 	/// </summary>
 	private static void Write(global::Quanonia.BirthPlayer instance, global::ProtoBuf.ProtoWriter dest) {
 		if(((object) instance).GetType() != typeof(global::Quanonia.BirthPlayer)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.BirthPlayer), ((object) instance).GetType());
-		long __id = ((global::Quanonia.BirthPlayer) instance).id;
+		long __id = instance.id;
 		if(__id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__id, dest); }
-		long __reward_id = ((global::Quanonia.BirthPlayer) instance).reward_id;
+		long __reward_id = instance.reward_id;
 		if(__reward_id != ((long) 0)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(__reward_id, dest); }
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
 	}
@@ -457,21 +457,21 @@ if(__close_date != null) ((global::Quanonia.BirthFestival) instance).close_date 
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				default:
-					if (((global::Quanonia.BirthPlayer) instance) == null) { global::Quanonia.BirthPlayer __ref = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthPlayer __ref = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
 					source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
 					break;
 				case 1:
-					if (((global::Quanonia.BirthPlayer) instance) == null) { global::Quanonia.BirthPlayer __ref = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __id = source.ReadInt64();((global::Quanonia.BirthPlayer) instance).id = __id;
+					if (instance == null) { global::Quanonia.BirthPlayer __ref = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __id = source.ReadInt64();instance.id = __id;
 					break;
 				case 2:
-					if (((global::Quanonia.BirthPlayer) instance) == null) { global::Quanonia.BirthPlayer __ref = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-					long __reward_id = source.ReadInt64();((global::Quanonia.BirthPlayer) instance).reward_id = __reward_id;
+					if (instance == null) { global::Quanonia.BirthPlayer __ref = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					long __reward_id = source.ReadInt64();instance.reward_id = __reward_id;
 					break;
 			}
 		}
 		// A zero-length BirthPlayer message ends here, returning a new object.
-		if (((global::Quanonia.BirthPlayer) instance) == null) { global::Quanonia.BirthPlayer __ref = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
-		return (global::Quanonia.BirthPlayer) instance;
+		if (instance == null) { global::Quanonia.BirthPlayer __ref = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+		return instance;
 	}
 }
