@@ -13,7 +13,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static  global::Puser.Chapter Read(global::Puser.Chapter instance, ProtoBuf.ProtoReader source) {
         int num;
-        while ((num = source.ReadFieldHeader()) > 0) { long var_uid;
+        while ((num = source.ReadFieldHeader()) > 0) { long value;
         switch (num) {
             case 1: {
             // The object is created only when the first field arrives. NoteObject registers it
@@ -23,24 +23,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             (instance) = new global::Puser.Chapter();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.uid = var_uid;
+            (value) = source.ReadInt64();
+            instance.uid = value;
             continue;}
             case 2: {
             if(instance == null) {
             (instance) = new global::Puser.Chapter();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.chapter_id = var_uid;
+            (value) = source.ReadInt64();
+            instance.chapter_id = value;
             continue;}
             case 3: {
             if(instance == null) {
             (instance) = new global::Puser.Chapter();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.status = var_uid;
+            (value) = source.ReadInt64();
+            instance.status = value;
             continue;}
             default: {
             if(instance == null) {
@@ -104,47 +104,47 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static  global::Puser.Stage Read(global::Puser.Stage instance, ProtoBuf.ProtoReader source) {
         int num;
-        while ((num = source.ReadFieldHeader()) > 0) { long var_uid;
+        while ((num = source.ReadFieldHeader()) > 0) { long value;
         switch (num) {
             case 1: {
             if(instance == null) {
             (instance) = new global::Puser.Stage();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.uid = var_uid;
+            (value) = source.ReadInt64();
+            instance.uid = value;
             continue;}
             case 2: {
             if(instance == null) {
             (instance) = new global::Puser.Stage();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.stage_id = var_uid;
+            (value) = source.ReadInt64();
+            instance.stage_id = value;
             continue;}
             case 3: {
             if(instance == null) {
             (instance) = new global::Puser.Stage();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.status = var_uid;
+            (value) = source.ReadInt64();
+            instance.status = value;
             continue;}
             case 4: {
             if(instance == null) {
             (instance) = new global::Puser.Stage();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.score = var_uid;
+            (value) = source.ReadInt64();
+            instance.score = value;
             continue;}
             case 5: {
             if(instance == null) {
             (instance) = new global::Puser.Stage();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.rank = var_uid;
+            (value) = source.ReadInt64();
+            instance.rank = value;
             continue;}
             default: {
             if(instance == null) {
@@ -198,39 +198,39 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         private static  global::Puser.Item Read(global::Puser.Item instance, ProtoBuf.ProtoReader source) {
         int num;
-        while ((num = source.ReadFieldHeader()) > 0) { long var_uid;
+        while ((num = source.ReadFieldHeader()) > 0) { long value;
         switch (num) {
             case 1: {
             if(instance == null) {
             (instance) = new global::Puser.Item();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.uid = var_uid;
+            (value) = source.ReadInt64();
+            instance.uid = value;
             continue;}
             case 2: {
             if(instance == null) {
             (instance) = new global::Puser.Item();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.item_id = var_uid;
+            (value) = source.ReadInt64();
+            instance.item_id = value;
             continue;}
             case 3: {
             if(instance == null) {
             (instance) = new global::Puser.Item();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.quantity = var_uid;
+            (value) = source.ReadInt64();
+            instance.quantity = value;
             continue;}
             case 4: {
             if(instance == null) {
             (instance) = new global::Puser.Item();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.duration = var_uid;
+            (value) = source.ReadInt64();
+            instance.duration = value;
             continue;}
             case 5: {
             if(instance == null) {
@@ -289,23 +289,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static  global::Puser.MemberPicture Read(global::Puser.MemberPicture instance, ProtoBuf.ProtoReader source) {
         int num;
-        while ((num = source.ReadFieldHeader()) > 0) { long var_uid;
+        while ((num = source.ReadFieldHeader()) > 0) { long value;
         switch (num) {
             case 1: {
             if(instance == null) {
             (instance) = new global::Puser.MemberPicture();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.uid = var_uid;
+            (value) = source.ReadInt64();
+            instance.uid = value;
             continue;}
             case 2: {
             if(instance == null) {
             (instance) = new global::Puser.MemberPicture();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.member_picture_id = var_uid;
+            (value) = source.ReadInt64();
+            instance.member_picture_id = value;
             continue;}
             case 3: {
             if(instance == null) {
@@ -384,31 +384,31 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static  global::Pmisc.MemberDearpoint Read(global::Pmisc.MemberDearpoint instance, ProtoBuf.ProtoReader source) {
         int num;
-        while ((num = source.ReadFieldHeader()) > 0) { long var_uid;
+        while ((num = source.ReadFieldHeader()) > 0) { long value;
         switch (num) {
             case 1: {
             if(instance == null) {
             (instance) = new global::Pmisc.MemberDearpoint();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.uid = var_uid;
+            (value) = source.ReadInt64();
+            instance.uid = value;
             continue;}
             case 2: {
             if(instance == null) {
             (instance) = new global::Pmisc.MemberDearpoint();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.member_id = var_uid;
+            (value) = source.ReadInt64();
+            instance.member_id = value;
             continue;}
             case 3: {
             if(instance == null) {
             (instance) = new global::Pmisc.MemberDearpoint();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.season_id = var_uid;
+            (value) = source.ReadInt64();
+            instance.season_id = value;
             continue;}
             case 4: {
             if(instance == null) {
@@ -426,24 +426,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             (instance) = new global::Pmisc.MemberDearpoint();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.dearpoint = var_uid;
+            (value) = source.ReadInt64();
+            instance.dearpoint = value;
             continue;}
             case 6: {
             if(instance == null) {
             (instance) = new global::Pmisc.MemberDearpoint();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.ranking = var_uid;
+            (value) = source.ReadInt64();
+            instance.ranking = value;
             continue;}
             case 7: {
             if(instance == null) {
             (instance) = new global::Pmisc.MemberDearpoint();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.exclusive_status = var_uid;
+            (value) = source.ReadInt64();
+            instance.exclusive_status = value;
             continue;}
             default: {
             if(instance == null) {
@@ -482,23 +482,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         /// </summary>
         private static  global::Puser.HomeBackground Read(global::Puser.HomeBackground instance, ProtoBuf.ProtoReader source) {
         int num;
-        while ((num = source.ReadFieldHeader()) > 0) { long var_uid;
+        while ((num = source.ReadFieldHeader()) > 0) { long value;
         switch (num) {
             case 1: {
             if(instance == null) {
             (instance) = new global::Puser.HomeBackground();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.uid = var_uid;
+            (value) = source.ReadInt64();
+            instance.uid = value;
             continue;}
             case 2: {
             if(instance == null) {
             (instance) = new global::Puser.HomeBackground();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            (var_uid) = source.ReadInt64();
-            instance.home_background_id = var_uid;
+            (value) = source.ReadInt64();
+            instance.home_background_id = value;
             continue;}
             default: {
             if(instance == null) {
