@@ -145,12 +145,12 @@ public sealed partial class ProtoSerializer : TypeModel
 					// fields present in the stream overwritten.
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
 						// NoteObject registers the new instance with the reader before any field
 						// is read into it, so anything the reader tracks by reference points at
 						// this object rather than a later copy.
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _id = reader.ReadInt64();
 					obj.id = _id;
@@ -160,9 +160,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _type = reader.ReadInt64();
 					obj.type = _type;
@@ -172,9 +172,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _target_id = reader.ReadInt64();
 					obj.target_id = _target_id;
@@ -184,9 +184,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _message_text_id = reader.ReadInt64();
 					obj.message_text_id = _message_text_id;
@@ -196,9 +196,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _cond_type = reader.ReadInt64();
 					obj.cond_type = _cond_type;
@@ -208,9 +208,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _cond1 = reader.ReadInt64();
 					obj.cond1 = _cond1;
@@ -220,9 +220,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _cond2 = reader.ReadInt64();
 					obj.cond2 = _cond2;
@@ -232,9 +232,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _cond3 = reader.ReadInt64();
 					obj.cond3 = _cond3;
@@ -244,9 +244,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _cond_start_time = reader.ReadString();
 					// A null string from the reader leaves the existing value untouched instead of
@@ -262,9 +262,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _cond_end_time = reader.ReadString();
 					if (_cond_end_time != null)
@@ -277,9 +277,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _cond_start_date = reader.ReadString();
 					if (_cond_start_date != null)
@@ -292,9 +292,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _cond_end_date = reader.ReadString();
 					if (_cond_end_date != null)
@@ -307,9 +307,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _resource_id = reader.ReadString();
 					if (_resource_id != null)
@@ -322,9 +322,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _open_date = reader.ReadString();
 					if (_open_date != null)
@@ -337,9 +337,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _close_date = reader.ReadString();
 					if (_close_date != null)
@@ -352,9 +352,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					// Unrecognised field numbers are not dropped but stored on the object as
 					// extension data, so a record from newer data keeps its extra fields through a
@@ -368,9 +368,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		// check the result for null; every field then holds its default value.
 		if (obj == null) 
 		{
-			global::Quanonia.HomeMessage _ = new global::Quanonia.HomeMessage();
-			ProtoBuf.ProtoReader.NoteObject(_, reader);
-			obj = _;
+			global::Quanonia.HomeMessage created = new global::Quanonia.HomeMessage();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		} 
 		return obj;
 	}
@@ -415,9 +415,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeText _ = new global::Quanonia.HomeText();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeText created = new global::Quanonia.HomeText();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _id = reader.ReadInt64();
 					obj.id = _id;
@@ -427,9 +427,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeText _ = new global::Quanonia.HomeText();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeText created = new global::Quanonia.HomeText();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _text = reader.ReadString();
 					if (_text != null)
@@ -442,9 +442,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.HomeText _ = new global::Quanonia.HomeText();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.HomeText created = new global::Quanonia.HomeText();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					reader.AppendExtensionData(obj);
 					continue;
@@ -453,9 +453,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null) 
 		{
-			global::Quanonia.HomeText _ = new global::Quanonia.HomeText();
-			ProtoBuf.ProtoReader.NoteObject(_, reader);
-			obj = _;
+			global::Quanonia.HomeText created = new global::Quanonia.HomeText();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		} 
 		return obj;
 	}
@@ -532,9 +532,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Invitation _ = new global::Quanonia.Invitation();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Invitation created = new global::Quanonia.Invitation();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _id = reader.ReadInt64();
 					obj.id = _id;
@@ -544,9 +544,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Invitation _ = new global::Quanonia.Invitation();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Invitation created = new global::Quanonia.Invitation();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _title = reader.ReadString();
 					if (_title != null)
@@ -559,9 +559,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Invitation _ = new global::Quanonia.Invitation();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Invitation created = new global::Quanonia.Invitation();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _resource_id = reader.ReadInt64();
 					obj.resource_id = _resource_id;
@@ -571,9 +571,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Invitation _ = new global::Quanonia.Invitation();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Invitation created = new global::Quanonia.Invitation();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _open_date = reader.ReadString();
 					if (_open_date != null)
@@ -586,9 +586,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Invitation _ = new global::Quanonia.Invitation();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Invitation created = new global::Quanonia.Invitation();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _close_date = reader.ReadString();
 					if (_close_date != null)
@@ -601,9 +601,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Invitation _ = new global::Quanonia.Invitation();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Invitation created = new global::Quanonia.Invitation();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _session_start_date = reader.ReadString();
 					if (_session_start_date != null)
@@ -616,9 +616,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Invitation _ = new global::Quanonia.Invitation();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Invitation created = new global::Quanonia.Invitation();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _session_close_date = reader.ReadString();
 					if (_session_close_date != null)
@@ -631,9 +631,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Invitation _ = new global::Quanonia.Invitation();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Invitation created = new global::Quanonia.Invitation();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					reader.AppendExtensionData(obj);
 					continue;
@@ -642,9 +642,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null) 
 		{
-			global::Quanonia.Invitation _ = new global::Quanonia.Invitation();
-			ProtoBuf.ProtoReader.NoteObject(_, reader);
-			obj = _;
+			global::Quanonia.Invitation created = new global::Quanonia.Invitation();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		} 
 		return obj;
 	}
@@ -703,9 +703,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.InvitationReward _ = new global::Quanonia.InvitationReward();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.InvitationReward created = new global::Quanonia.InvitationReward();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _id = reader.ReadInt64();
 					obj.id = _id;
@@ -715,9 +715,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.InvitationReward _ = new global::Quanonia.InvitationReward();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.InvitationReward created = new global::Quanonia.InvitationReward();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _invitation_id = reader.ReadInt64();
 					obj.invitation_id = _invitation_id;
@@ -727,9 +727,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.InvitationReward _ = new global::Quanonia.InvitationReward();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.InvitationReward created = new global::Quanonia.InvitationReward();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _required_invitation_count = reader.ReadInt64();
 					obj.required_invitation_count = _required_invitation_count;
@@ -739,9 +739,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.InvitationReward _ = new global::Quanonia.InvitationReward();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.InvitationReward created = new global::Quanonia.InvitationReward();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _reward_id = reader.ReadInt64();
 					obj.reward_id = _reward_id;
@@ -751,9 +751,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.InvitationReward _ = new global::Quanonia.InvitationReward();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.InvitationReward created = new global::Quanonia.InvitationReward();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					reader.AppendExtensionData(obj);
 					continue;
@@ -762,9 +762,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		if (obj == null) 
 		{
-			global::Quanonia.InvitationReward _ = new global::Quanonia.InvitationReward();
-			ProtoBuf.ProtoReader.NoteObject(_, reader);
-			obj = _;
+			global::Quanonia.InvitationReward created = new global::Quanonia.InvitationReward();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		} 
 		return obj;
 	}
@@ -902,9 +902,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _id = reader.ReadInt64();
 					obj.id = _id;
@@ -914,9 +914,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _sort_id = reader.ReadInt64();
 					obj.sort_id = _sort_id;
@@ -926,9 +926,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _name_text_id = reader.ReadInt64();
 					obj.name_text_id = _name_text_id;
@@ -938,9 +938,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _description_text_id = reader.ReadInt64();
 					obj.description_text_id = _description_text_id;
@@ -950,9 +950,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _type = reader.ReadInt64();
 					obj.type = _type;
@@ -962,9 +962,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _value = reader.ReadInt64();
 					obj.value = _value;
@@ -974,9 +974,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _target_id = reader.ReadInt64();
 					obj.target_id = _target_id;
@@ -986,9 +986,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _feature_id = reader.ReadInt64();
 					obj.feature_id = _feature_id;
@@ -998,9 +998,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _season_id = reader.ReadInt64();
 					obj.season_id = _season_id;
@@ -1010,9 +1010,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _resource_id = reader.ReadInt64();
 					obj.resource_id = _resource_id;
@@ -1022,9 +1022,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _duration = reader.ReadInt64();
 					obj.duration = _duration;
@@ -1034,9 +1034,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _expire = reader.ReadInt64();
 					obj.expire = _expire;
@@ -1046,9 +1046,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _price = reader.ReadInt64();
 					obj.price = _price;
@@ -1058,9 +1058,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _disp_flag = reader.ReadInt64();
 					obj.disp_flag = _disp_flag;
@@ -1070,9 +1070,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					long _real_incentive = reader.ReadInt64();
 					obj.real_incentive = _real_incentive;
@@ -1082,9 +1082,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _open_date = reader.ReadString();
 					if (_open_date != null)
@@ -1097,9 +1097,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					string _close_date = reader.ReadString();
 					if (_close_date != null)
@@ -1112,9 +1112,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					if (obj == null) 
 					{
-						global::Quanonia.Item _ = new global::Quanonia.Item();
-						ProtoBuf.ProtoReader.NoteObject(_, reader);
-						obj = _;
+						global::Quanonia.Item created = new global::Quanonia.Item();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					} 
 					reader.AppendExtensionData(obj);
 					continue;
@@ -1125,9 +1125,9 @@ public sealed partial class ProtoSerializer : TypeModel
 		// null.
 		if (obj == null) 
 		{
-			global::Quanonia.Item _ = new global::Quanonia.Item();
-			ProtoBuf.ProtoReader.NoteObject(_, reader);
-			obj = _;
+			global::Quanonia.Item created = new global::Quanonia.Item();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		} 
 		return obj;
 	}

@@ -23,9 +23,9 @@ public sealed partial class ProtoSerializer : TypeModel
           // repeats in every case so that whichever field comes first creates it.
           if (obj == null)
           {
-            global::Proto.WorkResult _ = new global::Proto.WorkResult();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Proto.WorkResult created = new global::Proto.WorkResult();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           // The existing stored_data is passed in so that a nested StoredData merges into it
           // instead of replacing it. This matters when the same field number appears twice in one
@@ -50,9 +50,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Proto.WorkResult _ = new global::Proto.WorkResult();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Proto.WorkResult created = new global::Proto.WorkResult();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.work_level = _fieldValue;
@@ -62,9 +62,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Proto.WorkResult _ = new global::Proto.WorkResult();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Proto.WorkResult created = new global::Proto.WorkResult();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.work_exp = _fieldValue;
@@ -74,9 +74,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Proto.WorkResult _ = new global::Proto.WorkResult();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Proto.WorkResult created = new global::Proto.WorkResult();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           // Repeated fields append to the list already on obj, or to a new one. When the list
           // starts null, the new list is filled but not assigned back to obj in the code shown, so
@@ -108,9 +108,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Proto.WorkResult _ = new global::Proto.WorkResult();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Proto.WorkResult created = new global::Proto.WorkResult();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::System.Collections.Generic.List<global::Proto.WorkResult.RelationshipDearpointEntry> _relationship_dearpoint_ = obj.relationship_dearpoint;
           if (_relationship_dearpoint_ == null)
@@ -134,9 +134,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Proto.WorkResult _ = new global::Proto.WorkResult();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Proto.WorkResult created = new global::Proto.WorkResult();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::System.Collections.Generic.List<global::Proto.LearnCard> _learn_cards_ = obj.learn_cards;
           if (_learn_cards_ == null)
@@ -160,9 +160,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Proto.WorkResult _ = new global::Proto.WorkResult();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Proto.WorkResult created = new global::Proto.WorkResult();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           global::System.Collections.Generic.List<long> _applied_campaign_ = obj.applied_campaign;
           if (_applied_campaign_ == null)
@@ -198,9 +198,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Proto.WorkResult _ = new global::Proto.WorkResult();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Proto.WorkResult created = new global::Proto.WorkResult();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           // Unknown field numbers are kept as extension data on obj instead of being dropped.
           // Fields added by a newer schema therefore survive a read followed by a write.
@@ -213,9 +213,9 @@ public sealed partial class ProtoSerializer : TypeModel
     // Callers always get a non-null instance.
     if (obj == null)
     {
-      global::Proto.WorkResult _ = new global::Proto.WorkResult();
-      ProtoReader.NoteObject(_, reader);
-      obj = _;
+      global::Proto.WorkResult created = new global::Proto.WorkResult();
+      ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
@@ -266,9 +266,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Proto.WorkResult.RelationshipDearpointEntry _ = new global::Proto.WorkResult.RelationshipDearpointEntry();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Proto.WorkResult.RelationshipDearpointEntry created = new global::Proto.WorkResult.RelationshipDearpointEntry();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.key = _fieldValue;
@@ -278,9 +278,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Proto.WorkResult.RelationshipDearpointEntry _ = new global::Proto.WorkResult.RelationshipDearpointEntry();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Proto.WorkResult.RelationshipDearpointEntry created = new global::Proto.WorkResult.RelationshipDearpointEntry();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.value = _fieldValue;
@@ -290,9 +290,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Proto.WorkResult.RelationshipDearpointEntry _ = new global::Proto.WorkResult.RelationshipDearpointEntry();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Proto.WorkResult.RelationshipDearpointEntry created = new global::Proto.WorkResult.RelationshipDearpointEntry();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           reader.AppendExtensionData((IExtensible) obj);
           break;
@@ -301,9 +301,9 @@ public sealed partial class ProtoSerializer : TypeModel
     }
     if (obj == null)
     {
-      global::Proto.WorkResult.RelationshipDearpointEntry _ = new global::Proto.WorkResult.RelationshipDearpointEntry();
-      ProtoReader.NoteObject(_, reader);
-      obj = _;
+      global::Proto.WorkResult.RelationshipDearpointEntry created = new global::Proto.WorkResult.RelationshipDearpointEntry();
+      ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
@@ -545,9 +545,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.id = _fieldValue;
@@ -557,9 +557,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.uid = _fieldValue;
@@ -569,9 +569,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.card_id = _fieldValue;
@@ -581,9 +581,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           string _fieldValue = reader.ReadString();
           // A string is assigned only when non-null, so a null read cannot blank an existing
@@ -598,9 +598,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.card_property_id = _fieldValue;
@@ -610,9 +610,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.card_property_id_2 = _fieldValue;
@@ -622,9 +622,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.card_premium_id = _fieldValue;
@@ -634,9 +634,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.is_pair_card = _fieldValue;
@@ -646,9 +646,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.is_signed_card = _fieldValue;
@@ -658,9 +658,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.serial_number = _fieldValue;
@@ -670,9 +670,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.exp = _fieldValue;
@@ -682,9 +682,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.level = _fieldValue;
@@ -694,9 +694,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.level_awake = _fieldValue;
@@ -706,9 +706,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.active_skill_exp = _fieldValue;
@@ -718,9 +718,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.active_skill_level = _fieldValue;
@@ -730,9 +730,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.limitbreak_rank = _fieldValue;
@@ -742,9 +742,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.awake_priority = _fieldValue;
@@ -754,9 +754,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.kirameki = _fieldValue;
@@ -766,9 +766,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.tokimeki = _fieldValue;
@@ -778,9 +778,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.interlude_voice1 = _fieldValue;
@@ -790,9 +790,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.interlude_voice2 = _fieldValue;
@@ -802,9 +802,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.interlude_voice3 = _fieldValue;
@@ -814,9 +814,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.interlude_voice4 = _fieldValue;
@@ -826,9 +826,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.interlude_voice5 = _fieldValue;
@@ -838,9 +838,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.learn_status = _fieldValue;
@@ -850,9 +850,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           string _fieldValue = reader.ReadString();
           if (_fieldValue != null)
@@ -865,9 +865,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.learn_exp = _fieldValue;
@@ -877,9 +877,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           string _fieldValue = reader.ReadString();
           if (_fieldValue != null)
@@ -892,9 +892,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.protect = _fieldValue;
@@ -904,9 +904,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.bgm = _fieldValue;
@@ -916,9 +916,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           long _fieldValue = reader.ReadInt64();
           obj.resource_idx = _fieldValue;
@@ -928,9 +928,9 @@ public sealed partial class ProtoSerializer : TypeModel
         {
           if (obj == null)
           {
-            global::Puser.Card _ = new global::Puser.Card();
-            ProtoReader.NoteObject(_, reader);
-            obj = _;
+            global::Puser.Card created = new global::Puser.Card();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
           }
           // Any field number outside 1 to 31 is stored as extension data and written back by the
           // card Write.
@@ -942,9 +942,9 @@ public sealed partial class ProtoSerializer : TypeModel
     // An empty card message still returns a new card with all members at their defaults.
     if (obj == null)
     {
-      global::Puser.Card _ = new global::Puser.Card();
-      ProtoReader.NoteObject(_, reader);
-      obj = _;
+      global::Puser.Card created = new global::Puser.Card();
+      ProtoReader.NoteObject(created, reader);
+      obj = created;
     }
     return obj;
   }
