@@ -18,81 +18,81 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 case 1:
 // The instance is created lazily and registered with NoteObject before any field is set, so the
 // reader can track it as soon as it exists.
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.id = source.ReadInt64();
 continue;
 case 2:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.feature_id = source.ReadInt64();
 continue;
 case 3:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.chapter_id = source.ReadInt64();
 continue;
 case 4:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.reward_idx = source.ReadInt64();
 continue;
 case 5:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.reward_id = source.ReadInt64();
 continue;
 case 6:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.exchange_limit = source.ReadInt64();
 continue;
 case 7:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.required_treasure_item1 = source.ReadInt64();
 continue;
 case 8:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.required_treasure_item2 = source.ReadInt64();
 continue;
 case 9:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.required_treasure_item3 = source.ReadInt64();
 continue;
 case 10:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.required_treasure_item4 = source.ReadInt64();
 continue;
 case 11:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.required_treasure_item5 = source.ReadInt64();
 continue;
 case 12:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.required_treasure_quantity1 = source.ReadInt64();
 continue;
 case 13:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.required_treasure_quantity2 = source.ReadInt64();
 continue;
 case 14:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.required_treasure_quantity3 = source.ReadInt64();
 continue;
 case 15:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.required_treasure_quantity4 = source.ReadInt64();
 continue;
 case 16:
-if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.required_treasure_quantity5 = source.ReadInt64();
 continue;
                 }
                 
                 // Any field number not handled above lands here. The message must implement
                 // IExtensible, or this cast throws.
-                if (value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+                if (value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
                 // Keeps the unknown field as extension data, so writing the message again can emit
                 // it unchanged.
                 source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
             }
             // An empty message with no fields still returns a new, registered instance with all
             // defaults, never null.
-            if (value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem newNode = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+            if (value == null) { global::Quanonia.FeatureTreasureHuntingExchangeItem created = new global::Quanonia.FeatureTreasureHuntingExchangeItem(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
             return value;
         }
         /// <summary>
@@ -138,19 +138,19 @@ continue;
                 switch (num)
                 {
 case 1:
-if(value == null) { global::Puser.Follow newNode = new global::Puser.Follow(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Puser.Follow created = new global::Puser.Follow(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.uid = source.ReadInt64();
 continue;
 case 2:
-if(value == null) { global::Puser.Follow newNode = new global::Puser.Follow(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Puser.Follow created = new global::Puser.Follow(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.follow_uid = source.ReadInt64();
 continue;
                 }
                 
-                if (value == null) { global::Puser.Follow newNode = new global::Puser.Follow(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+                if (value == null) { global::Puser.Follow created = new global::Puser.Follow(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
                 source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
             }
-            if (value == null) { global::Puser.Follow newNode = new global::Puser.Follow(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+            if (value == null) { global::Puser.Follow created = new global::Puser.Follow(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
             return value;
         }
         /// <summary>
@@ -204,19 +204,19 @@ continue;
                 switch (num)
                 {
 case 1:
-if(value == null) { global::Puser.Greeting newNode = new global::Puser.Greeting(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Puser.Greeting created = new global::Puser.Greeting(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.uid = source.ReadInt64();
 continue;
 case 2:
-if(value == null) { global::Puser.Greeting newNode = new global::Puser.Greeting(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Puser.Greeting created = new global::Puser.Greeting(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.follow_uid = source.ReadInt64();
 continue;
 case 3:
-if(value == null) { global::Puser.Greeting newNode = new global::Puser.Greeting(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Puser.Greeting created = new global::Puser.Greeting(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.is_greeting = source.ReadInt64();
 continue;
 case 4:
-if(value == null) { global::Puser.Greeting newNode = new global::Puser.Greeting(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Puser.Greeting created = new global::Puser.Greeting(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 string new__last_greeting_date;
 new__last_greeting_date = source.ReadString();
 // A null read never overwrites the value that is already set.
@@ -224,10 +224,10 @@ if (new__last_greeting_date != null) { value.last_greeting_date = new__last_gree
 continue;
                 }
                 
-                if (value == null) { global::Puser.Greeting newNode = new global::Puser.Greeting(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+                if (value == null) { global::Puser.Greeting created = new global::Puser.Greeting(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
                 source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
             }
-            if (value == null) { global::Puser.Greeting newNode = new global::Puser.Greeting(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+            if (value == null) { global::Puser.Greeting created = new global::Puser.Greeting(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
             return value;
         }
         /// <summary>
@@ -268,7 +268,7 @@ continue;
                 switch (num)
                 {
 case 1:
-if(value == null) { global::Pmisc.LotteryEntryList newNode = new global::Pmisc.LotteryEntryList(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Pmisc.LotteryEntryList created = new global::Pmisc.LotteryEntryList(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 System.Collections.Generic.List<global::Pmisc.LotteryEntry> list__list;
 list__list = value.list;
 if (list__list == null) { list__list = new System.Collections.Generic.List<global::Pmisc.LotteryEntry>(); }
@@ -287,10 +287,10 @@ do {
 continue;
                 }
                 
-                if (value == null) { global::Pmisc.LotteryEntryList newNode = new global::Pmisc.LotteryEntryList(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+                if (value == null) { global::Pmisc.LotteryEntryList created = new global::Pmisc.LotteryEntryList(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
                 source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
             }
-            if (value == null) { global::Pmisc.LotteryEntryList newNode = new global::Pmisc.LotteryEntryList(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+            if (value == null) { global::Pmisc.LotteryEntryList created = new global::Pmisc.LotteryEntryList(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
             return value;
         }
         /// <summary>
@@ -338,23 +338,23 @@ continue;
                 switch (num)
                 {
 case 1:
-if(value == null) { global::Pmisc.LotteryTerm newNode = new global::Pmisc.LotteryTerm(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Pmisc.LotteryTerm created = new global::Pmisc.LotteryTerm(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.uid = source.ReadInt64();
 continue;
 case 2:
-if(value == null) { global::Pmisc.LotteryTerm newNode = new global::Pmisc.LotteryTerm(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Pmisc.LotteryTerm created = new global::Pmisc.LotteryTerm(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.lottery_id = source.ReadInt64();
 continue;
 case 3:
-if(value == null) { global::Pmisc.LotteryTerm newNode = new global::Pmisc.LotteryTerm(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+if(value == null) { global::Pmisc.LotteryTerm created = new global::Pmisc.LotteryTerm(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
 value.agree_terms = source.ReadInt64();
 continue;
                 }
                 
-                if (value == null) { global::Pmisc.LotteryTerm newNode = new global::Pmisc.LotteryTerm(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+                if (value == null) { global::Pmisc.LotteryTerm created = new global::Pmisc.LotteryTerm(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
                 source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
             }
-            if (value == null) { global::Pmisc.LotteryTerm newNode = new global::Pmisc.LotteryTerm(); ProtoBuf.ProtoReader.NoteObject(newNode, source); value = newNode; }
+            if (value == null) { global::Pmisc.LotteryTerm created = new global::Pmisc.LotteryTerm(); ProtoBuf.ProtoReader.NoteObject(created, source); value = created; }
             return value;
         }
 }
