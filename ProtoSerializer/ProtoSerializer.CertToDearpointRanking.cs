@@ -55,7 +55,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         // StartSubItem reads the length prefix and limits the nested Read to those
                         // bytes. The returned token must be handed back to EndSubItem on this same
                         // reader.
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
@@ -63,7 +63,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         }
                         // EndSubItem restores the outer limit. It has to run after the nested
                         // Read, or the outer loop would stop early at the nested boundary.
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 default:
@@ -239,14 +239,14 @@ public sealed partial class ProtoSerializer : TypeModel
                         // with wire type 2 and 02 is the byte length.
                         if (source.WireType == WireType.String)
                         {
-                            var clearToken = ProtoReader.StartSubItem(source);
+                            var token = ProtoReader.StartSubItem(source);
                             // Loops until the packed block's length is used up. An empty block
                             // adds nothing.
                             while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 tmpValue.Add(source.ReadInt64());
                             }
-                            ProtoReader.EndSubItem(clearToken, source);
+                            ProtoReader.EndSubItem(token, source);
                         }
                         else
                         {
@@ -345,13 +345,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.stored_data;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.stored_data = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 case 2: // list
@@ -363,13 +363,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.list;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.list = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 default:
@@ -466,13 +466,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.stored_data;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.stored_data = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 case 2: // total_list
@@ -484,13 +484,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.total_list;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.total_list = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 case 3: // daily_list
@@ -502,13 +502,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.daily_list;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.daily_list = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 case 4: // limit_list
@@ -520,13 +520,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.limit_list;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.limit_list = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 default:
@@ -610,13 +610,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.stored_data;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.stored_data = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 case 2: // request_cnt
@@ -737,13 +737,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.stored_data;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.stored_data = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 case 2: // collection
@@ -755,13 +755,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.collection;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.collection = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 case 3: // collection_page_list
@@ -773,13 +773,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.collection_page_list;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.collection_page_list = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 case 4: // cards
@@ -802,11 +802,11 @@ public sealed partial class ProtoSerializer : TypeModel
                         {
                             // The sub-item must be closed before the next TryReadFieldHeader.
                             // Otherwise the header lookup would happen inside the card's bounds.
-                            var clearToken = ProtoReader.StartSubItem(source);
+                            var token = ProtoReader.StartSubItem(source);
                             // Passing null reads each card into a fresh object, so consecutive
                             // cards are never merged into one.
                             var tmpItem = Read((global::Proto.UnitCard)null, source);
-                            ProtoReader.EndSubItem(clearToken, source);
+                            ProtoReader.EndSubItem(token, source);
                             tmpValue.Add(tmpItem);
                         }
                         while (source.TryReadFieldHeader(fieldId));
@@ -900,13 +900,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.stored_data;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.stored_data = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 case 2: // collection_reward
@@ -918,13 +918,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.collection_reward;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.collection_reward = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 case 3: // goods
@@ -943,11 +943,11 @@ public sealed partial class ProtoSerializer : TypeModel
                         int fieldId = source.FieldNumber;
                         do
                         {
-                            var clearToken = ProtoReader.StartSubItem(source);
+                            var token = ProtoReader.StartSubItem(source);
                             // Passing null makes each Goods a new object instead of merging
                             // consecutive items into one.
                             var tmpItem = Read((global::Proto.Goods)null, source);
-                            ProtoReader.EndSubItem(clearToken, source);
+                            ProtoReader.EndSubItem(token, source);
                             tmpValue.Add(tmpItem);
                         }
                         while (source.TryReadFieldHeader(fieldId));
@@ -1036,13 +1036,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.stored_data;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.stored_data = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 case 2: // ranking
@@ -1054,13 +1054,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.ranking;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.ranking = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 case 3: // previous_top_user
@@ -1072,13 +1072,13 @@ public sealed partial class ProtoSerializer : TypeModel
                             instance = tmp;
                         }
                         var tmpValue = instance.previous_top_user;
-                        var clearToken = ProtoReader.StartSubItem(source);
+                        var token = ProtoReader.StartSubItem(source);
                         var tmpInstance = Read(tmpValue, source);
                         if (tmpInstance != null)
                         {
                             instance.previous_top_user = tmpInstance;
                         }
-                        ProtoReader.EndSubItem(clearToken, source);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 default:
