@@ -210,36 +210,36 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Quanonia.Relationship), instance.GetType());
         }
-        long intVal;
-        intVal = instance.id;
-        if (intVal != 0L)
+        long longVal;
+        longVal = instance.id;
+        if (longVal != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(intVal, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(longVal, dest);
         }
-        intVal = instance.relationship_id;
-        if (intVal != 0L)
+        longVal = instance.relationship_id;
+        if (longVal != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(intVal, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(longVal, dest);
         }
-        intVal = instance.seq_id;
-        if (intVal != 0L)
+        longVal = instance.seq_id;
+        if (longVal != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(intVal, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(longVal, dest);
         }
-        intVal = instance.dearlevel;
-        if (intVal != 0L)
+        longVal = instance.dearlevel;
+        if (longVal != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(intVal, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(longVal, dest);
         }
-        intVal = instance.player_title_val;
-        if (intVal != 0L)
+        longVal = instance.player_title_val;
+        if (longVal != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(intVal, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(longVal, dest);
         }
         // The double fields below skip 0D. Since -0.0 == 0D, a negative zero is also skipped and
         // reads back as the object's default. NaN compares unequal to 0, so it is written.
@@ -269,17 +269,17 @@ public sealed partial class ProtoSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Fixed64, dest);
             global::ProtoBuf.ProtoWriter.WriteDouble(doubleVal, dest);
         }
-        intVal = instance.dearpoint_up_val;
-        if (intVal != 0L)
+        longVal = instance.dearpoint_up_val;
+        if (longVal != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(intVal, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(longVal, dest);
         }
-        intVal = instance.exp_up_val;
-        if (intVal != 0L)
+        longVal = instance.exp_up_val;
+        if (longVal != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(intVal, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(longVal, dest);
         }
         // Extension data goes out after field 11.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -581,14 +581,14 @@ public sealed partial class ProtoSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Fixed64, dest);
             global::ProtoBuf.ProtoWriter.WriteDouble(doubleVal, dest);
         }
-        long intVal;
+        long longVal;
         // This field is written as a raw varint like the others, so a negative value costs 10
         // bytes.
-        intVal = instance.weekday;
-        if (intVal != 0L)
+        longVal = instance.weekday;
+        if (longVal != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(intVal, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(longVal, dest);
         }
         strVal = instance.open_date;
         if (strVal != null)
