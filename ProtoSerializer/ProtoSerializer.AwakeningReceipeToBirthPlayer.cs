@@ -23,51 +23,51 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// Each branch repeats this null check because the object is created only when
 					// the first field arrives. NoteObject registers the new object with the reader
 					// before any value is stored on it.
-					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.AwakeningReceipe created = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					// The unknown field's raw bytes are stored on the object through IExtensible.
 					// The cast throws InvalidCastException if the record type does not implement
 					// that interface.
 					source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
 					break;
 				case 1:
-					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.AwakeningReceipe created = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					// The value goes into a local before the assignment. If ReadInt64 throws, the
 					// member keeps its previous value.
 					long __id = source.ReadInt64();instance.id = __id;
 					break;
 				case 2:
-					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.AwakeningReceipe created = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __leaf = source.ReadInt64();instance.leaf = __leaf;
 					break;
 				case 3:
-					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.AwakeningReceipe created = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __material1 = source.ReadInt64();instance.material1 = __material1;
 					break;
 				case 4:
-					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.AwakeningReceipe created = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __material2 = source.ReadInt64();instance.material2 = __material2;
 					break;
 				case 5:
-					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.AwakeningReceipe created = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __material3 = source.ReadInt64();instance.material3 = __material3;
 					break;
 				case 6:
-					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.AwakeningReceipe created = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __value1 = source.ReadInt64();instance.value1 = __value1;
 					break;
 				case 7:
-					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.AwakeningReceipe created = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __value2 = source.ReadInt64();instance.value2 = __value2;
 					break;
 				case 8:
-					if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.AwakeningReceipe created = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __value3 = source.ReadInt64();instance.value3 = __value3;
 					break;
 			}
 		}
 		// Reached when the stream holds no fields at all, for example a zero-length message. The
 		// caller still gets a new object instead of null.
-		if (instance == null) { global::Quanonia.AwakeningReceipe __ref = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+		if (instance == null) { global::Quanonia.AwakeningReceipe created = new global::Quanonia.AwakeningReceipe(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 		return instance;
 	}
 	/// <summary>
@@ -130,72 +130,72 @@ public sealed partial class ProtoSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				default:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					// Unknown field numbers go into the Banner's extension data. Write(Banner)
 					// emits them again at the end.
 					source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
 					break;
 				case 1:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __id = source.ReadInt64();instance.id = __id;
 					break;
 				case 2:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __type = source.ReadInt64();instance.type = __type;
 					break;
 				case 3:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __priority = source.ReadInt64();instance.priority = __priority;
 					break;
 				case 4:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					string __title = source.ReadString();
 // A null result leaves title as it was instead of clearing it. The same guard applies to every
 // string member below.
 if(__title != null) instance.title = __title;
 					break;
 				case 5:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __feature_id = source.ReadInt64();instance.feature_id = __feature_id;
 					break;
 				case 6:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __resource_type = source.ReadInt64();instance.resource_type = __resource_type;
 					break;
 				case 7:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __resource_id = source.ReadInt64();instance.resource_id = __resource_id;
 					break;
 				case 8:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					string __platform = source.ReadString();
 if(__platform != null) instance.platform = __platform;
 					break;
 				case 9:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					string __link = source.ReadString();
 if(__link != null) instance.link = __link;
 					break;
 				case 10:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __link_type = source.ReadInt64();instance.link_type = __link_type;
 					break;
 				case 11:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __link_id = source.ReadInt64();instance.link_id = __link_id;
 					break;
 				case 12:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					string __link_argument = source.ReadString();
 if(__link_argument != null) instance.link_argument = __link_argument;
 					break;
 				case 13:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					string __open_date = source.ReadString();
 if(__open_date != null) instance.open_date = __open_date;
 					break;
 				case 14:
-					if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					string __close_date = source.ReadString();
 if(__close_date != null) instance.close_date = __close_date;
 					break;
@@ -203,7 +203,7 @@ if(__close_date != null) instance.close_date = __close_date;
 		}
 		// An empty Banner message still yields an object, so callers never need a null check on
 		// the result.
-		if (instance == null) { global::Quanonia.Banner __ref = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+		if (instance == null) { global::Quanonia.Banner created = new global::Quanonia.Banner(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 		return instance;
 	}
 	/// <summary>
@@ -235,26 +235,26 @@ if(__close_date != null) instance.close_date = __close_date;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				default:
-					if (instance == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BbsTerm created = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
 					break;
 				case 1:
-					if (instance == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BbsTerm created = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __revision = source.ReadInt64();instance.revision = __revision;
 					break;
 				case 2:
-					if (instance == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BbsTerm created = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					string __description = source.ReadString();
 if(__description != null) instance.description = __description;
 					break;
 				case 3:
-					if (instance == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BbsTerm created = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					string __open_date = source.ReadString();
 if(__open_date != null) instance.open_date = __open_date;
 					break;
 			}
 		}
-		if (instance == null) { global::Quanonia.BbsTerm __ref = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+		if (instance == null) { global::Quanonia.BbsTerm created = new global::Quanonia.BbsTerm(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 		return instance;
 	}
 	/// <summary>
@@ -286,34 +286,34 @@ if(__open_date != null) instance.open_date = __open_date;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				default:
-					if (instance == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Bgm created = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
 					break;
 				case 1:
-					if (instance == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Bgm created = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __id = source.ReadInt64();instance.id = __id;
 					break;
 				case 2:
-					if (instance == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Bgm created = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __home_bgm = source.ReadInt64();instance.home_bgm = __home_bgm;
 					break;
 				case 3:
-					if (instance == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Bgm created = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __media_id = source.ReadInt64();instance.media_id = __media_id;
 					break;
 				case 4:
-					if (instance == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Bgm created = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					string __title = source.ReadString();
 if(__title != null) instance.title = __title;
 					break;
 				case 5:
-					if (instance == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.Bgm created = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					string __filename = source.ReadString();
 if(__filename != null) instance.filename = __filename;
 					break;
 			}
 		}
-		if (instance == null) { global::Quanonia.Bgm __ref = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+		if (instance == null) { global::Quanonia.Bgm created = new global::Quanonia.Bgm(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 		return instance;
 	}
 	/// <summary>
@@ -336,21 +336,21 @@ if(__filename != null) instance.filename = __filename;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				default:
-					if (instance == null) { global::Quanonia.BgmText __ref = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BgmText created = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
 					break;
 				case 1:
-					if (instance == null) { global::Quanonia.BgmText __ref = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BgmText created = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __id = source.ReadInt64();instance.id = __id;
 					break;
 				case 2:
-					if (instance == null) { global::Quanonia.BgmText __ref = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BgmText created = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					string __text = source.ReadString();
 if(__text != null) instance.text = __text;
 					break;
 			}
 		}
-		if (instance == null) { global::Quanonia.BgmText __ref = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+		if (instance == null) { global::Quanonia.BgmText created = new global::Quanonia.BgmText(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 		return instance;
 	}
 	/// <summary>
@@ -389,51 +389,51 @@ if(__text != null) instance.text = __text;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				default:
-					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthFestival created = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
 					break;
 				case 1:
-					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthFestival created = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __id = source.ReadInt64();instance.id = __id;
 					break;
 				case 2:
-					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthFestival created = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __member_id = source.ReadInt64();instance.member_id = __member_id;
 					break;
 				case 3:
-					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthFestival created = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __seq_id = source.ReadInt64();instance.seq_id = __seq_id;
 					break;
 				case 4:
-					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthFestival created = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __gacha_id = source.ReadInt64();instance.gacha_id = __gacha_id;
 					break;
 				case 5:
-					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthFestival created = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __eve_reward_id = source.ReadInt64();instance.eve_reward_id = __eve_reward_id;
 					break;
 				case 6:
-					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthFestival created = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __reward_id = source.ReadInt64();instance.reward_id = __reward_id;
 					break;
 				case 7:
-					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthFestival created = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					string __eve_date = source.ReadString();
 if(__eve_date != null) instance.eve_date = __eve_date;
 					break;
 				case 8:
-					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthFestival created = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					string __open_date = source.ReadString();
 if(__open_date != null) instance.open_date = __open_date;
 					break;
 				case 9:
-					if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthFestival created = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					string __close_date = source.ReadString();
 if(__close_date != null) instance.close_date = __close_date;
 					break;
 			}
 		}
-		if (instance == null) { global::Quanonia.BirthFestival __ref = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+		if (instance == null) { global::Quanonia.BirthFestival created = new global::Quanonia.BirthFestival(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 		return instance;
 	}
 	/// <summary>
@@ -457,21 +457,21 @@ if(__close_date != null) instance.close_date = __close_date;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
 				default:
-					if (instance == null) { global::Quanonia.BirthPlayer __ref = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthPlayer created = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
 					break;
 				case 1:
-					if (instance == null) { global::Quanonia.BirthPlayer __ref = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthPlayer created = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __id = source.ReadInt64();instance.id = __id;
 					break;
 				case 2:
-					if (instance == null) { global::Quanonia.BirthPlayer __ref = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+					if (instance == null) { global::Quanonia.BirthPlayer created = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 					long __reward_id = source.ReadInt64();instance.reward_id = __reward_id;
 					break;
 			}
 		}
 		// A zero-length BirthPlayer message ends here, returning a new object.
-		if (instance == null) { global::Quanonia.BirthPlayer __ref = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(__ref, source); instance = __ref; }
+		if (instance == null) { global::Quanonia.BirthPlayer created = new global::Quanonia.BirthPlayer(); global::ProtoBuf.ProtoReader.NoteObject(created, source); instance = created; }
 		return instance;
 	}
 }
