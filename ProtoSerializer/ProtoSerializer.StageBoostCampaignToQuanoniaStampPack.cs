@@ -1,18 +1,6 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using i = System.Int32;
-using l = System.Int64;
-using s = System.Int16;
-using y = System.SByte;
-using u = System.UInt32;
-using w = System.UInt64;
-using b = System.UInt16;
-using z = System.Byte;
-using f = System.Single;
-using d = System.Double;
-using st = System.String;
-using el = System.Collections.IList;
 /// <summary>
 /// This is auto-generated code. Do not modify!
 /// </summary>
@@ -23,7 +11,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         if(value.GetType()!=typeof(Quanonia.StageBoostCampaign))ThrowUnexpectedSubtype(typeof(Quanonia.StageBoostCampaign), value.GetType());
         // id
         {
-            l l2 = value.id;
+            long l2 = value.id;
             // Zero is the default and is not written. On read a missing field keeps the value it
             // has on the instance, which is 0 for a new one. If an existing instance is passed to
             // Read, a non-zero id there survives a stream that left the id out.
@@ -36,7 +24,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // stage_type
         {
-            l l2 = value.stage_type;
+            long l2 = value.stage_type;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -44,7 +32,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // stage_id
         {
-            l l2 = value.stage_id;
+            long l2 = value.stage_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -52,7 +40,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // type
         {
-            l l2 = value.type;
+            long l2 = value.type;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -80,7 +68,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // effect_value
         {
-            d d2 = value.effect_value;
+            double d2 = value.effect_value;
             // Only exact zero is skipped. The double is always 8 bytes on the wire, Fixed64, so
             // 1.5 costs a 1-byte header plus 8 bytes. A negative zero compares equal to 0 and is
             // not written, so it reads back as +0.
@@ -133,7 +121,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.id = n1;
                 break;
             }
@@ -142,7 +130,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.stage_type = n1;
                 break;
             }
@@ -151,7 +139,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.stage_id = n1;
                 break;
             }
@@ -160,7 +148,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.type = n1;
                 break;
             }
@@ -169,7 +157,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 // A null string leaves the field at whatever the instance already holds. A
                 // zero-length string read from the wire is assigned as "".
                 if(n1!=null) {
@@ -182,7 +170,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 if(n1!=null) {
                     value.effect_label = n1;
                 }
@@ -194,7 +182,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     ProtoReader.NoteObject(value, source);
                 }
                 // ReadDouble expects the Fixed64 wire type that Write uses for field 7.
-                d n1 = source.ReadDouble();
+                double n1 = source.ReadDouble();
                 value.effect_value = n1;
                 break;
             }
@@ -203,7 +191,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 if(n1!=null) {
                     value.open_date = n1;
                 }
@@ -214,7 +202,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 if(n1!=null) {
                     value.close_date = n1;
                 }
@@ -246,7 +234,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         if(value.GetType()!=typeof(Quanonia.StagePlayCondition))ThrowUnexpectedSubtype(typeof(Quanonia.StagePlayCondition), value.GetType());
         // id
         {
-            l l2 = value.id;
+            long l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -254,7 +242,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // type
         {
-            l l2 = value.type;
+            long l2 = value.type;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -282,7 +270,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StagePlayCondition();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.id = n1;
                 break;
             }
@@ -291,7 +279,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StagePlayCondition();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.type = n1;
                 break;
             }
@@ -300,7 +288,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StagePlayCondition();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 if(n1!=null) {
                     value.condition = n1;
                 }
@@ -329,7 +317,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         if(value.GetType()!=typeof(Quanonia.StageUnlockReceipe))ThrowUnexpectedSubtype(typeof(Quanonia.StageUnlockReceipe), value.GetType());
         // id
         {
-            l l2 = value.id;
+            long l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -337,7 +325,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // master_type
         {
-            l l2 = value.master_type;
+            long l2 = value.master_type;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -345,7 +333,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // leaf
         {
-            l l2 = value.leaf;
+            long l2 = value.leaf;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -356,7 +344,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // material1 to material3 and value1 to value3 are independent fields, numbered 4 to 9.
             // A zero in any of them is omitted, so a zero in one of them on its own does not shift
             // the others.
-            l l2 = value.material1;
+            long l2 = value.material1;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -364,7 +352,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // material2
         {
-            l l2 = value.material2;
+            long l2 = value.material2;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -372,7 +360,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // material3
         {
-            l l2 = value.material3;
+            long l2 = value.material3;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -380,7 +368,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // value1
         {
-            l l2 = value.value1;
+            long l2 = value.value1;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -388,7 +376,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // value2
         {
-            l l2 = value.value2;
+            long l2 = value.value2;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -396,7 +384,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // value3
         {
-            l l2 = value.value3;
+            long l2 = value.value3;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -416,7 +404,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.id = n1;
                 break;
             }
@@ -425,7 +413,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.master_type = n1;
                 break;
             }
@@ -434,7 +422,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.leaf = n1;
                 break;
             }
@@ -443,7 +431,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.material1 = n1;
                 break;
             }
@@ -452,7 +440,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.material2 = n1;
                 break;
             }
@@ -461,7 +449,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.material3 = n1;
                 break;
             }
@@ -470,7 +458,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.value1 = n1;
                 break;
             }
@@ -479,7 +467,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.value2 = n1;
                 break;
             }
@@ -488,7 +476,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.value3 = n1;
                 break;
             }
@@ -515,7 +503,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         if(value.GetType()!=typeof(Quanonia.Stamp))ThrowUnexpectedSubtype(typeof(Quanonia.Stamp), value.GetType());
         // id
         {
-            l l2 = value.id;
+            long l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -523,7 +511,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // stamp_pack_id
         {
-            l l2 = value.stamp_pack_id;
+            long l2 = value.stamp_pack_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -540,7 +528,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // resource_id
         {
-            l l2 = value.resource_id;
+            long l2 = value.resource_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -559,7 +547,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.Stamp();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.id = n1;
                 break;
             }
@@ -568,7 +556,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.Stamp();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.stamp_pack_id = n1;
                 break;
             }
@@ -577,7 +565,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.Stamp();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 if(n1!=null) {
                     value.name = n1;
                 }
@@ -588,7 +576,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.Stamp();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.resource_id = n1;
                 break;
             }
@@ -615,7 +603,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         if(value.GetType()!=typeof(Quanonia.StampCategory))ThrowUnexpectedSubtype(typeof(Quanonia.StampCategory), value.GetType());
         // id
         {
-            l l2 = value.id;
+            long l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -632,7 +620,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // resource_id
         {
-            l l2 = value.resource_id;
+            long l2 = value.resource_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -651,7 +639,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampCategory();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.id = n1;
                 break;
             }
@@ -660,7 +648,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampCategory();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 if(n1!=null) {
                     value.name = n1;
                 }
@@ -671,7 +659,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampCategory();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.resource_id = n1;
                 break;
             }
@@ -697,7 +685,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         if(value.GetType()!=typeof(Quanonia.StampPack))ThrowUnexpectedSubtype(typeof(Quanonia.StampPack), value.GetType());
         // id
         {
-            l l2 = value.id;
+            long l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -714,7 +702,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // member_id
         {
-            l l2 = value.member_id;
+            long l2 = value.member_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -722,7 +710,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // resource_id
         {
-            l l2 = value.resource_id;
+            long l2 = value.resource_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -730,7 +718,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // stamp_category_id
         {
-            l l2 = value.stamp_category_id;
+            long l2 = value.stamp_category_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -740,7 +728,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             // has_default is an Int64 like the other numeric fields, so any non-zero value is
             // written as is. A 0 is omitted and reads back as the instance's current value.
-            l l2 = value.has_default;
+            long l2 = value.has_default;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -759,7 +747,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampPack();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.id = n1;
                 break;
             }
@@ -768,7 +756,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampPack();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 if(n1!=null) {
                     value.name = n1;
                 }
@@ -779,7 +767,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampPack();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.member_id = n1;
                 break;
             }
@@ -788,7 +776,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampPack();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.resource_id = n1;
                 break;
             }
@@ -797,7 +785,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampPack();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.stamp_category_id = n1;
                 break;
             }
@@ -806,7 +794,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampPack();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.has_default = n1;
                 break;
             }
