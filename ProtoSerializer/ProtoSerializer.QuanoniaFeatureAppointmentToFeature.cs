@@ -47,11 +47,11 @@ using ProtoBuf.Meta;
 		/// from the stream keep their current values.
 		/// </summary>
 		private static Quanonia.FeatureAppointment Read(Quanonia.FeatureAppointment a, ProtoReader b) {
-			int value;
+			int fieldNumber;
 			// Fields may come in any order or repeat. A later occurrence of the same number
 			// overwrites the earlier one, for example id 5 then id 7 gives 7.
-			while((value = b.ReadFieldHeader()) > 0) {
-				switch(value) {
+			while((fieldNumber = b.ReadFieldHeader()) > 0) {
+				switch(fieldNumber) {
 					case 1:
 						// The object is created lazily on the first field. NoteObject registers it
 						// with the reader so reference tracking sees the same instance that is
@@ -332,12 +332,12 @@ using ProtoBuf.Meta;
 		/// reader. Fields absent from the stream keep the values they had in a passed-in instance.
 		/// </summary>
 		private static Quanonia.Feature Read(Quanonia.Feature a, ProtoReader b) {
-			int value;
+			int fieldNumber;
 			// The text variable is shared by every string case. It is assigned just before it is
 			// tested, so no value leaks from one field into the next.
 			string text;
-			while((value = b.ReadFieldHeader()) > 0) {
-				switch(value) {
+			while((fieldNumber = b.ReadFieldHeader()) > 0) {
+				switch(fieldNumber) {
 					case 1:
 						if(a == null) {
 							a = new Quanonia.Feature();
