@@ -12,13 +12,13 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static Quanonia.WorkLevelGrowth Read(Quanonia.WorkLevelGrowth instance, ProtoReader reader)
 	{
-		int i;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
 		// ends the loop. If a field number appears twice, the later value overwrites the earlier
 		// one.
-		while ((i = reader.ReadFieldHeader()) > 0)
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (i)
+			switch (field)
 			{
 				default:
 					if (instance == null)
@@ -228,10 +228,10 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static Pmisc.PlayerTitleSummary Read(Pmisc.PlayerTitleSummary instance, ProtoReader reader)
 	{
-		int i;
-		while ((i = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (i)
+			switch (field)
 			{
 				default:
 					if (instance == null)
@@ -317,10 +317,10 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static Quanonia.AdventureResource Read(Quanonia.AdventureResource instance, ProtoReader reader)
 	{
-		int i;
-		while ((i = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (i)
+			switch (field)
 			{
 				default:
 					if (instance == null)
@@ -465,10 +465,10 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static Quanonia.CellInfo Read(Quanonia.CellInfo instance, ProtoReader reader)
 	{
-		int i;
-		while ((i = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (i)
+			switch (field)
 			{
 				default:
 					if (instance == null)
@@ -687,10 +687,10 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static Quanonia.Mission Read(Quanonia.Mission instance, ProtoReader reader)
 	{
-		int i;
-		while ((i = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (i)
+			switch (field)
 			{
 				default:
 					if (instance == null)
@@ -840,10 +840,10 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static Quanonia.StageEvent Read(Quanonia.StageEvent instance, ProtoReader reader)
 	{
-		int i;
-		while ((i = reader.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			switch (i)
+			switch (field)
 			{
 				default:
 					if (instance == null)
