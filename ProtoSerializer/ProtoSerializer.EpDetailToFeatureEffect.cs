@@ -39,7 +39,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        instance.ep = (long)source.ReadInt64();
+                        instance.ep = source.ReadInt64();
                         break;
                     }
                 }
@@ -64,7 +64,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        instance.effect = (long)source.ReadInt64();
+                        instance.effect = source.ReadInt64();
                         break;
                     }
                 }
@@ -121,7 +121,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        instance.ep = (long)source.ReadInt64();
+                        instance.ep = source.ReadInt64();
                         break;
                     }
                 }
@@ -390,7 +390,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        instance.total_ep = (long)source.ReadInt64();
+                        instance.total_ep = source.ReadInt64();
                         break;
                     }
                 }
@@ -402,7 +402,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        instance.rank = (long)source.ReadInt64();
+                        instance.rank = source.ReadInt64();
                         break;
                     }
                 }
@@ -588,7 +588,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        instance.encore_id = (long)source.ReadInt64();
+                        instance.encore_id = source.ReadInt64();
                         break;
                     }
                 }
@@ -600,7 +600,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        instance.encore_stage_id = (long)source.ReadInt64();
+                        instance.encore_stage_id = source.ReadInt64();
                         break;
                     }
                 }
@@ -612,7 +612,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        instance.lotted_ep_fever_rating = (long)source.ReadInt64();
+                        instance.lotted_ep_fever_rating = source.ReadInt64();
                         break;
                     }
                 }
@@ -624,7 +624,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        instance.gain_ep_fever_rating = (long)source.ReadInt64();
+                        instance.gain_ep_fever_rating = source.ReadInt64();
                         break;
                     }
                 }
@@ -636,7 +636,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        instance.gain_encore_rank_rating = (long)source.ReadInt64();
+                        instance.gain_encore_rank_rating = source.ReadInt64();
                         break;
                     }
                 }
@@ -807,7 +807,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        instance.feature_id = (long)source.ReadInt64();
+                        instance.feature_id = source.ReadInt64();
                         break;
                     }
                 }
@@ -819,7 +819,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        instance.ep_fever_rating = (long)source.ReadInt64();
+                        instance.ep_fever_rating = source.ReadInt64();
                         break;
                     }
                 }
@@ -844,7 +844,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        instance.encore_rank_rating = (long)source.ReadInt64();
+                        instance.encore_rank_rating = source.ReadInt64();
                         break;
                     }
                 }

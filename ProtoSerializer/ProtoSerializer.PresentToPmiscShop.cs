@@ -10,7 +10,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// Only the exact type is accepted because only this type's declared fields get written; a
 		// subclass's extra state would be lost silently, so it throws instead.
 		if (obj.GetType() != typeof(Pmisc.Present)) ThrowUnexpectedSubtype(typeof(Pmisc.Present), obj.GetType());
-		long val = (long)obj.id;
+		long val = obj.id;
 		// Zero is never written. A reader that gets no field leaves the member as it is, so a zero
 		// is only restored when the target starts at zero. Reading into an existing object with a
 		// nonzero id keeps that old id.
@@ -24,121 +24,121 @@ public sealed partial class ProtoSerializer : TypeModel
 			// varint form rather than a short one.
 			ProtoWriter.WriteInt64(val, dest);
 		}
-		long val2 = (long)obj.uid;
+		long val2 = obj.uid;
 		if (val2 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val2, dest);
 		}
-		long val3 = (long)obj.status;
+		long val3 = obj.status;
 		if (val3 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val3, dest);
 		}
-		long val4 = (long)obj.reward_type;
+		long val4 = obj.reward_type;
 		if (val4 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val4, dest);
 		}
-		long val5 = (long)obj.reward_id;
+		long val5 = obj.reward_id;
 		if (val5 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val5, dest);
 		}
-		long val6 = (long)obj.quantity;
+		long val6 = obj.quantity;
 		if (val6 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val6, dest);
 		}
-		long val7 = (long)obj.card_level;
+		long val7 = obj.card_level;
 		if (val7 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val7, dest);
 		}
-		long val8 = (long)obj.card_skill_level;
+		long val8 = obj.card_skill_level;
 		if (val8 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val8, dest);
 		}
-		long val9 = (long)obj.property_id;
+		long val9 = obj.property_id;
 		if (val9 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val9, dest);
 		}
-		long val10 = (long)obj.card_premium_id;
+		long val10 = obj.card_premium_id;
 		if (val10 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val10, dest);
 		}
-		long val11 = (long)obj.is_pair_card;
+		long val11 = obj.is_pair_card;
 		if (val11 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val11, dest);
 		}
-		long val12 = (long)obj.is_signed_card;
+		long val12 = obj.is_signed_card;
 		if (val12 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val12, dest);
 		}
-		long val13 = (long)obj.serial_number;
+		long val13 = obj.serial_number;
 		if (val13 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val13, dest);
 		}
-		long val14 = (long)obj.gacha_id;
+		long val14 = obj.gacha_id;
 		if (val14 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val14, dest);
 		}
-		long val15 = (long)obj.limitbreak_rank;
+		long val15 = obj.limitbreak_rank;
 		if (val15 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val15, dest);
 		}
-		long val16 = (long)obj.interlude_voice1;
+		long val16 = obj.interlude_voice1;
 		if (val16 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val16, dest);
 		}
-		long val17 = (long)obj.interlude_voice2;
+		long val17 = obj.interlude_voice2;
 		if (val17 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val17, dest);
 		}
-		long val18 = (long)obj.interlude_voice3;
+		long val18 = obj.interlude_voice3;
 		if (val18 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val18, dest);
 		}
-		long val19 = (long)obj.interlude_voice4;
+		long val19 = obj.interlude_voice4;
 		if (val19 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val19, dest);
 		}
-		long val20 = (long)obj.interlude_voice5;
+		long val20 = obj.interlude_voice5;
 		if (val20 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val20, dest);
 		}
-		string val21 = (string)obj.message;
+		string val21 = obj.message;
 		// Null and empty are both skipped, so after a round trip an empty message comes back as
 		// whatever the target held before, usually null, and not as "".
 		if (val21 != null && val21 != "")
@@ -148,19 +148,19 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
 			ProtoWriter.WriteString(val21, dest);
 		}
-		string val22 = (string)obj.reason;
+		string val22 = obj.reason;
 		if (val22 != null && val22 != "")
 		{
 			ProtoWriter.WriteFieldHeader(22, WireType.String, dest);
 			ProtoWriter.WriteString(val22, dest);
 		}
-		string val23 = (string)obj.reason_detail;
+		string val23 = obj.reason_detail;
 		if (val23 != null && val23 != "")
 		{
 			ProtoWriter.WriteFieldHeader(23, WireType.String, dest);
 			ProtoWriter.WriteString(val23, dest);
 		}
-		string val24 = (string)obj.expire_date;
+		string val24 = obj.expire_date;
 		if (val24 != null && val24 != "")
 		{
 			ProtoWriter.WriteFieldHeader(24, WireType.String, dest);
@@ -301,7 +301,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	{
 		// The exact-type check works as it does for Present: only Member's own fields are written.
 		if (obj.GetType() != typeof(Puser.Member)) ThrowUnexpectedSubtype(typeof(Puser.Member), obj.GetType());
-		long val = (long)obj.uid;
+		long val = obj.uid;
 		// As for Present, zero counts are left out, so a value dropped to zero does not overwrite
 		// a nonzero one when merging into an existing Member.
 		if (val != default(long))
@@ -309,19 +309,19 @@ public sealed partial class ProtoSerializer : TypeModel
  			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val, dest);
 		}
-		long val2 = (long)obj.member_id;
+		long val2 = obj.member_id;
 		if (val2 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val2, dest);
 		}
-		long val3 = (long)obj.member_picture_id;
+		long val3 = obj.member_picture_id;
 		if (val3 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val3, dest);
 		}
-		string val4 = (string)obj.except_home_message_ids;
+		string val4 = obj.except_home_message_ids;
 		// Text fields are left out when empty. After reading, such a member stays at its earlier
 		// value.
 		if (val4 != null && val4 != "")
@@ -329,43 +329,43 @@ public sealed partial class ProtoSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 			ProtoWriter.WriteString(val4, dest);
 		}
-		long val5 = (long)obj.dearlevel;
+		long val5 = obj.dearlevel;
 		if (val5 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val5, dest);
 		}
-		long val6 = (long)obj.dearpoint;
+		long val6 = obj.dearpoint;
 		if (val6 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val6, dest);
 		}
-		long val7 = (long)obj.name_rank;
+		long val7 = obj.name_rank;
 		if (val7 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val7, dest);
 		}
-		long val8 = (long)obj.item_id;
+		long val8 = obj.item_id;
 		if (val8 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val8, dest);
 		}
-		string val9 = (string)obj.item_id_queue;
+		string val9 = obj.item_id_queue;
 		if (val9 != null && val9 != "")
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
 			ProtoWriter.WriteString(val9, dest);
 		}
-		long val10 = (long)obj.add_count;
+		long val10 = obj.add_count;
 		if (val10 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val10, dest);
 		}
-		string val11 = (string)obj.expire_date;
+		string val11 = obj.expire_date;
 		if (val11 != null && val11 != "")
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
@@ -446,13 +446,13 @@ public sealed partial class ProtoSerializer : TypeModel
 	{
 		// The exact-type check works as it does for the other records.
 		if (obj.GetType() != typeof(Pmisc.Shop)) ThrowUnexpectedSubtype(typeof(Pmisc.Shop), obj.GetType());
-		long val = (long)obj.id;
+		long val = obj.id;
 		if (val != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val, dest);
 		}
-		long val2 = (long)obj.all_stock_remain;
+		long val2 = obj.all_stock_remain;
 		// A remaining stock of zero is not written. A fresh reader sees zero only because the
 		// default is zero, while merging into an existing Shop keeps its old count.
 		if (val2 != default(long))
@@ -460,19 +460,19 @@ public sealed partial class ProtoSerializer : TypeModel
  			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val2, dest);
 		}
-		long val3 = (long)obj.user_stock_remain;
+		long val3 = obj.user_stock_remain;
 		if (val3 != default(long))
 		{
  			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(val3, dest);
 		}
-		string val4 = (string)obj.all_stock_next_charge;
+		string val4 = obj.all_stock_next_charge;
 		if (val4 != null && val4 != "")
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 			ProtoWriter.WriteString(val4, dest);
 		}
-		string val5 = (string)obj.user_stock_next_charge;
+		string val5 = obj.user_stock_next_charge;
 		if (val5 != null && val5 != "")
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);

@@ -103,7 +103,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(global::Puser.AppointmentSurprise instance, ProtoWriter writer) {
         if ((object)instance.GetType() != typeof(global::Puser.AppointmentSurprise)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.AppointmentSurprise), instance.GetType());
-        long val = (long)instance.uid;
+        long val = instance.uid;
         // Zero is taken as the default and is not written. A reader then sees no field 1 and keeps
         // the value of a new instance, so 0 only round-trips if that starting value is also 0.
         if (val != 0L) {
@@ -111,31 +111,31 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Int64 goes out as a plain varint, not zigzag. 300 takes two bytes (AC 02), while any
             // negative value, such as -1, takes ten.
-            ProtoWriter.WriteInt64((long)val, writer);
+            ProtoWriter.WriteInt64(val, writer);
         }
-        long val0 = (long)instance.status;
+        long val0 = instance.status;
         if (val0 != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val0, writer);
+            ProtoWriter.WriteInt64(val0, writer);
         }
-        string val1 = (string)instance.last_surprise_at;
+        string val1 = instance.last_surprise_at;
         // Null and the empty string are both skipped, so an empty string is not carried through a
         // round trip as an empty string.
         if (val1 != null && val1 != "") {
             // Field 3 with wire type String gives the tag (3 << 3) | 2 = 26, followed by the UTF-8
             // byte length and then the bytes.
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString((string)val1, writer);
+            ProtoWriter.WriteString(val1, writer);
         }
-        string val2 = (string)instance.last_lot_at;
+        string val2 = instance.last_lot_at;
         if (val2 != null && val2 != "") {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString((string)val2, writer);
+            ProtoWriter.WriteString(val2, writer);
         }
-        long val3 = (long)instance.miss_cnt;
+        long val3 = instance.miss_cnt;
         if (val3 != 0L) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val3, writer);
+            ProtoWriter.WriteInt64(val3, writer);
         }
         // Extension data kept from an earlier Read is appended after the known fields. Readers
         // accept fields in any order, so this placement changes no values.
@@ -309,22 +309,22 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(global::Puser.ChapterExpire instance, ProtoWriter writer) {
         if ((object)instance.GetType() != typeof(global::Puser.ChapterExpire)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.ChapterExpire), instance.GetType());
-        long val = (long)instance.uid;
+        long val = instance.uid;
         if (val != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val, writer);
+            ProtoWriter.WriteInt64(val, writer);
         }
-        long val0 = (long)instance.chapter_id;
+        long val0 = instance.chapter_id;
         if (val0 != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val0, writer);
+            ProtoWriter.WriteInt64(val0, writer);
         }
-        string val1 = (string)instance.expires_at;
+        string val1 = instance.expires_at;
         // An empty expires_at is skipped like a null one, so after a round trip it holds whatever
         // a new ChapterExpire starts with.
         if (val1 != null && val1 != "") {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString((string)val1, writer);
+            ProtoWriter.WriteString(val1, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
     }
@@ -389,32 +389,32 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(global::Pmisc.ShopDearpointStock instance, ProtoWriter writer) {
         if ((object)instance.GetType() != typeof(global::Pmisc.ShopDearpointStock)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.ShopDearpointStock), instance.GetType());
-        long val = (long)instance.uid;
+        long val = instance.uid;
         if (val != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val, writer);
+            ProtoWriter.WriteInt64(val, writer);
         }
-        long val0 = (long)instance.shop_dearpoint_id;
+        long val0 = instance.shop_dearpoint_id;
         if (val0 != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val0, writer);
+            ProtoWriter.WriteInt64(val0, writer);
         }
         // Counts are written as Int64 varints. A count of 5 takes one byte after its tag byte 24,
         // which is (3 << 3) | 0.
-        long val1 = (long)instance.purchase_num;
+        long val1 = instance.purchase_num;
         if (val1 != 0L) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val1, writer);
+            ProtoWriter.WriteInt64(val1, writer);
         }
-        long val2 = (long)instance.unlocked_count;
+        long val2 = instance.unlocked_count;
         if (val2 != 0L) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val2, writer);
+            ProtoWriter.WriteInt64(val2, writer);
         }
-        string val3 = (string)instance.updated_at;
+        string val3 = instance.updated_at;
         if (val3 != null && val3 != "") {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            ProtoWriter.WriteString((string)val3, writer);
+            ProtoWriter.WriteString(val3, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
     }
@@ -497,20 +497,20 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(global::Puser.HomeMessage instance, ProtoWriter writer) {
         if ((object)instance.GetType() != typeof(global::Puser.HomeMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.HomeMessage), instance.GetType());
-        long val = (long)instance.uid;
+        long val = instance.uid;
         if (val != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val, writer);
+            ProtoWriter.WriteInt64(val, writer);
         }
-        long val0 = (long)instance.home_message_id;
+        long val0 = instance.home_message_id;
         if (val0 != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val0, writer);
+            ProtoWriter.WriteInt64(val0, writer);
         }
-        long val1 = (long)instance.resource_id;
+        long val1 = instance.resource_id;
         if (val1 != 0L) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val1, writer);
+            ProtoWriter.WriteInt64(val1, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
     }
@@ -574,25 +574,25 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(global::Pmisc.ChallengeGroup instance, ProtoWriter writer) {
         if ((object)instance.GetType() != typeof(global::Pmisc.ChallengeGroup)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.ChallengeGroup), instance.GetType());
-        long val = (long)instance.uid;
+        long val = instance.uid;
         if (val != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val, writer);
+            ProtoWriter.WriteInt64(val, writer);
         }
-        long val0 = (long)instance.group_id;
+        long val0 = instance.group_id;
         if (val0 != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val0, writer);
+            ProtoWriter.WriteInt64(val0, writer);
         }
-        long val1 = (long)instance.status;
+        long val1 = instance.status;
         if (val1 != 0L) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val1, writer);
+            ProtoWriter.WriteInt64(val1, writer);
         }
-        string val2 = (string)instance.updated_at;
+        string val2 = instance.updated_at;
         if (val2 != null && val2 != "") {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString((string)val2, writer);
+            ProtoWriter.WriteString(val2, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
     }
@@ -665,15 +665,15 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(global::Pmisc.VrContent instance, ProtoWriter writer) {
         if ((object)instance.GetType() != typeof(global::Pmisc.VrContent)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.VrContent), instance.GetType());
-        long val = (long)instance.uid;
+        long val = instance.uid;
         if (val != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val, writer);
+            ProtoWriter.WriteInt64(val, writer);
         }
-        long val0 = (long)instance.vr_content_id;
+        long val0 = instance.vr_content_id;
         if (val0 != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val0, writer);
+            ProtoWriter.WriteInt64(val0, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
     }
@@ -729,37 +729,37 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(global::Puser.StageSkip instance, ProtoWriter writer) {
         if ((object)instance.GetType() != typeof(global::Puser.StageSkip)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.StageSkip), instance.GetType());
-        long val = (long)instance.uid;
+        long val = instance.uid;
         if (val != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val, writer);
+            ProtoWriter.WriteInt64(val, writer);
         }
-        long val0 = (long)instance.stage_id;
+        long val0 = instance.stage_id;
         if (val0 != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val0, writer);
+            ProtoWriter.WriteInt64(val0, writer);
         }
-        long val1 = (long)instance.skip_cnt;
+        long val1 = instance.skip_cnt;
         if (val1 != 0L) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val1, writer);
+            ProtoWriter.WriteInt64(val1, writer);
         }
-        string val2 = (string)instance.skipped_at;
+        string val2 = instance.skipped_at;
         if (val2 != null && val2 != "") {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString((string)val2, writer);
+            ProtoWriter.WriteString(val2, writer);
         }
         // reset_cnt is field 5. It is skipped at 0 like skip_cnt, so a reset back to 0 is shown
         // only by the field being absent.
-        long val3 = (long)instance.reset_cnt;
+        long val3 = instance.reset_cnt;
         if (val3 != 0L) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val3, writer);
+            ProtoWriter.WriteInt64(val3, writer);
         }
-        string val4 = (string)instance.reset_at;
+        string val4 = instance.reset_at;
         if (val4 != null && val4 != "") {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-            ProtoWriter.WriteString((string)val4, writer);
+            ProtoWriter.WriteString(val4, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
     }
@@ -851,22 +851,22 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// </summary>
     private static void Write(global::Puser.StageFailLock instance, ProtoWriter writer) {
         if ((object)instance.GetType() != typeof(global::Puser.StageFailLock)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Puser.StageFailLock), instance.GetType());
-        long val = (long)instance.uid;
+        long val = instance.uid;
         if (val != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val, writer);
+            ProtoWriter.WriteInt64(val, writer);
         }
-        long val0 = (long)instance.chapter_id;
+        long val0 = instance.chapter_id;
         if (val0 != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt64((long)val0, writer);
+            ProtoWriter.WriteInt64(val0, writer);
         }
-        string val1 = (string)instance.stage_ids;
+        string val1 = instance.stage_ids;
         // A null or empty stage_ids writes no field 3, so the two cases cannot be told apart once
         // serialized.
         if (val1 != null && val1 != "") {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString((string)val1, writer);
+            ProtoWriter.WriteString(val1, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
     }

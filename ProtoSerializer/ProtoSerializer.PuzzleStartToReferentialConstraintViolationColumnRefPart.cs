@@ -18,7 +18,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if ((object) storedData != null) {
             // The header byte for field 1 with the length-delimited wire type is (1 << 3) | 2 =
             // 0x0A.
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             // StartSubItem and EndSubItem must stay paired around the nested write, because the
             // writer puts the nested message's byte length in front of it. Each token belongs to
             // one sub-item only.
@@ -28,7 +28,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         Proto.ListUser helper = obj.helper;
         if ((object) helper != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             var helperToken = ProtoBuf.ProtoWriter.StartSubItem((object)helper, writer);
             Write(helper, writer);
             ProtoBuf.ProtoWriter.EndSubItem(helperToken, writer);
@@ -93,7 +93,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             var enumerator = ranker.GetEnumerator();
             while (enumerator.MoveNext()) {
             var item = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 var itemToken = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
                 Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(itemToken, writer);
@@ -101,7 +101,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         Proto.RankUser player = obj.player;
         if ((object) player != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             var playerToken = ProtoBuf.ProtoWriter.StartSubItem((object)player, writer);
             Write(player, writer);
             ProtoBuf.ProtoWriter.EndSubItem(playerToken, writer);
@@ -113,7 +113,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             // Example: total = 300 is written as header 0x18 ((3 << 3) | 0) followed by the varint
             // bytes 0xAC 0x02. WriteInt64 with Variant does not zig-zag encode, so a negative
             // value always takes ten bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(total, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -171,7 +171,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             var enumerator = list.GetEnumerator();
             while (enumerator.MoveNext()) {
             var item = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 var itemToken = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
                 Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(itemToken, writer);
@@ -179,17 +179,17 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         long page = obj.page;
         if (page != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(page, writer);
         }
         long limit = obj.limit;
         if (limit != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(limit, writer);
         }
         long total = obj.total;
         if (total != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(total, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -244,24 +244,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if ((object)((object)obj).GetType() != (object)typeof(Proto.RankListUser)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.RankListUser), ((object)obj).GetType()); }
         Proto.ListUser user = obj.user;
         if ((object) user != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             var userToken = ProtoBuf.ProtoWriter.StartSubItem((object)user, writer);
             Write(user, writer);
             ProtoBuf.ProtoWriter.EndSubItem(userToken, writer);
         }
         long rank = obj.rank;
         if (rank != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(rank, writer);
         }
         long score = obj.score;
         if (score != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(score, writer);
         }
         long epBoostRate = obj.ep_boost_rate;
         if (epBoostRate != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(epBoostRate, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -310,24 +310,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // for a new instance.
         long uid = obj.uid;
         if (uid != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(uid, writer);
         }
         string name = obj.name;
         // Null and empty names are both omitted, so the two cannot be told apart after a round
         // trip.
         if (((object) name != null) && (name != "")) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(name, writer);
         }
         long rank = obj.rank;
         if (rank != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(rank, writer);
         }
         long score = obj.score;
         if (score != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(score, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -370,7 +370,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if ((object)((object)obj).GetType() != (object)typeof(Proto.ReceiveGreetingResult)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.ReceiveGreetingResult), ((object)obj).GetType()); }
         Proto.StoredData storedData = obj.stored_data;
         if ((object) storedData != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             var storedDataToken = ProtoBuf.ProtoWriter.StartSubItem((object)storedData, writer);
             Write(storedData, writer);
             ProtoBuf.ProtoWriter.EndSubItem(storedDataToken, writer);
@@ -379,7 +379,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // entries, so the two can differ.
         long receiveCount = obj.receive_count;
         if (receiveCount != 0L) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(receiveCount, writer);
         }
         System.Collections.Generic.List<Proto.ListUser> receiveUser = obj.receive_user;
@@ -387,7 +387,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             var enumerator = receiveUser.GetEnumerator();
             while (enumerator.MoveNext()) {
             var item = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
                 var itemToken = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
                 Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(itemToken, writer);
@@ -445,7 +445,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if ((object)((object)obj).GetType() != (object)typeof(Proto.ReduceUnitSkillResult)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.ReduceUnitSkillResult), ((object)obj).GetType()); }
         Proto.StoredData storedData = obj.stored_data;
         if ((object) storedData != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             var storedDataToken = ProtoBuf.ProtoWriter.StartSubItem((object)storedData, writer);
             Write(storedData, writer);
             ProtoBuf.ProtoWriter.EndSubItem(storedDataToken, writer);
@@ -455,7 +455,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             var enumerator = rewards.GetEnumerator();
             while (enumerator.MoveNext()) {
             var item = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 var itemToken = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
                 Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(itemToken, writer);
@@ -507,7 +507,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if ((object)((object)obj).GetType() != (object)typeof(Proto.ReferentialConstraintViolationColumn)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.ReferentialConstraintViolationColumn), ((object)obj).GetType()); }
         string name = obj.name;
         if (((object) name != null) && (name != "")) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(name, writer);
         }
         System.Collections.Generic.List<Proto.ReferentialConstraintViolationColumnRefPart> refPart = obj.refPart;
@@ -515,7 +515,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             var enumerator = refPart.GetEnumerator();
             while (enumerator.MoveNext()) {
             var item = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 var itemToken = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
                 Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(itemToken, writer);
@@ -563,7 +563,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if ((object)((object)obj).GetType() != (object)typeof(Proto.ReferentialConstraintViolationColumnRefPart)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto.ReferentialConstraintViolationColumnRefPart), ((object)obj).GetType()); }
         Proto.ReferentialConstraintViolationRefKey reference = obj.reference;
         if ((object) reference != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             var referenceToken = ProtoBuf.ProtoWriter.StartSubItem((object)reference, writer);
             Write(reference, writer);
             ProtoBuf.ProtoWriter.EndSubItem(referenceToken, writer);
@@ -575,7 +575,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             var enumerator = values.GetEnumerator();
             while (enumerator.MoveNext()) {
             var item = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 var itemToken = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
                 Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(itemToken, writer);

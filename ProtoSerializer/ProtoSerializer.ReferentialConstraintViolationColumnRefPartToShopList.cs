@@ -21,7 +21,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // The existing reference is passed in, so a second field-1 occurrence in the
                     // stream merges into the object from the first one instead of replacing it.
-                    Proto.ReferentialConstraintViolationRefKey readres1 = Read((Proto.ReferentialConstraintViolationRefKey)field1, reader);
+                    Proto.ReferentialConstraintViolationRefKey readres1 = Read(field1, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token1, reader);
                     Proto.ReferentialConstraintViolationRefKey res1 = readres1;
                     if(res1 != null) value.reference = res1;
@@ -434,7 +434,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // As with the other sub-messages, an existing stored_data is merged into
                     // rather than replaced.
-                    Proto.StoredData readres1 = Read((Proto.StoredData)field1, reader);
+                    Proto.StoredData readres1 = Read(field1, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token1, reader);
                     Proto.StoredData res1 = readres1;
                     if(res1 != null) value.stored_data = res1;
@@ -442,7 +442,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 }
                 case 2: {
                     if(value == null) { value = new Proto.ResultItemSell(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                    long newData2 = (long)reader.ReadInt64();
+                    long newData2 = reader.ReadInt64();
                     // A later field-2 occurrence overwrites an earlier one, so the last value in
                     // the stream wins.
                     value.leaf = newData2;
@@ -499,7 +499,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     if(value == null) { value = new Proto.ReviewURLResult(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
                     Proto.StoredData field1 = value.stored_data;
                     ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    Proto.StoredData readres1 = Read((Proto.StoredData)field1, reader);
+                    Proto.StoredData readres1 = Read(field1, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token1, reader);
                     Proto.StoredData res1 = readres1;
                     if(res1 != null) value.stored_data = res1;
@@ -565,7 +565,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     if(value == null) { value = new Proto.SeasonRanking(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
                     Proto.StoredData field1 = value.stored_data;
                     ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    Proto.StoredData readres1 = Read((Proto.StoredData)field1, reader);
+                    Proto.StoredData readres1 = Read(field1, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token1, reader);
                     Proto.StoredData res1 = readres1;
                     if(res1 != null) value.stored_data = res1;
@@ -573,7 +573,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 }
                 case 2: {
                     if(value == null) { value = new Proto.SeasonRanking(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                    long newData2 = (long)reader.ReadInt64();
+                    long newData2 = reader.ReadInt64();
                     value.ranking = newData2;
                     break;
                 }
@@ -635,19 +635,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1: {
                     if(value == null) { value = new Proto.SerialNumber(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                    long newData1 = (long)reader.ReadInt64();
+                    long newData1 = reader.ReadInt64();
                     value.card_id = newData1;
                     break;
                 }
                 case 2: {
                     if(value == null) { value = new Proto.SerialNumber(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                    long newData2 = (long)reader.ReadInt64();
+                    long newData2 = reader.ReadInt64();
                     value.serial_number = newData2;
                     break;
                 }
                 case 3: {
                     if(value == null) { value = new Proto.SerialNumber(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                    long newData3 = (long)reader.ReadInt64();
+                    long newData3 = reader.ReadInt64();
                     value.max_serial_number = newData3;
                     break;
                 }
@@ -712,7 +712,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     if(value == null) { value = new Proto.SetCardSpecialSlotResult(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
                     Proto.StoredData field1 = value.stored_data;
                     ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    Proto.StoredData readres1 = Read((Proto.StoredData)field1, reader);
+                    Proto.StoredData readres1 = Read(field1, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token1, reader);
                     Proto.StoredData res1 = readres1;
                     if(res1 != null) value.stored_data = res1;

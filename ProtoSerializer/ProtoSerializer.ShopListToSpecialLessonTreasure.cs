@@ -31,7 +31,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     Proto.StoredData __val_stored_data = Read(obj.stored_data, source);
                     ProtoBuf.ProtoReader.EndSubItem(stk, source);
                     Proto.StoredData stored_data;
-                    if ((stored_data = (Proto.StoredData)__val_stored_data) != null) obj.stored_data = stored_data;
+                    if ((stored_data = __val_stored_data) != null) obj.stored_data = stored_data;
                     continue;
                 case 2:
                     {
@@ -120,7 +120,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     Proto.StoredData __val_stored_data = Read(obj.stored_data, source);
                     ProtoBuf.ProtoReader.EndSubItem(stk, source);
                     Proto.StoredData stored_data;
-                    if ((stored_data = (Proto.StoredData)__val_stored_data) != null) obj.stored_data = stored_data;
+                    if ((stored_data = __val_stored_data) != null) obj.stored_data = stored_data;
                     continue;
                 case 2:
                     {
@@ -191,7 +191,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     Proto.StoredData __val_stored_data = Read(obj.stored_data, source);
                     ProtoBuf.ProtoReader.EndSubItem(stk, source);
                     Proto.StoredData stored_data;
-                    if ((stored_data = (Proto.StoredData)__val_stored_data) != null) obj.stored_data = stored_data;
+                    if ((stored_data = __val_stored_data) != null) obj.stored_data = stored_data;
                     continue;
                 case 2:
                     if ((object)obj == null) { obj = new Proto.SpecialLessonRanking(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -201,7 +201,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     Proto.RankingData __val_ranking = Read(obj.ranking, source);
                     ProtoBuf.ProtoReader.EndSubItem(stk, source);
                     Proto.RankingData ranking;
-                    if ((ranking = (Proto.RankingData)__val_ranking) != null) obj.ranking = ranking;
+                    if ((ranking = __val_ranking) != null) obj.ranking = ranking;
                     continue;
                 case 3:
                     {
@@ -363,7 +363,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     Proto.StoredData __val_stored_data = Read(obj.stored_data, source);
                     ProtoBuf.ProtoReader.EndSubItem(stk, source);
                     Proto.StoredData stored_data;
-                    if ((stored_data = (Proto.StoredData)__val_stored_data) != null) obj.stored_data = stored_data;
+                    if ((stored_data = __val_stored_data) != null) obj.stored_data = stored_data;
                     continue;
                 case 2:
                     {
@@ -468,7 +468,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     Proto.StoredData __val_stored_data = Read(obj.stored_data, source);
                     ProtoBuf.ProtoReader.EndSubItem(stk, source);
                     Proto.StoredData stored_data;
-                    if ((stored_data = (Proto.StoredData)__val_stored_data) != null) obj.stored_data = stored_data;
+                    if ((stored_data = __val_stored_data) != null) obj.stored_data = stored_data;
                     continue;
                 case 2:
                     {

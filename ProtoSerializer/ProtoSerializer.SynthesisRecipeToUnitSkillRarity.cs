@@ -25,7 +25,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 // Varint encoding: 300 takes two bytes (0xAC 0x02), and 0 would take one byte but
                 // is skipped above. A negative value such as -1 takes ten bytes because it is
                 // written as a 64-bit two's-complement value.
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -34,7 +34,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -43,7 +43,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -52,7 +52,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -61,7 +61,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -70,7 +70,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -79,7 +79,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         {  // .open_date
@@ -91,7 +91,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
                 // Written as a length-prefixed UTF-8 payload, so the string may contain any
                 // characters, including separators.
-                global::ProtoBuf.ProtoWriter.WriteString((string)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
             }
         }
         {  // .close_date
@@ -99,7 +99,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(global::System.String) && val != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString((string)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
             }
         }
 
@@ -132,49 +132,49 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     // .id
                     {
                         // The double cast changes nothing; the value is already a long.
-                        obj.id = (long)(long)source.ReadInt64();
+                        obj.id = source.ReadInt64();
                     }
                     break;
                 case 2:
                     if (obj == null) { obj = new global::Quanonia.SynthesisRecipe(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .group_id
                     {
-                        obj.group_id = (long)(long)source.ReadInt64();
+                        obj.group_id = source.ReadInt64();
                     }
                     break;
                 case 3:
                     if (obj == null) { obj = new global::Quanonia.SynthesisRecipe(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .type
                     {
-                        obj.type = (long)(long)source.ReadInt64();
+                        obj.type = source.ReadInt64();
                     }
                     break;
                 case 4:
                     if (obj == null) { obj = new global::Quanonia.SynthesisRecipe(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .target_id
                     {
-                        obj.target_id = (long)(long)source.ReadInt64();
+                        obj.target_id = source.ReadInt64();
                     }
                     break;
                 case 5:
                     if (obj == null) { obj = new global::Quanonia.SynthesisRecipe(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .count
                     {
-                        obj.count = (long)(long)source.ReadInt64();
+                        obj.count = source.ReadInt64();
                     }
                     break;
                 case 6:
                     if (obj == null) { obj = new global::Quanonia.SynthesisRecipe(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .leaf
                     {
-                        obj.leaf = (long)(long)source.ReadInt64();
+                        obj.leaf = source.ReadInt64();
                     }
                     break;
                 case 7:
                     if (obj == null) { obj = new global::Quanonia.SynthesisRecipe(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .general_item_id
                     {
-                        obj.general_item_id = (long)(long)source.ReadInt64();
+                        obj.general_item_id = source.ReadInt64();
                     }
                     break;
                 case 8:
@@ -235,7 +235,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -244,7 +244,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -253,7 +253,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -262,7 +262,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -271,7 +271,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
 
@@ -290,35 +290,35 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null) { obj = new global::Quanonia.SynthesisRecipeMaterial(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .id
                     {
-                        obj.id = (long)(long)source.ReadInt64();
+                        obj.id = source.ReadInt64();
                     }
                     break;
                 case 2:
                     if (obj == null) { obj = new global::Quanonia.SynthesisRecipeMaterial(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .synthesis_recipe_id
                     {
-                        obj.synthesis_recipe_id = (long)(long)source.ReadInt64();
+                        obj.synthesis_recipe_id = source.ReadInt64();
                     }
                     break;
                 case 3:
                     if (obj == null) { obj = new global::Quanonia.SynthesisRecipeMaterial(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .type
                     {
-                        obj.type = (long)(long)source.ReadInt64();
+                        obj.type = source.ReadInt64();
                     }
                     break;
                 case 4:
                     if (obj == null) { obj = new global::Quanonia.SynthesisRecipeMaterial(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .target_id
                     {
-                        obj.target_id = (long)(long)source.ReadInt64();
+                        obj.target_id = source.ReadInt64();
                     }
                     break;
                 case 5:
                     if (obj == null) { obj = new global::Quanonia.SynthesisRecipeMaterial(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .count
                     {
-                        obj.count = (long)(long)source.ReadInt64();
+                        obj.count = source.ReadInt64();
                     }
                     break;
                 default:
@@ -346,7 +346,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         {  // .title
@@ -355,7 +355,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(global::System.String) && val != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString((string)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
             }
         }
         {  // .scene
@@ -363,7 +363,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(global::System.String) && val != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString((string)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
             }
         }
 
@@ -381,7 +381,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null) { obj = new global::Quanonia.Tutorial(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .step
                     {
-                        obj.step = (long)(long)source.ReadInt64();
+                        obj.step = source.ReadInt64();
                     }
                     break;
                 case 2:
@@ -431,7 +431,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         {  // .name
@@ -441,7 +441,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(global::System.String) && val != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString((string)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
             }
         }
 
@@ -459,7 +459,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null) { obj = new global::Quanonia.UnitGroup(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .id
                     {
-                        obj.id = (long)(long)source.ReadInt64();
+                        obj.id = source.ReadInt64();
                     }
                     break;
                 case 2:
@@ -499,7 +499,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -508,7 +508,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -517,7 +517,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
 
@@ -535,21 +535,21 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null) { obj = new global::Quanonia.UnitGroupMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .id
                     {
-                        obj.id = (long)(long)source.ReadInt64();
+                        obj.id = source.ReadInt64();
                     }
                     break;
                 case 2:
                     if (obj == null) { obj = new global::Quanonia.UnitGroupMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .group_id
                     {
-                        obj.group_id = (long)(long)source.ReadInt64();
+                        obj.group_id = source.ReadInt64();
                     }
                     break;
                 case 3:
                     if (obj == null) { obj = new global::Quanonia.UnitGroupMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .member_id
                     {
-                        obj.member_id = (long)(long)source.ReadInt64();
+                        obj.member_id = source.ReadInt64();
                     }
                     break;
                 default:
@@ -577,7 +577,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -586,7 +586,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -595,7 +595,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -604,7 +604,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -613,7 +613,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -622,7 +622,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -631,7 +631,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         {  // .passive_skills
@@ -641,7 +641,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(global::System.String) && val != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString((string)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
             }
         }
 
@@ -659,49 +659,49 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null) { obj = new global::Quanonia.UnitSkill(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .id
                     {
-                        obj.id = (long)(long)source.ReadInt64();
+                        obj.id = source.ReadInt64();
                     }
                     break;
                 case 2:
                     if (obj == null) { obj = new global::Quanonia.UnitSkill(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .name_text_id
                     {
-                        obj.name_text_id = (long)(long)source.ReadInt64();
+                        obj.name_text_id = source.ReadInt64();
                     }
                     break;
                 case 3:
                     if (obj == null) { obj = new global::Quanonia.UnitSkill(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .rarity
                     {
-                        obj.rarity = (long)(long)source.ReadInt64();
+                        obj.rarity = source.ReadInt64();
                     }
                     break;
                 case 4:
                     if (obj == null) { obj = new global::Quanonia.UnitSkill(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .active_skill_id
                     {
-                        obj.active_skill_id = (long)(long)source.ReadInt64();
+                        obj.active_skill_id = source.ReadInt64();
                     }
                     break;
                 case 5:
                     if (obj == null) { obj = new global::Quanonia.UnitSkill(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .score_attribute
                     {
-                        obj.score_attribute = (long)(long)source.ReadInt64();
+                        obj.score_attribute = source.ReadInt64();
                     }
                     break;
                 case 6:
                     if (obj == null) { obj = new global::Quanonia.UnitSkill(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .lot_passive_skill
                     {
-                        obj.lot_passive_skill = (long)(long)source.ReadInt64();
+                        obj.lot_passive_skill = source.ReadInt64();
                     }
                     break;
                 case 7:
                     if (obj == null) { obj = new global::Quanonia.UnitSkill(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .passive_skill_slot
                     {
-                        obj.passive_skill_slot = (long)(long)source.ReadInt64();
+                        obj.passive_skill_slot = source.ReadInt64();
                     }
                     break;
                 case 8:
@@ -741,7 +741,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -750,7 +750,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -759,7 +759,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         { 
@@ -768,7 +768,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
         {  // .passive_skill_slot_weight
@@ -778,7 +778,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(global::System.String) && val != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString((string)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
             }
         }
         {  // .passive_skill_lot_weight
@@ -786,7 +786,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(global::System.String) && val != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString((string)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
             }
         }
         {  // .score_attribute_count_weight
@@ -794,7 +794,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(global::System.String) && val != "")
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString((string)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
             }
         }
         { 
@@ -805,7 +805,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             if (val != default(long))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
             }
         }
 
@@ -823,28 +823,28 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null) { obj = new global::Quanonia.UnitSkillRarity(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .rarity
                     {
-                        obj.rarity = (long)(long)source.ReadInt64();
+                        obj.rarity = source.ReadInt64();
                     }
                     break;
                 case 2:
                     if (obj == null) { obj = new global::Quanonia.UnitSkillRarity(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .base_exp
                     {
-                        obj.base_exp = (long)(long)source.ReadInt64();
+                        obj.base_exp = source.ReadInt64();
                     }
                     break;
                 case 3:
                     if (obj == null) { obj = new global::Quanonia.UnitSkillRarity(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .active_skill_max_lv
                     {
-                        obj.active_skill_max_lv = (long)(long)source.ReadInt64();
+                        obj.active_skill_max_lv = source.ReadInt64();
                     }
                     break;
                 case 4:
                     if (obj == null) { obj = new global::Quanonia.UnitSkillRarity(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // .passive_skill_max_lv
                     {
-                        obj.passive_skill_max_lv = (long)(long)source.ReadInt64();
+                        obj.passive_skill_max_lv = source.ReadInt64();
                     }
                     break;
                 case 5:
@@ -886,7 +886,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     // .reduction_reward_id
                     {
                         // Read as a long to match the varint written for field 8.
-                        obj.reduction_reward_id = (long)(long)source.ReadInt64();
+                        obj.reduction_reward_id = source.ReadInt64();
                     }
                     break;
                 default:
