@@ -7,57 +7,57 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// from an earlier read. Field numbers here must match the case labels in the matching Read, or
     /// values will land in the wrong member on the way back.
     /// </summary>
-    private static void Write(Pmisc.FeatureAppointment a, ProtoBuf.ProtoWriter b)
+    private static void Write(Pmisc.FeatureAppointment obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted, because a subclass's extra members would be silently
         // dropped. Any derived instance throws here before anything is written.
-        if(a.GetType() != typeof(Pmisc.FeatureAppointment)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Pmisc.FeatureAppointment), a.GetType());
+        if(obj.GetType() != typeof(Pmisc.FeatureAppointment)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Pmisc.FeatureAppointment), obj.GetType());
         {
-            long c = a.uid;
+            long value = obj.uid;
             // A zero is never written. On read, an absent field leaves the member at its default,
             // so zero still comes back as zero, but a caller cannot tell "sent as zero" from "not
             // sent".
-            if(c != default(long))
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.feature_id;
-            if(c != default(long))
+            long value = obj.feature_id;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            string c = a.visited_at;
+            string value = obj.visited_at;
             // Null and empty are both skipped, so either one reads back as whatever the target
             // held before. On a freshly created object that is the type's own initial value, which
             // need not be null.
-            if(c != null)
+            if(value != null)
             {
-                if(c != "")
+                if(value != "")
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-                    ProtoBuf.ProtoWriter.WriteString(c, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString(value, writer);
                 }
             }
         }
         // Unknown fields captured by the default case on read are written back here. This keeps
         // fields from a newer schema intact across a read-and-write round trip.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
-    /// Merges fields into a, or into a new FeatureAppointment if a is null, until ReadFieldHeader
+    /// Merges fields into obj, or into a new FeatureAppointment if obj is null, until ReadFieldHeader
     /// returns 0 at the end of the message or group. A repeated field number overwrites the earlier
     /// value, so the last occurrence wins.
     /// </summary>
-    private static Pmisc.FeatureAppointment Read(Pmisc.FeatureAppointment a, ProtoBuf.ProtoReader b)
+    private static Pmisc.FeatureAppointment Read(Pmisc.FeatureAppointment obj, ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
-        while((fieldNumber = b.ReadFieldHeader()) > 0)
+        while((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -65,931 +65,931 @@ public sealed partial class ProtoSerializer : TypeModel {
                     // The object is only created when the first field arrives. NoteObject
                     // registers it with the reader before any member is set, which matters for
                     // reference tracking.
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureAppointment();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureAppointment();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.uid = t;
+                        long value = reader.ReadInt64();
+                        obj.uid = value;
                     }
                     break;
                 case 2:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureAppointment();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureAppointment();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.feature_id = t;
+                        long value = reader.ReadInt64();
+                        obj.feature_id = value;
                     }
                     break;
                 case 3:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureAppointment();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureAppointment();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        string t = b.ReadString();
+                        string value = reader.ReadString();
                         // A null result leaves the existing value in place rather than clearing
                         // it.
-                        if(t != null)
-                            a.visited_at = t;
+                        if(value != null)
+                            obj.visited_at = value;
                     }
                     break;
                 default:
                     // Unrecognised field numbers are still consumed and kept as extension data.
                     // Without this the reader would fall out of step with the byte stream.
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureAppointment();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureAppointment();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
         // An empty message still produces an instance, so this method never returns null.
-        if(a == null)
+        if(obj == null)
         {
-            var t = new Pmisc.FeatureAppointment();
-            ProtoBuf.ProtoReader.NoteObject(t, b);
-            a = t;
+            var created = new Pmisc.FeatureAppointment();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Writes a HomePicture as fields 1 to 10, all 64-bit varints, then any stored unknown fields.
     /// Fields 5 to 10 alternate member id and member picture id for slots 1, 2 and 3.
     /// </summary>
-    private static void Write(Puser.HomePicture a, ProtoBuf.ProtoWriter b)
+    private static void Write(Puser.HomePicture obj, ProtoBuf.ProtoWriter writer)
     {
         // Rejects subclasses for the same reason as the other Write methods: members outside this
         // type would be lost.
-        if(a.GetType() != typeof(Puser.HomePicture)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.HomePicture), a.GetType());
+        if(obj.GetType() != typeof(Puser.HomePicture)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.HomePicture), obj.GetType());
         {
-            long c = a.uid;
+            long value = obj.uid;
             // WriteInt64 uses plain varint, not zigzag, so a negative value costs the full ten
             // bytes. For example, -1 takes ten bytes while 1 takes one.
-            if(c != default(long))
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.random_all;
-            if(c != default(long))
+            long value = obj.random_all;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.priority_oshimen;
-            if(c != default(long))
+            long value = obj.priority_oshimen;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.priority_new;
-            if(c != default(long))
+            long value = obj.priority_new;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.member_id_1;
-            if(c != default(long))
+            long value = obj.member_id_1;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.member_picture_id_1;
-            if(c != default(long))
+            long value = obj.member_picture_id_1;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.member_id_2;
-            if(c != default(long))
+            long value = obj.member_id_2;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.member_picture_id_2;
-            if(c != default(long))
+            long value = obj.member_picture_id_2;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.member_id_3;
-            if(c != default(long))
+            long value = obj.member_id_3;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.member_picture_id_3;
-            if(c != default(long))
+            long value = obj.member_picture_id_3;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         // Re-emits fields this code does not know about, so they survive being read and written
         // back.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
-    /// Merges into a, or into a new HomePicture if a is null. Each case overwrites its member, so a
+    /// Merges into obj, or into a new HomePicture if obj is null. Each case overwrites its member, so a
     /// duplicate field number keeps the last value.
     /// </summary>
-    private static Puser.HomePicture Read(Puser.HomePicture a, ProtoBuf.ProtoReader b)
+    private static Puser.HomePicture Read(Puser.HomePicture obj, ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
-        while((fieldNumber = b.ReadFieldHeader()) > 0)
+        while((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
                 case 1:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Puser.HomePicture();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Puser.HomePicture();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.uid = t;
+                        long value = reader.ReadInt64();
+                        obj.uid = value;
                     }
                     break;
                 case 2:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Puser.HomePicture();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Puser.HomePicture();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.random_all = t;
+                        long value = reader.ReadInt64();
+                        obj.random_all = value;
                     }
                     break;
                 case 3:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Puser.HomePicture();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Puser.HomePicture();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.priority_oshimen = t;
+                        long value = reader.ReadInt64();
+                        obj.priority_oshimen = value;
                     }
                     break;
                 case 4:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Puser.HomePicture();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Puser.HomePicture();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.priority_new = t;
+                        long value = reader.ReadInt64();
+                        obj.priority_new = value;
                     }
                     break;
                 case 5:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Puser.HomePicture();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Puser.HomePicture();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.member_id_1 = t;
+                        long value = reader.ReadInt64();
+                        obj.member_id_1 = value;
                     }
                     break;
                 case 6:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Puser.HomePicture();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Puser.HomePicture();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.member_picture_id_1 = t;
+                        long value = reader.ReadInt64();
+                        obj.member_picture_id_1 = value;
                     }
                     break;
                 case 7:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Puser.HomePicture();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Puser.HomePicture();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.member_id_2 = t;
+                        long value = reader.ReadInt64();
+                        obj.member_id_2 = value;
                     }
                     break;
                 case 8:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Puser.HomePicture();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Puser.HomePicture();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.member_picture_id_2 = t;
+                        long value = reader.ReadInt64();
+                        obj.member_picture_id_2 = value;
                     }
                     break;
                 case 9:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Puser.HomePicture();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Puser.HomePicture();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.member_id_3 = t;
+                        long value = reader.ReadInt64();
+                        obj.member_id_3 = value;
                     }
                     break;
                 case 10:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Puser.HomePicture();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Puser.HomePicture();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.member_picture_id_3 = t;
+                        long value = reader.ReadInt64();
+                        obj.member_picture_id_3 = value;
                     }
                     break;
                 // Unknown field numbers are kept as extension data and are not discarded.
                 default:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Puser.HomePicture();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Puser.HomePicture();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
         // Guarantees a non-null result even when the input holds no fields.
-        if(a == null)
+        if(obj == null)
         {
-            var t = new Puser.HomePicture();
-            ProtoBuf.ProtoReader.NoteObject(t, b);
-            a = t;
+            var created = new Puser.HomePicture();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Writes a FeatureTreasureHuntingStage as fields 1 to 6, all Int64 varints, skipping any that
     /// are zero, then any stored unknown fields.
     /// </summary>
-    private static void Write(Pmisc.FeatureTreasureHuntingStage a, ProtoBuf.ProtoWriter b)
+    private static void Write(Pmisc.FeatureTreasureHuntingStage obj, ProtoBuf.ProtoWriter writer)
     {
         // Exact-type check: a derived instance throws instead of being written in part.
-        if(a.GetType() != typeof(Pmisc.FeatureTreasureHuntingStage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Pmisc.FeatureTreasureHuntingStage), a.GetType());
+        if(obj.GetType() != typeof(Pmisc.FeatureTreasureHuntingStage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Pmisc.FeatureTreasureHuntingStage), obj.GetType());
         {
-            long c = a.uid;
-            if(c != default(long))
+            long value = obj.uid;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.feature_id;
-            if(c != default(long))
+            long value = obj.feature_id;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.chapter_id;
-            if(c != default(long))
+            long value = obj.chapter_id;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.stage_id;
-            if(c != default(long))
+            long value = obj.stage_id;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.box_id;
-            if(c != default(long))
+            long value = obj.box_id;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.status;
+            long value = obj.status;
             // A status of zero is not written, so on read it cannot be told apart from a status
             // that was never set.
-            if(c != default(long))
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         // Appends the fields preserved from an earlier read, in the order they were stored.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
-    /// Merges fields into a, or into a new instance if none is given. The numbers in each case must
+    /// Merges fields into obj, or into a new instance if none is given. The numbers in each case must
     /// stay paired with those in the matching Write.
     /// </summary>
-    private static Pmisc.FeatureTreasureHuntingStage Read(Pmisc.FeatureTreasureHuntingStage a, ProtoBuf.ProtoReader b)
+    private static Pmisc.FeatureTreasureHuntingStage Read(Pmisc.FeatureTreasureHuntingStage obj, ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
-        while((fieldNumber = b.ReadFieldHeader()) > 0)
+        while((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
                 case 1:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureTreasureHuntingStage();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureTreasureHuntingStage();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.uid = t;
+                        long value = reader.ReadInt64();
+                        obj.uid = value;
                     }
                     break;
                 case 2:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureTreasureHuntingStage();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureTreasureHuntingStage();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.feature_id = t;
+                        long value = reader.ReadInt64();
+                        obj.feature_id = value;
                     }
                     break;
                 case 3:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureTreasureHuntingStage();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureTreasureHuntingStage();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.chapter_id = t;
+                        long value = reader.ReadInt64();
+                        obj.chapter_id = value;
                     }
                     break;
                 case 4:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureTreasureHuntingStage();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureTreasureHuntingStage();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.stage_id = t;
+                        long value = reader.ReadInt64();
+                        obj.stage_id = value;
                     }
                     break;
                 case 5:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureTreasureHuntingStage();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureTreasureHuntingStage();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.box_id = t;
+                        long value = reader.ReadInt64();
+                        obj.box_id = value;
                     }
                     break;
                 case 6:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureTreasureHuntingStage();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureTreasureHuntingStage();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.status = t;
+                        long value = reader.ReadInt64();
+                        obj.status = value;
                     }
                     break;
                 // Unknown fields are kept so that writing the object back does not lose them.
                 default:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureTreasureHuntingStage();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureTreasureHuntingStage();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
         // An empty payload still yields a default instance, never null.
-        if(a == null)
+        if(obj == null)
         {
-            var t = new Pmisc.FeatureTreasureHuntingStage();
-            ProtoBuf.ProtoReader.NoteObject(t, b);
-            a = t;
+            var created = new Pmisc.FeatureTreasureHuntingStage();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Writes a FeatureItem as fields 1 to 5, skipping zeros, then any extension data.
     /// </summary>
-    private static void Write(Pmisc.FeatureItem a, ProtoBuf.ProtoWriter b)
+    private static void Write(Pmisc.FeatureItem obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact FeatureItem type is serialised here; subclasses throw.
-        if(a.GetType() != typeof(Pmisc.FeatureItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Pmisc.FeatureItem), a.GetType());
+        if(obj.GetType() != typeof(Pmisc.FeatureItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Pmisc.FeatureItem), obj.GetType());
         {
-            long c = a.uid;
-            if(c != default(long))
+            long value = obj.uid;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.item_id;
-            if(c != default(long))
+            long value = obj.item_id;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.target_id;
-            if(c != default(long))
+            long value = obj.target_id;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.feature_id;
-            if(c != default(long))
+            long value = obj.feature_id;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.quantity;
+            long value = obj.quantity;
             // A quantity of zero is omitted and reads back as the member's default.
-            if(c != default(long))
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         // Round-trips unknown fields captured during Read.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Merges into a or into a new FeatureItem. Fields may arrive in any order, and a repeated
     /// number overwrites the earlier value.
     /// </summary>
-    private static Pmisc.FeatureItem Read(Pmisc.FeatureItem a, ProtoBuf.ProtoReader b)
+    private static Pmisc.FeatureItem Read(Pmisc.FeatureItem obj, ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
-        while((fieldNumber = b.ReadFieldHeader()) > 0)
+        while((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
                 case 1:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureItem();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureItem();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.uid = t;
+                        long value = reader.ReadInt64();
+                        obj.uid = value;
                     }
                     break;
                 case 2:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureItem();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureItem();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.item_id = t;
+                        long value = reader.ReadInt64();
+                        obj.item_id = value;
                     }
                     break;
                 case 3:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureItem();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureItem();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.target_id = t;
+                        long value = reader.ReadInt64();
+                        obj.target_id = value;
                     }
                     break;
                 case 4:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureItem();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureItem();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.feature_id = t;
+                        long value = reader.ReadInt64();
+                        obj.feature_id = value;
                     }
                     break;
                 case 5:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureItem();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureItem();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.quantity = t;
+                        long value = reader.ReadInt64();
+                        obj.quantity = value;
                     }
                     break;
                 // Field numbers with no case are stored as extension data so the stream stays
                 // aligned.
                 default:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Pmisc.FeatureItem();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Pmisc.FeatureItem();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
         // Ensures a non-null result for empty input.
-        if(a == null)
+        if(obj == null)
         {
-            var t = new Pmisc.FeatureItem();
-            ProtoBuf.ProtoReader.NoteObject(t, b);
-            a = t;
+            var created = new Pmisc.FeatureItem();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Writes a StampPack as two Int64 fields, each omitted when zero, then any preserved unknown
     /// fields.
     /// </summary>
-    private static void Write(Puser.StampPack a, ProtoBuf.ProtoWriter b)
+    private static void Write(Puser.StampPack obj, ProtoBuf.ProtoWriter writer)
     {
         // Rejects subclasses so no members are dropped without notice.
-        if(a.GetType() != typeof(Puser.StampPack)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.StampPack), a.GetType());
+        if(obj.GetType() != typeof(Puser.StampPack)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.StampPack), obj.GetType());
         {
-            long c = a.uid;
-            if(c != default(long))
+            long value = obj.uid;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.stamp_pack_id;
-            if(c != default(long))
+            long value = obj.stamp_pack_id;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Merges into a or into a new StampPack. If both fields are absent, the result holds defaults.
     /// </summary>
-    private static Puser.StampPack Read(Puser.StampPack a, ProtoBuf.ProtoReader b)
+    private static Puser.StampPack Read(Puser.StampPack obj, ProtoBuf.ProtoReader reader)
     {
         int fieldNumber;
-        while((fieldNumber = b.ReadFieldHeader()) > 0)
+        while((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
                 case 1:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Puser.StampPack();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Puser.StampPack();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.uid = t;
+                        long value = reader.ReadInt64();
+                        obj.uid = value;
                     }
                     break;
                 case 2:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Puser.StampPack();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Puser.StampPack();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     {
-                        long t = b.ReadInt64();
-                        a.stamp_pack_id = t;
+                        long value = reader.ReadInt64();
+                        obj.stamp_pack_id = value;
                     }
                     break;
                 // Unknown fields are preserved for writing back.
                 default:
-                    if(a == null)
+                    if(obj == null)
                     {
-                        var t = new Puser.StampPack();
-                        ProtoBuf.ProtoReader.NoteObject(t, b);
-                        a = t;
+                        var created = new Puser.StampPack();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
         // A message with no fields still produces an instance.
-        if(a == null)
+        if(obj == null)
         {
-            var t = new Puser.StampPack();
-            ProtoBuf.ProtoReader.NoteObject(t, b);
-            a = t;
+            var created = new Puser.StampPack();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Writes a SpecialPuzzle as fields 1 to 26. Fields 6 and 26 are strings and the rest are Int64
     /// varints. Every zero, null or empty value is skipped, then any preserved unknown fields
     /// follow.
     /// </summary>
-    private static void Write(Puser.SpecialPuzzle a, ProtoBuf.ProtoWriter b)
+    private static void Write(Puser.SpecialPuzzle obj, ProtoBuf.ProtoWriter writer)
     {
         // An exact-type check runs first, so a subclass throws before any bytes are written.
-        if(a.GetType() != typeof(Puser.SpecialPuzzle)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.SpecialPuzzle), a.GetType());
+        if(obj.GetType() != typeof(Puser.SpecialPuzzle)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Puser.SpecialPuzzle), obj.GetType());
         {
-            long c = a.uid;
-            if(c != default(long))
+            long value = obj.uid;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.quest_id;
-            if(c != default(long))
+            long value = obj.quest_id;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.stage_id;
-            if(c != default(long))
+            long value = obj.stage_id;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.round_id;
-            if(c != default(long))
+            long value = obj.round_id;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.difficulty;
-            if(c != default(long))
+            long value = obj.difficulty;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            string c = a.puid;
+            string value = obj.puid;
             // Both null and empty skip the field, so an empty puid does not survive a round trip
             // as distinct from an unset one.
-            if(c != null)
+            if(value != null)
             {
-                if(c != "")
+                if(value != "")
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
-                    ProtoBuf.ProtoWriter.WriteString(c, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString(value, writer);
                 }
             }
         }
         {
-            long c = a.status;
-            if(c != default(long))
+            long value = obj.status;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.continue_count;
-            if(c != default(long))
+            long value = obj.continue_count;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.score;
-            if(c != default(long))
+            long value = obj.score;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.current_step;
-            if(c != default(long))
+            long value = obj.current_step;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.last_step;
-            if(c != default(long))
+            long value = obj.last_step;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.helper_uid;
-            if(c != default(long))
+            long value = obj.helper_uid;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.helper_use;
-            if(c != default(long))
+            long value = obj.helper_use;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.unit_skill_use;
-            if(c != default(long))
+            long value = obj.unit_skill_use;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.midway_point_use;
-            if(c != default(long))
+            long value = obj.midway_point_use;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.oshimen_up;
-            if(c != default(long))
+            long value = obj.oshimen_up;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.gold_treasure;
-            if(c != default(long))
+            long value = obj.gold_treasure;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.silver_treasure;
-            if(c != default(long))
+            long value = obj.silver_treasure;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.bronze_treasure;
-            if(c != default(long))
+            long value = obj.bronze_treasure;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.step_gold_treasure;
-            if(c != default(long))
+            long value = obj.step_gold_treasure;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.step_silver_treasure;
-            if(c != default(long))
+            long value = obj.step_silver_treasure;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.step_bronze_treasure;
-            if(c != default(long))
+            long value = obj.step_bronze_treasure;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.last_gold_treasure;
-            if(c != default(long))
+            long value = obj.last_gold_treasure;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.last_silver_treasure;
-            if(c != default(long))
+            long value = obj.last_silver_treasure;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            long c = a.last_bronze_treasure;
-            if(c != default(long))
+            long value = obj.last_bronze_treasure;
+            if(value != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(c, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         {
-            string c = a.started_at;
+            string value = obj.started_at;
             // The started_at string follows the same null-and-empty skip as puid, so an empty
             // value is never sent.
-            if(c != null)
+            if(value != null)
             {
-                if(c != "")
+                if(value != "")
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.String, b);
-                    ProtoBuf.ProtoWriter.WriteString(c, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.String, writer);
+                    ProtoBuf.ProtoWriter.WriteString(value, writer);
                 }
             }
         }
         // Unknown fields from an earlier read are written last, after all the known fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
