@@ -2,16 +2,16 @@ using Quanonia;
 public sealed partial class ProtoSerializer:ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
-	/// Decodes a CollectionLayout by merging into A when one is given, so fields absent from the
-	/// stream keep A's current values. Field map: 1 id, 2 name, 3 thumbnail_resource_id, 4
+	/// Decodes a CollectionLayout by merging into obj when one is given, so fields absent from the
+	/// stream keep obj's current values. Field map: 1 id, 2 name, 3 thumbnail_resource_id, 4
 	/// is_default. These numbers must stay the same as the ones the matching Write emits.
 	/// </summary>
-	private static CollectionLayout Read(CollectionLayout A,ProtoBuf.ProtoReader B)
+	private static CollectionLayout Read(CollectionLayout obj,ProtoBuf.ProtoReader reader)
 	{
 		int num;
 		// ReadFieldHeader returns 0 at the end of this message, which ends the loop. A field may
 		// appear more than once, and the last value read wins.
-		while((num=B.ReadFieldHeader())>0)
+		while((num=reader.ReadFieldHeader())>0)
 		{
 			long num2;
 			if(num!=1)
@@ -25,93 +25,93 @@ public sealed partial class ProtoSerializer:ProtoBuf.Meta.TypeModel
 							// Any field number not listed here is kept as extension data instead
 							// of being dropped, so re-serializing the record gives those fields
 							// back.
-							if(A==null)
+							if(obj==null)
 							{
 								// The instance is created only when the first field arrives.
 								// NoteObject registers it with the reader before any field is set,
 								// so reference tracking sees the same object that gets filled in.
 								CollectionLayout collectionLayout=new CollectionLayout();
-								ProtoBuf.ProtoReader.NoteObject(collectionLayout,B);
-								A=collectionLayout;
+								ProtoBuf.ProtoReader.NoteObject(collectionLayout,reader);
+								obj=collectionLayout;
 							}
-							B.AppendExtensionData(A);
+							reader.AppendExtensionData(obj);
 						}
 						else
 						{
-							if(A==null)
+							if(obj==null)
 							{
 								CollectionLayout collectionLayout2=new CollectionLayout();
-								ProtoBuf.ProtoReader.NoteObject(collectionLayout2,B);
-								A=collectionLayout2;
+								ProtoBuf.ProtoReader.NoteObject(collectionLayout2,reader);
+								obj=collectionLayout2;
 							}
-							num2=B.ReadInt64();
-							A.is_default=num2;
+							num2=reader.ReadInt64();
+							obj.is_default=num2;
 						}
 					}
 					else
 					{
-						if(A==null)
+						if(obj==null)
 						{
 							CollectionLayout collectionLayout3=new CollectionLayout();
-							ProtoBuf.ProtoReader.NoteObject(collectionLayout3,B);
-							A=collectionLayout3;
+							ProtoBuf.ProtoReader.NoteObject(collectionLayout3,reader);
+							obj=collectionLayout3;
 						}
-						num2=B.ReadInt64();
-						A.thumbnail_resource_id=num2;
+						num2=reader.ReadInt64();
+						obj.thumbnail_resource_id=num2;
 					}
 				}
 				else
 				{
-					if(A==null)
+					if(obj==null)
 					{
 						CollectionLayout collectionLayout4=new CollectionLayout();
-						ProtoBuf.ProtoReader.NoteObject(collectionLayout4,B);
-						A=collectionLayout4;
+						ProtoBuf.ProtoReader.NoteObject(collectionLayout4,reader);
+						obj=collectionLayout4;
 					}
 					// A null string leaves the existing name alone instead of clearing it.
-					string text=B.ReadString();
+					string text=reader.ReadString();
 					if(text!=null)
 					{
-						A.name=text;
+						obj.name=text;
 					}
 				}
 			}
 			else
 			{
-				if(A==null)
+				if(obj==null)
 				{
 					CollectionLayout collectionLayout5=new CollectionLayout();
-					ProtoBuf.ProtoReader.NoteObject(collectionLayout5,B);
-					A=collectionLayout5;
+					ProtoBuf.ProtoReader.NoteObject(collectionLayout5,reader);
+					obj=collectionLayout5;
 				}
-				num2=B.ReadInt64();
-				A.id=num2;
+				num2=reader.ReadInt64();
+				obj.id=num2;
 			}
 		}
 		// An empty message, or one with only a zero-length body, still gives a fresh default
 		// instance. Callers never get null back from this method.
-		if(A==null)
+		if(obj==null)
 		{
 			CollectionLayout collectionLayout6=new CollectionLayout();
-			ProtoBuf.ProtoReader.NoteObject(collectionLayout6,B);
-			A=collectionLayout6;
+			ProtoBuf.ProtoReader.NoteObject(collectionLayout6,reader);
+			obj=collectionLayout6;
 		}
-		return A;
+		return obj;
 	}
 
 	/// <summary>
 	/// Encodes a CollectionLayoutDetail. Field map: 1 id, 2 collection_layout_id, 3 seq_id, 4
 	/// coordinate_x, 5 coordinate_y, 6 size, all as varints.
 	/// </summary>
-	private static void Write(CollectionLayoutDetail A,ProtoBuf.ProtoWriter B)
+	private static void Write(CollectionLayoutDetail obj,ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A derived instance would lose its extra members, so it
 		// throws instead.
-		if(A.GetType()!=typeof(CollectionLayoutDetail))
+		if(obj.GetType()!=typeof(CollectionLayoutDetail))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CollectionLayoutDetail),A.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CollectionLayoutDetail),obj.GetType());
 		}
-		long id=A.id;
+		long id=obj.id;
 		// Zero values are not written at all. On read the field then stays at its default of 0, so
 		// 0 and absent mean the same thing. Example: id 300 is written as header byte 0x08
 		// followed by 0xAC 0x02, three bytes in total, and id 0 takes no bytes.
@@ -120,70 +120,70 @@ public sealed partial class ProtoSerializer:ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(id,writer);
 		}
-		long collection_layout_id=A.collection_layout_id;
+		long collection_layout_id=obj.collection_layout_id;
 		if(collection_layout_id==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(collection_layout_id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(collection_layout_id,writer);
 		}
-		long seq_id=A.seq_id;
+		long seq_id=obj.seq_id;
 		if(seq_id==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(seq_id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(seq_id,writer);
 		}
 		// Coordinates may be negative. WriteInt64 as a varint writes a negative value in two's
 		// complement, which always takes 10 bytes (for example -1). That is still correct, just
 		// larger.
-		long coordinate_x=A.coordinate_x;
+		long coordinate_x=obj.coordinate_x;
 		if(coordinate_x==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(coordinate_x,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(coordinate_x,writer);
 		}
-		long coordinate_y=A.coordinate_y;
+		long coordinate_y=obj.coordinate_y;
 		if(coordinate_y==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(coordinate_y,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(coordinate_y,writer);
 		}
-		long size=A.size;
+		long size=obj.size;
 		if(size==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(size,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(size,writer);
 		}
 		// Unknown fields captured by Read are written last, so a decode followed by an encode
 		// keeps fields this version does not know about.
-		ProtoBuf.ProtoWriter.AppendExtensionData(A,B);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
 	}
 
 	/// <summary>
-	/// Decodes a CollectionLayoutDetail using the same field numbers as its Write. An A passed in
+	/// Decodes a CollectionLayoutDetail using the same field numbers as its Write. An obj passed in
 	/// is merged into rather than replaced.
 	/// </summary>
-	private static CollectionLayoutDetail Read(CollectionLayoutDetail A,ProtoBuf.ProtoReader B)
+	private static CollectionLayoutDetail Read(CollectionLayoutDetail obj,ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num=B.ReadFieldHeader())>0)
+		while((num=reader.ReadFieldHeader())>0)
 		{
 			long num2;
 			if(num!=1)
@@ -200,191 +200,191 @@ public sealed partial class ProtoSerializer:ProtoBuf.Meta.TypeModel
 								{
 									// An unrecognised field number goes to extension data, and the
 									// loop goes on with the next header.
-									if(A==null)
+									if(obj==null)
 									{
 										CollectionLayoutDetail collectionLayoutDetail=new CollectionLayoutDetail();
-										ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail,B);
-										A=collectionLayoutDetail;
+										ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail,reader);
+										obj=collectionLayoutDetail;
 									}
-									B.AppendExtensionData(A);
+									reader.AppendExtensionData(obj);
 								}
 								else
 								{
-									if(A==null)
+									if(obj==null)
 									{
 										CollectionLayoutDetail collectionLayoutDetail2=new CollectionLayoutDetail();
-										ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail2,B);
-										A=collectionLayoutDetail2;
+										ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail2,reader);
+										obj=collectionLayoutDetail2;
 									}
-									num2=B.ReadInt64();
-									A.size=num2;
+									num2=reader.ReadInt64();
+									obj.size=num2;
 								}
 							}
 							else
 							{
-								if(A==null)
+								if(obj==null)
 								{
 									CollectionLayoutDetail collectionLayoutDetail3=new CollectionLayoutDetail();
-									ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail3,B);
-									A=collectionLayoutDetail3;
+									ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail3,reader);
+									obj=collectionLayoutDetail3;
 								}
-								num2=B.ReadInt64();
-								A.coordinate_y=num2;
+								num2=reader.ReadInt64();
+								obj.coordinate_y=num2;
 							}
 						}
 						else
 						{
-							if(A==null)
+							if(obj==null)
 							{
 								CollectionLayoutDetail collectionLayoutDetail4=new CollectionLayoutDetail();
-								ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail4,B);
-								A=collectionLayoutDetail4;
+								ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail4,reader);
+								obj=collectionLayoutDetail4;
 							}
-							num2=B.ReadInt64();
-							A.coordinate_x=num2;
+							num2=reader.ReadInt64();
+							obj.coordinate_x=num2;
 						}
 					}
 					else
 					{
-						if(A==null)
+						if(obj==null)
 						{
 							CollectionLayoutDetail collectionLayoutDetail5=new CollectionLayoutDetail();
-							ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail5,B);
-							A=collectionLayoutDetail5;
+							ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail5,reader);
+							obj=collectionLayoutDetail5;
 						}
-						num2=B.ReadInt64();
-						A.seq_id=num2;
+						num2=reader.ReadInt64();
+						obj.seq_id=num2;
 					}
 				}
 				else
 				{
-					if(A==null)
+					if(obj==null)
 					{
 						CollectionLayoutDetail collectionLayoutDetail6=new CollectionLayoutDetail();
-						ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail6,B);
-						A=collectionLayoutDetail6;
+						ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail6,reader);
+						obj=collectionLayoutDetail6;
 					}
-					num2=B.ReadInt64();
-					A.collection_layout_id=num2;
+					num2=reader.ReadInt64();
+					obj.collection_layout_id=num2;
 				}
 			}
 			else
 			{
-				if(A==null)
+				if(obj==null)
 				{
 					CollectionLayoutDetail collectionLayoutDetail7=new CollectionLayoutDetail();
-					ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail7,B);
-					A=collectionLayoutDetail7;
+					ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail7,reader);
+					obj=collectionLayoutDetail7;
 				}
-				num2=B.ReadInt64();
-				A.id=num2;
+				num2=reader.ReadInt64();
+				obj.id=num2;
 			}
 		}
 		// With no fields at all, a new default instance is still returned, never null.
-		if(A==null)
+		if(obj==null)
 		{
 			CollectionLayoutDetail collectionLayoutDetail8=new CollectionLayoutDetail();
-			ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail8,B);
-			A=collectionLayoutDetail8;
+			ProtoBuf.ProtoReader.NoteObject(collectionLayoutDetail8,reader);
+			obj=collectionLayoutDetail8;
 		}
-		return A;
+		return obj;
 	}
 
 	/// <summary>
 	/// Encodes a CollectionReward. Field map: 1 id, 2 category, 3 start_value, 4 end_value, 5
 	/// step_value, 6 is_key_reward, 7 challenge_id, 8 reward_id. Each one is skipped when it is 0.
 	/// </summary>
-	private static void Write(CollectionReward A,ProtoBuf.ProtoWriter B)
+	private static void Write(CollectionReward obj,ProtoBuf.ProtoWriter writer)
 	{
-		if(A.GetType()!=typeof(CollectionReward))
+		if(obj.GetType()!=typeof(CollectionReward))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CollectionReward),A.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CollectionReward),obj.GetType());
 		}
-		long id=A.id;
+		long id=obj.id;
 		if(id==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(id,writer);
 		}
-		long category=A.category;
+		long category=obj.category;
 		if(category==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(category,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(category,writer);
 		}
-		long start_value=A.start_value;
+		long start_value=obj.start_value;
 		if(start_value==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(start_value,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(start_value,writer);
 		}
-		long end_value=A.end_value;
+		long end_value=obj.end_value;
 		if(end_value==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(end_value,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(end_value,writer);
 		}
-		long step_value=A.step_value;
+		long step_value=obj.step_value;
 		if(step_value==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(step_value,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(step_value,writer);
 		}
 		// is_key_reward is stored as an int64, not a bool. Only a nonzero value is written, so a
 		// reader sees 0 for a reward that is not a key reward.
-		long is_key_reward=A.is_key_reward;
+		long is_key_reward=obj.is_key_reward;
 		if(is_key_reward==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(is_key_reward,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(is_key_reward,writer);
 		}
-		long challenge_id=A.challenge_id;
+		long challenge_id=obj.challenge_id;
 		if(challenge_id==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(challenge_id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(challenge_id,writer);
 		}
-		long reward_id=A.reward_id;
+		long reward_id=obj.reward_id;
 		if(reward_id==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(reward_id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(reward_id,writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(A,B);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
 	}
 
 	/// <summary>
 	/// Decodes a CollectionReward with the field numbers its Write uses. Any number other than 1 to
 	/// 8 is kept as extension data.
 	/// </summary>
-	private static CollectionReward Read(CollectionReward A,ProtoBuf.ProtoReader B)
+	private static CollectionReward Read(CollectionReward obj,ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num=B.ReadFieldHeader())>0)
+		while((num=reader.ReadFieldHeader())>0)
 		{
 			long num2;
 			if(num!=1)
@@ -403,139 +403,139 @@ public sealed partial class ProtoSerializer:ProtoBuf.Meta.TypeModel
 									{
 										if(num!=8)
 										{
-											if(A==null)
+											if(obj==null)
 											{
 												CollectionReward collectionReward=new CollectionReward();
-												ProtoBuf.ProtoReader.NoteObject(collectionReward,B);
-												A=collectionReward;
+												ProtoBuf.ProtoReader.NoteObject(collectionReward,reader);
+												obj=collectionReward;
 											}
-											B.AppendExtensionData(A);
+											reader.AppendExtensionData(obj);
 										}
 										else
 										{
-											if(A==null)
+											if(obj==null)
 											{
 												CollectionReward collectionReward2=new CollectionReward();
-												ProtoBuf.ProtoReader.NoteObject(collectionReward2,B);
-												A=collectionReward2;
+												ProtoBuf.ProtoReader.NoteObject(collectionReward2,reader);
+												obj=collectionReward2;
 											}
-											num2=B.ReadInt64();
-											A.reward_id=num2;
+											num2=reader.ReadInt64();
+											obj.reward_id=num2;
 										}
 									}
 									else
 									{
-										if(A==null)
+										if(obj==null)
 										{
 											CollectionReward collectionReward3=new CollectionReward();
-											ProtoBuf.ProtoReader.NoteObject(collectionReward3,B);
-											A=collectionReward3;
+											ProtoBuf.ProtoReader.NoteObject(collectionReward3,reader);
+											obj=collectionReward3;
 										}
-										num2=B.ReadInt64();
-										A.challenge_id=num2;
+										num2=reader.ReadInt64();
+										obj.challenge_id=num2;
 									}
 								}
 								else
 								{
-									if(A==null)
+									if(obj==null)
 									{
 										CollectionReward collectionReward4=new CollectionReward();
-										ProtoBuf.ProtoReader.NoteObject(collectionReward4,B);
-										A=collectionReward4;
+										ProtoBuf.ProtoReader.NoteObject(collectionReward4,reader);
+										obj=collectionReward4;
 									}
-									num2=B.ReadInt64();
-									A.is_key_reward=num2;
+									num2=reader.ReadInt64();
+									obj.is_key_reward=num2;
 								}
 							}
 							else
 							{
-								if(A==null)
+								if(obj==null)
 								{
 									CollectionReward collectionReward5=new CollectionReward();
-									ProtoBuf.ProtoReader.NoteObject(collectionReward5,B);
-									A=collectionReward5;
+									ProtoBuf.ProtoReader.NoteObject(collectionReward5,reader);
+									obj=collectionReward5;
 								}
-								num2=B.ReadInt64();
-								A.step_value=num2;
+								num2=reader.ReadInt64();
+								obj.step_value=num2;
 							}
 						}
 						else
 						{
-							if(A==null)
+							if(obj==null)
 							{
 								CollectionReward collectionReward6=new CollectionReward();
-								ProtoBuf.ProtoReader.NoteObject(collectionReward6,B);
-								A=collectionReward6;
+								ProtoBuf.ProtoReader.NoteObject(collectionReward6,reader);
+								obj=collectionReward6;
 							}
-							num2=B.ReadInt64();
-							A.end_value=num2;
+							num2=reader.ReadInt64();
+							obj.end_value=num2;
 						}
 					}
 					else
 					{
-						if(A==null)
+						if(obj==null)
 						{
 							CollectionReward collectionReward7=new CollectionReward();
-							ProtoBuf.ProtoReader.NoteObject(collectionReward7,B);
-							A=collectionReward7;
+							ProtoBuf.ProtoReader.NoteObject(collectionReward7,reader);
+							obj=collectionReward7;
 						}
-						num2=B.ReadInt64();
-						A.start_value=num2;
+						num2=reader.ReadInt64();
+						obj.start_value=num2;
 					}
 				}
 				else
 				{
-					if(A==null)
+					if(obj==null)
 					{
 						CollectionReward collectionReward8=new CollectionReward();
-						ProtoBuf.ProtoReader.NoteObject(collectionReward8,B);
-						A=collectionReward8;
+						ProtoBuf.ProtoReader.NoteObject(collectionReward8,reader);
+						obj=collectionReward8;
 					}
-					num2=B.ReadInt64();
-					A.category=num2;
+					num2=reader.ReadInt64();
+					obj.category=num2;
 				}
 			}
 			else
 			{
-				if(A==null)
+				if(obj==null)
 				{
 					CollectionReward collectionReward9=new CollectionReward();
-					ProtoBuf.ProtoReader.NoteObject(collectionReward9,B);
-					A=collectionReward9;
+					ProtoBuf.ProtoReader.NoteObject(collectionReward9,reader);
+					obj=collectionReward9;
 				}
-				num2=B.ReadInt64();
-				A.id=num2;
+				num2=reader.ReadInt64();
+				obj.id=num2;
 			}
 		}
 		// An empty payload still gives an instance, with every field left at 0.
-		if(A==null)
+		if(obj==null)
 		{
 			CollectionReward collectionReward10=new CollectionReward();
-			ProtoBuf.ProtoReader.NoteObject(collectionReward10,B);
-			A=collectionReward10;
+			ProtoBuf.ProtoReader.NoteObject(collectionReward10,reader);
+			obj=collectionReward10;
 		}
-		return A;
+		return obj;
 	}
 
 	/// <summary>
 	/// Encodes a CollectionTheme. Field map: 1 id, 2 name, 3 is_default.
 	/// </summary>
-	private static void Write(CollectionTheme A,ProtoBuf.ProtoWriter B)
+	private static void Write(CollectionTheme obj,ProtoBuf.ProtoWriter writer)
 	{
-		if(A.GetType()!=typeof(CollectionTheme))
+		if(obj.GetType()!=typeof(CollectionTheme))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CollectionTheme),A.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CollectionTheme),obj.GetType());
 		}
-		long id=A.id;
+		long id=obj.id;
 		if(id==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(id,writer);
 		}
-		string name=A.name;
+		string name=obj.name;
 		// Both null and "" are skipped, so after a round trip an empty name comes back as whatever
 		// value the type starts with, not as an empty string.
 		if(name==null)
@@ -545,28 +545,28 @@ public sealed partial class ProtoSerializer:ProtoBuf.Meta.TypeModel
 		{
 			// Strings use the length-delimited wire type, so field 2 starts with the header byte
 			// 0x12.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.String,B);
-			ProtoBuf.ProtoWriter.WriteString(name,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.String,writer);
+			ProtoBuf.ProtoWriter.WriteString(name,writer);
 		}
-		long is_default=A.is_default;
+		long is_default=obj.is_default;
 		if(is_default==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(is_default,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(is_default,writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(A,B);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
 	}
 
 	/// <summary>
 	/// Decodes a CollectionTheme. A name that is absent or null keeps the instance's prior value.
 	/// </summary>
-	private static CollectionTheme Read(CollectionTheme A,ProtoBuf.ProtoReader B)
+	private static CollectionTheme Read(CollectionTheme obj,ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num=B.ReadFieldHeader())>0)
+		while((num=reader.ReadFieldHeader())>0)
 		{
 			long num2;
 			if(num!=1)
@@ -575,128 +575,128 @@ public sealed partial class ProtoSerializer:ProtoBuf.Meta.TypeModel
 				{
 					if(num!=3)
 					{
-						if(A==null)
+						if(obj==null)
 						{
 							CollectionTheme collectionTheme=new CollectionTheme();
-							ProtoBuf.ProtoReader.NoteObject(collectionTheme,B);
-							A=collectionTheme;
+							ProtoBuf.ProtoReader.NoteObject(collectionTheme,reader);
+							obj=collectionTheme;
 						}
-						B.AppendExtensionData(A);
+						reader.AppendExtensionData(obj);
 					}
 					else
 					{
-						if(A==null)
+						if(obj==null)
 						{
 							CollectionTheme collectionTheme2=new CollectionTheme();
-							ProtoBuf.ProtoReader.NoteObject(collectionTheme2,B);
-							A=collectionTheme2;
+							ProtoBuf.ProtoReader.NoteObject(collectionTheme2,reader);
+							obj=collectionTheme2;
 						}
-						num2=B.ReadInt64();
-						A.is_default=num2;
+						num2=reader.ReadInt64();
+						obj.is_default=num2;
 					}
 				}
 				else
 				{
-					if(A==null)
+					if(obj==null)
 					{
 						CollectionTheme collectionTheme3=new CollectionTheme();
-						ProtoBuf.ProtoReader.NoteObject(collectionTheme3,B);
-						A=collectionTheme3;
+						ProtoBuf.ProtoReader.NoteObject(collectionTheme3,reader);
+						obj=collectionTheme3;
 					}
-					string text=B.ReadString();
+					string text=reader.ReadString();
 					if(text!=null)
 					{
-						A.name=text;
+						obj.name=text;
 					}
 				}
 			}
 			else
 			{
-				if(A==null)
+				if(obj==null)
 				{
 					CollectionTheme collectionTheme4=new CollectionTheme();
-					ProtoBuf.ProtoReader.NoteObject(collectionTheme4,B);
-					A=collectionTheme4;
+					ProtoBuf.ProtoReader.NoteObject(collectionTheme4,reader);
+					obj=collectionTheme4;
 				}
-				num2=B.ReadInt64();
-				A.id=num2;
+				num2=reader.ReadInt64();
+				obj.id=num2;
 			}
 		}
-		if(A==null)
+		if(obj==null)
 		{
 			CollectionTheme collectionTheme5=new CollectionTheme();
-			ProtoBuf.ProtoReader.NoteObject(collectionTheme5,B);
-			A=collectionTheme5;
+			ProtoBuf.ProtoReader.NoteObject(collectionTheme5,reader);
+			obj=collectionTheme5;
 		}
-		return A;
+		return obj;
 	}
 
 	/// <summary>
 	/// Encodes a CollectionTransition. Field map: 1 id, 2 name, 3 thumbnail_resource_id, 4
 	/// effect_id, 5 is_default. The zero and empty values are skipped.
 	/// </summary>
-	private static void Write(CollectionTransition A,ProtoBuf.ProtoWriter B)
+	private static void Write(CollectionTransition obj,ProtoBuf.ProtoWriter writer)
 	{
-		if(A.GetType()!=typeof(CollectionTransition))
+		if(obj.GetType()!=typeof(CollectionTransition))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CollectionTransition),A.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CollectionTransition),obj.GetType());
 		}
-		long id=A.id;
+		long id=obj.id;
 		if(id==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(id,writer);
 		}
-		string name=A.name;
+		string name=obj.name;
 		if(name==null)
 		{
 		}
 		else if(!(name==""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.String,B);
-			ProtoBuf.ProtoWriter.WriteString(name,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.String,writer);
+			ProtoBuf.ProtoWriter.WriteString(name,writer);
 		}
-		long thumbnail_resource_id=A.thumbnail_resource_id;
+		long thumbnail_resource_id=obj.thumbnail_resource_id;
 		if(thumbnail_resource_id==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(thumbnail_resource_id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(thumbnail_resource_id,writer);
 		}
-		long effect_id=A.effect_id;
+		long effect_id=obj.effect_id;
 		if(effect_id==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(effect_id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(effect_id,writer);
 		}
-		long is_default=A.is_default;
+		long is_default=obj.is_default;
 		if(is_default==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(is_default,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(is_default,writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(A,B);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
 	}
 
 	/// <summary>
 	/// Decodes a CollectionTransition with the same field numbers as its Write. Unknown numbers go
 	/// to extension data.
 	/// </summary>
-	private static CollectionTransition Read(CollectionTransition A,ProtoBuf.ProtoReader B)
+	private static CollectionTransition Read(CollectionTransition obj,ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num=B.ReadFieldHeader())>0)
+		while((num=reader.ReadFieldHeader())>0)
 		{
 			long num2;
 			if(num!=1)
@@ -709,85 +709,85 @@ public sealed partial class ProtoSerializer:ProtoBuf.Meta.TypeModel
 						{
 							if(num!=5)
 							{
-								if(A==null)
+								if(obj==null)
 								{
 									CollectionTransition collectionTransition=new CollectionTransition();
-									ProtoBuf.ProtoReader.NoteObject(collectionTransition,B);
-									A=collectionTransition;
+									ProtoBuf.ProtoReader.NoteObject(collectionTransition,reader);
+									obj=collectionTransition;
 								}
-								B.AppendExtensionData(A);
+								reader.AppendExtensionData(obj);
 							}
 							else
 							{
-								if(A==null)
+								if(obj==null)
 								{
 									CollectionTransition collectionTransition2=new CollectionTransition();
-									ProtoBuf.ProtoReader.NoteObject(collectionTransition2,B);
-									A=collectionTransition2;
+									ProtoBuf.ProtoReader.NoteObject(collectionTransition2,reader);
+									obj=collectionTransition2;
 								}
-								num2=B.ReadInt64();
-								A.is_default=num2;
+								num2=reader.ReadInt64();
+								obj.is_default=num2;
 							}
 						}
 						else
 						{
-							if(A==null)
+							if(obj==null)
 							{
 								CollectionTransition collectionTransition3=new CollectionTransition();
-								ProtoBuf.ProtoReader.NoteObject(collectionTransition3,B);
-								A=collectionTransition3;
+								ProtoBuf.ProtoReader.NoteObject(collectionTransition3,reader);
+								obj=collectionTransition3;
 							}
-							num2=B.ReadInt64();
-							A.effect_id=num2;
+							num2=reader.ReadInt64();
+							obj.effect_id=num2;
 						}
 					}
 					else
 					{
-						if(A==null)
+						if(obj==null)
 						{
 							CollectionTransition collectionTransition4=new CollectionTransition();
-							ProtoBuf.ProtoReader.NoteObject(collectionTransition4,B);
-							A=collectionTransition4;
+							ProtoBuf.ProtoReader.NoteObject(collectionTransition4,reader);
+							obj=collectionTransition4;
 						}
-						num2=B.ReadInt64();
-						A.thumbnail_resource_id=num2;
+						num2=reader.ReadInt64();
+						obj.thumbnail_resource_id=num2;
 					}
 				}
 				else
 				{
-					if(A==null)
+					if(obj==null)
 					{
 						CollectionTransition collectionTransition5=new CollectionTransition();
-						ProtoBuf.ProtoReader.NoteObject(collectionTransition5,B);
-						A=collectionTransition5;
+						ProtoBuf.ProtoReader.NoteObject(collectionTransition5,reader);
+						obj=collectionTransition5;
 					}
-					string text=B.ReadString();
+					string text=reader.ReadString();
 					if(text!=null)
 					{
-						A.name=text;
+						obj.name=text;
 					}
 				}
 			}
 			else
 			{
-				if(A==null)
+				if(obj==null)
 				{
 					CollectionTransition collectionTransition6=new CollectionTransition();
-					ProtoBuf.ProtoReader.NoteObject(collectionTransition6,B);
-					A=collectionTransition6;
+					ProtoBuf.ProtoReader.NoteObject(collectionTransition6,reader);
+					obj=collectionTransition6;
 				}
-				num2=B.ReadInt64();
-				A.id=num2;
+				num2=reader.ReadInt64();
+				obj.id=num2;
 			}
 		}
 		// A message with no fields still returns a default instance.
-		if(A==null)
+		if(obj==null)
 		{
 			CollectionTransition collectionTransition7=new CollectionTransition();
-			ProtoBuf.ProtoReader.NoteObject(collectionTransition7,B);
-			A=collectionTransition7;
+			ProtoBuf.ProtoReader.NoteObject(collectionTransition7,reader);
+			obj=collectionTransition7;
 		}
-		return A;
+		return obj;
 	}
 
 	/// <summary>
@@ -795,105 +795,105 @@ public sealed partial class ProtoSerializer:ProtoBuf.Meta.TypeModel
 	/// close_date, 8 open_time, 9 close_time. The date and time fields are opaque strings here and
 	/// are never parsed.
 	/// </summary>
-	private static void Write(Constant A,ProtoBuf.ProtoWriter B)
+	private static void Write(Constant obj,ProtoBuf.ProtoWriter writer)
 	{
-		if(A.GetType()!=typeof(Constant))
+		if(obj.GetType()!=typeof(Constant))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Constant),A.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Constant),obj.GetType());
 		}
-		long id=A.id;
+		long id=obj.id;
 		if(id==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(id,writer);
 		}
-		string key=A.key;
+		string key=obj.key;
 		if(key==null)
 		{
 		}
 		else if(!(key==""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.String,B);
-			ProtoBuf.ProtoWriter.WriteString(key,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.String,writer);
+			ProtoBuf.ProtoWriter.WriteString(key,writer);
 		}
 		// value is written only when it is non-empty. A constant whose value is "" cannot be told
 		// apart from one with no value once it has been read back.
-		string value=A.value;
+		string value=obj.value;
 		if(value==null)
 		{
 		}
 		else if(!(value==""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.String,B);
-			ProtoBuf.ProtoWriter.WriteString(value,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.String,writer);
+			ProtoBuf.ProtoWriter.WriteString(value,writer);
 		}
-		long type=A.type;
+		long type=obj.type;
 		if(type==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(type,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(type,writer);
 		}
-		long priority=A.priority;
+		long priority=obj.priority;
 		if(priority==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(priority,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(priority,writer);
 		}
-		string open_date=A.open_date;
+		string open_date=obj.open_date;
 		if(open_date==null)
 		{
 		}
 		else if(!(open_date==""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.String,B);
-			ProtoBuf.ProtoWriter.WriteString(open_date,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.String,writer);
+			ProtoBuf.ProtoWriter.WriteString(open_date,writer);
 		}
-		string close_date=A.close_date;
+		string close_date=obj.close_date;
 		if(close_date==null)
 		{
 		}
 		else if(!(close_date==""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.String,B);
-			ProtoBuf.ProtoWriter.WriteString(close_date,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.String,writer);
+			ProtoBuf.ProtoWriter.WriteString(close_date,writer);
 		}
-		string open_time=A.open_time;
+		string open_time=obj.open_time;
 		if(open_time==null)
 		{
 		}
 		else if(!(open_time==""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.String,B);
-			ProtoBuf.ProtoWriter.WriteString(open_time,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.String,writer);
+			ProtoBuf.ProtoWriter.WriteString(open_time,writer);
 		}
-		string close_time=A.close_time;
+		string close_time=obj.close_time;
 		if(close_time==null)
 		{
 		}
 		else if(!(close_time==""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9,ProtoBuf.WireType.String,B);
-			ProtoBuf.ProtoWriter.WriteString(close_time,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9,ProtoBuf.WireType.String,writer);
+			ProtoBuf.ProtoWriter.WriteString(close_time,writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(A,B);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
 	}
 
 	/// <summary>
 	/// Decodes a Constant. For each string field, a null read leaves the prior value in place.
 	/// </summary>
-	private static Constant Read(Constant A,ProtoBuf.ProtoReader B)
+	private static Constant Read(Constant obj,ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num=B.ReadFieldHeader())>0)
+		while((num=reader.ReadFieldHeader())>0)
 		{
 			long num2;
 			if(num!=1)
@@ -914,197 +914,197 @@ public sealed partial class ProtoSerializer:ProtoBuf.Meta.TypeModel
 										{
 											if(num!=9)
 											{
-												if(A==null)
+												if(obj==null)
 												{
 													Constant constant=new Constant();
-													ProtoBuf.ProtoReader.NoteObject(constant,B);
-													A=constant;
+													ProtoBuf.ProtoReader.NoteObject(constant,reader);
+													obj=constant;
 												}
-												B.AppendExtensionData(A);
+												reader.AppendExtensionData(obj);
 											}
 											else
 											{
-												if(A==null)
+												if(obj==null)
 												{
 													Constant constant2=new Constant();
-													ProtoBuf.ProtoReader.NoteObject(constant2,B);
-													A=constant2;
+													ProtoBuf.ProtoReader.NoteObject(constant2,reader);
+													obj=constant2;
 												}
-												string text=B.ReadString();
+												string text=reader.ReadString();
 												if(text!=null)
 												{
-													A.close_time=text;
+													obj.close_time=text;
 												}
 											}
 										}
 										else
 										{
-											if(A==null)
+											if(obj==null)
 											{
 												Constant constant3=new Constant();
-												ProtoBuf.ProtoReader.NoteObject(constant3,B);
-												A=constant3;
+												ProtoBuf.ProtoReader.NoteObject(constant3,reader);
+												obj=constant3;
 											}
-											string text2=B.ReadString();
+											string text2=reader.ReadString();
 											if(text2!=null)
 											{
-												A.open_time=text2;
+												obj.open_time=text2;
 											}
 										}
 									}
 									else
 									{
-										if(A==null)
+										if(obj==null)
 										{
 											Constant constant4=new Constant();
-											ProtoBuf.ProtoReader.NoteObject(constant4,B);
-											A=constant4;
+											ProtoBuf.ProtoReader.NoteObject(constant4,reader);
+											obj=constant4;
 										}
-										string text3=B.ReadString();
+										string text3=reader.ReadString();
 										if(text3!=null)
 										{
-											A.close_date=text3;
+											obj.close_date=text3;
 										}
 									}
 								}
 								else
 								{
-									if(A==null)
+									if(obj==null)
 									{
 										Constant constant5=new Constant();
-										ProtoBuf.ProtoReader.NoteObject(constant5,B);
-										A=constant5;
+										ProtoBuf.ProtoReader.NoteObject(constant5,reader);
+										obj=constant5;
 									}
-									string text4=B.ReadString();
+									string text4=reader.ReadString();
 									if(text4!=null)
 									{
-										A.open_date=text4;
+										obj.open_date=text4;
 									}
 								}
 							}
 							else
 							{
-								if(A==null)
+								if(obj==null)
 								{
 									Constant constant6=new Constant();
-									ProtoBuf.ProtoReader.NoteObject(constant6,B);
-									A=constant6;
+									ProtoBuf.ProtoReader.NoteObject(constant6,reader);
+									obj=constant6;
 								}
-								num2=B.ReadInt64();
-								A.priority=num2;
+								num2=reader.ReadInt64();
+								obj.priority=num2;
 							}
 						}
 						else
 						{
-							if(A==null)
+							if(obj==null)
 							{
 								Constant constant7=new Constant();
-								ProtoBuf.ProtoReader.NoteObject(constant7,B);
-								A=constant7;
+								ProtoBuf.ProtoReader.NoteObject(constant7,reader);
+								obj=constant7;
 							}
-							num2=B.ReadInt64();
-							A.type=num2;
+							num2=reader.ReadInt64();
+							obj.type=num2;
 						}
 					}
 					else
 					{
-						if(A==null)
+						if(obj==null)
 						{
 							Constant constant8=new Constant();
-							ProtoBuf.ProtoReader.NoteObject(constant8,B);
-							A=constant8;
+							ProtoBuf.ProtoReader.NoteObject(constant8,reader);
+							obj=constant8;
 						}
-						string text5=B.ReadString();
+						string text5=reader.ReadString();
 						if(text5!=null)
 						{
-							A.value=text5;
+							obj.value=text5;
 						}
 					}
 				}
 				else
 				{
-					if(A==null)
+					if(obj==null)
 					{
 						Constant constant9=new Constant();
-						ProtoBuf.ProtoReader.NoteObject(constant9,B);
-						A=constant9;
+						ProtoBuf.ProtoReader.NoteObject(constant9,reader);
+						obj=constant9;
 					}
-					string text6=B.ReadString();
+					string text6=reader.ReadString();
 					if(text6!=null)
 					{
-						A.key=text6;
+						obj.key=text6;
 					}
 				}
 			}
 			else
 			{
-				if(A==null)
+				if(obj==null)
 				{
 					Constant constant10=new Constant();
-					ProtoBuf.ProtoReader.NoteObject(constant10,B);
-					A=constant10;
+					ProtoBuf.ProtoReader.NoteObject(constant10,reader);
+					obj=constant10;
 				}
-				num2=B.ReadInt64();
-				A.id=num2;
+				num2=reader.ReadInt64();
+				obj.id=num2;
 			}
 		}
 		// Gives a default Constant when the stream has no fields, so callers never see null.
-		if(A==null)
+		if(obj==null)
 		{
 			Constant constant11=new Constant();
-			ProtoBuf.ProtoReader.NoteObject(constant11,B);
-			A=constant11;
+			ProtoBuf.ProtoReader.NoteObject(constant11,reader);
+			obj=constant11;
 		}
-		return A;
+		return obj;
 	}
 
 	/// <summary>
 	/// Encodes a ContinuationBonus. Field map: 1 id, 2 seq_id, 3 reward_id.
 	/// </summary>
-	private static void Write(ContinuationBonus A,ProtoBuf.ProtoWriter B)
+	private static void Write(ContinuationBonus obj,ProtoBuf.ProtoWriter writer)
 	{
-		if(A.GetType()!=typeof(ContinuationBonus))
+		if(obj.GetType()!=typeof(ContinuationBonus))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ContinuationBonus),A.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ContinuationBonus),obj.GetType());
 		}
-		long id=A.id;
+		long id=obj.id;
 		if(id==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(id,writer);
 		}
-		long seq_id=A.seq_id;
+		long seq_id=obj.seq_id;
 		if(seq_id==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(seq_id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(seq_id,writer);
 		}
-		long reward_id=A.reward_id;
+		long reward_id=obj.reward_id;
 		if(reward_id==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(reward_id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(reward_id,writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(A,B);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
 	}
 
 	/// <summary>
-	/// Decodes a ContinuationBonus, merging into A when one is given. Unknown fields are kept as
+	/// Decodes a ContinuationBonus, merging into obj when one is given. Unknown fields are kept as
 	/// extension data.
 	/// </summary>
-	private static ContinuationBonus Read(ContinuationBonus A,ProtoBuf.ProtoReader B)
+	private static ContinuationBonus Read(ContinuationBonus obj,ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while((num=B.ReadFieldHeader())>0)
+		while((num=reader.ReadFieldHeader())>0)
 		{
 			long num2;
 			if(num!=1)
@@ -1113,108 +1113,108 @@ public sealed partial class ProtoSerializer:ProtoBuf.Meta.TypeModel
 				{
 					if(num!=3)
 					{
-						if(A==null)
+						if(obj==null)
 						{
 							ContinuationBonus continuationBonus=new ContinuationBonus();
-							ProtoBuf.ProtoReader.NoteObject(continuationBonus,B);
-							A=continuationBonus;
+							ProtoBuf.ProtoReader.NoteObject(continuationBonus,reader);
+							obj=continuationBonus;
 						}
-						B.AppendExtensionData(A);
+						reader.AppendExtensionData(obj);
 					}
 					else
 					{
-						if(A==null)
+						if(obj==null)
 						{
 							ContinuationBonus continuationBonus2=new ContinuationBonus();
-							ProtoBuf.ProtoReader.NoteObject(continuationBonus2,B);
-							A=continuationBonus2;
+							ProtoBuf.ProtoReader.NoteObject(continuationBonus2,reader);
+							obj=continuationBonus2;
 						}
-						num2=B.ReadInt64();
-						A.reward_id=num2;
+						num2=reader.ReadInt64();
+						obj.reward_id=num2;
 					}
 				}
 				else
 				{
-					if(A==null)
+					if(obj==null)
 					{
 						ContinuationBonus continuationBonus3=new ContinuationBonus();
-						ProtoBuf.ProtoReader.NoteObject(continuationBonus3,B);
-						A=continuationBonus3;
+						ProtoBuf.ProtoReader.NoteObject(continuationBonus3,reader);
+						obj=continuationBonus3;
 					}
-					num2=B.ReadInt64();
-					A.seq_id=num2;
+					num2=reader.ReadInt64();
+					obj.seq_id=num2;
 				}
 			}
 			else
 			{
-				if(A==null)
+				if(obj==null)
 				{
 					ContinuationBonus continuationBonus4=new ContinuationBonus();
-					ProtoBuf.ProtoReader.NoteObject(continuationBonus4,B);
-					A=continuationBonus4;
+					ProtoBuf.ProtoReader.NoteObject(continuationBonus4,reader);
+					obj=continuationBonus4;
 				}
-				num2=B.ReadInt64();
-				A.id=num2;
+				num2=reader.ReadInt64();
+				obj.id=num2;
 			}
 		}
 		// An empty message still gives a new instance.
-		if(A==null)
+		if(obj==null)
 		{
 			ContinuationBonus continuationBonus5=new ContinuationBonus();
-			ProtoBuf.ProtoReader.NoteObject(continuationBonus5,B);
-			A=continuationBonus5;
+			ProtoBuf.ProtoReader.NoteObject(continuationBonus5,reader);
+			obj=continuationBonus5;
 		}
-		return A;
+		return obj;
 	}
 
 	/// <summary>
 	/// Encodes a Costume. Field map: 1 id, 2 sort, 3 costume_id as a string, 4 name. Note that
 	/// costume_id is text here, unlike the int64 ids used elsewhere.
 	/// </summary>
-	private static void Write(Costume A,ProtoBuf.ProtoWriter B)
+	private static void Write(Costume obj,ProtoBuf.ProtoWriter writer)
 	{
-		if(A.GetType()!=typeof(Costume))
+		if(obj.GetType()!=typeof(Costume))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Costume),A.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Costume),obj.GetType());
 		}
-		long id=A.id;
+		long id=obj.id;
 		if(id==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(id,writer);
 		}
-		long sort=A.sort;
+		long sort=obj.sort;
 		if(sort==0L)
 		{
 		}
 		else
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,B);
-			ProtoBuf.ProtoWriter.WriteInt64(sort,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
+			ProtoBuf.ProtoWriter.WriteInt64(sort,writer);
 		}
-		string costume_id=A.costume_id;
+		string costume_id=obj.costume_id;
 		if(costume_id==null)
 		{
 		}
 		else if(!(costume_id==""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.String,B);
-			ProtoBuf.ProtoWriter.WriteString(costume_id,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.String,writer);
+			ProtoBuf.ProtoWriter.WriteString(costume_id,writer);
 		}
-		string name=A.name;
+		string name=obj.name;
 		if(name==null)
 		{
 		}
 		else if(!(name==""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.String,B);
-			ProtoBuf.ProtoWriter.WriteString(name,B);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.String,writer);
+			ProtoBuf.ProtoWriter.WriteString(name,writer);
 		}
 		// Extension data is written after the known fields, which keeps unknown fields in a round
 		// trip.
-		ProtoBuf.ProtoWriter.AppendExtensionData(A,B);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
 	}
 }
