@@ -2,8 +2,10 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 /// <summary>
-/// Write and Read for the types that Serialize and Deserialize call and no other file of this class
-/// holds. Field numbers and names are those of the message classes.
+/// Write and Read for Proto.BbsTopic to Proto.Cert, Quanonia.ActiveSkillIcon to
+/// Quanonia.AwakeningReceipe and Quanonia.SpecialDifficulty to Quanonia.SpecialStage; of Cert,
+/// AwakeningReceipe and SpecialStage only the Write is here, of ActiveSkillIcon only the Read.
+/// Field numbers and names are those of the message classes.
 /// </summary>
 public sealed partial class ProtoSerializer : TypeModel
 {

@@ -618,9 +618,9 @@
 		}
 		/// <summary>
 		/// Writes a GachaOmakeHistory, where the string and integer fields alternate in numbering:
-		/// the two date strings are fields 5 and 7, among the varint fields 1 to 4 and 6. No
-		/// matching Read appears in this part of the class, so the numbering must match wherever
-		/// that Read is defined.
+		/// the two date strings are fields 5 and 7, among the varint fields 1 to 4 and 6. The
+		/// numbering must match Read(Pmisc.GachaOmakeHistory) in
+		/// ProtoSerializer.GachaOmakeHistoryToActiveSkillIcon.cs.
 		/// </summary>
 		private static void Write(global::Pmisc.GachaOmakeHistory instance, global::ProtoBuf.ProtoWriter dest)
 		{ if(((object)instance).GetType()!= typeof(global::Pmisc.GachaOmakeHistory)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Pmisc.GachaOmakeHistory), ((object)instance).GetType());
