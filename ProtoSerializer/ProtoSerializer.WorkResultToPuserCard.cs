@@ -231,20 +231,20 @@ public sealed partial class ProtoSerializer : TypeModel
     {
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Proto.WorkResult.RelationshipDearpointEntry), ((object) obj).GetType());
     }
-    long _value_ = obj.key;
+    long value = obj.key;
     // Zero is the proto3 default, so it is omitted from the wire. A reader leaves the field at its
     // default, so a zero key or value still round-trips as 0. Negative values are written as
     // ten-byte varints because WriteInt64 uses plain varint, not zigzag.
-    if (_value_ != 0L)
+    if (value != 0L)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value_, writer);
+      ProtoWriter.WriteInt64(value, writer);
     }
-    long _value__ = obj.value;
-    if (_value__ != 0L)
+    long value2 = obj.value;
+    if (value2 != 0L)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value__, writer);
+      ProtoWriter.WriteInt64(value2, writer);
     }
     // Unknown fields captured during an earlier read are written back last, after the known
     // fields.
@@ -321,208 +321,208 @@ public sealed partial class ProtoSerializer : TypeModel
     {
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Puser.Card), ((object) obj).GetType());
     }
-    long _value_ = obj.id;
+    long value = obj.id;
     // Every int64 member equal to 0 is skipped, so a default card writes no known fields at all. A
     // card with only level 5 costs two bytes: one header byte for field 12 and one varint byte.
-    if (_value_ != 0L)
+    if (value != 0L)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value_, writer);
+      ProtoWriter.WriteInt64(value, writer);
     }
-    long _value__ = obj.uid;
-    if (_value__ != 0L)
+    long value2 = obj.uid;
+    if (value2 != 0L)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value__, writer);
+      ProtoWriter.WriteInt64(value2, writer);
     }
-    long _value___ = obj.card_id;
-    if (_value___ != 0L)
+    long value3 = obj.card_id;
+    if (value3 != 0L)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value___, writer);
+      ProtoWriter.WriteInt64(value3, writer);
     }
-    string _value____ = obj.card_unique_id;
+    string value4 = obj.card_unique_id;
     // Strings are written only when non-null and non-empty. Null and "" look the same on the wire,
     // and both read back as the member's current value, not necessarily null.
-    if (_value____ != null)
+    if (value4 != null)
     {
-      if (_value____ != "")
+      if (value4 != "")
       {
         ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-        ProtoWriter.WriteString(_value____, writer);
+        ProtoWriter.WriteString(value4, writer);
       }
     }
-    long _value_____ = obj.card_property_id;
-    if (_value_____ != 0L)
+    long value5 = obj.card_property_id;
+    if (value5 != 0L)
     {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value_____, writer);
+      ProtoWriter.WriteInt64(value5, writer);
     }
-    long _value______ = obj.card_property_id_2;
-    if (_value______ != 0L)
+    long value6 = obj.card_property_id_2;
+    if (value6 != 0L)
     {
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value______, writer);
+      ProtoWriter.WriteInt64(value6, writer);
     }
-    long _value_______ = obj.card_premium_id;
-    if (_value_______ != 0L)
+    long value7 = obj.card_premium_id;
+    if (value7 != 0L)
     {
       ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value_______, writer);
+      ProtoWriter.WriteInt64(value7, writer);
     }
     // Flag-like members are stored as int64, not bool. Any non-zero value is written as is, so
     // values other than 0 and 1 also survive.
-    long _value________ = obj.is_pair_card;
-    if (_value________ != 0L)
+    long value8 = obj.is_pair_card;
+    if (value8 != 0L)
     {
       ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value________, writer);
+      ProtoWriter.WriteInt64(value8, writer);
     }
-    long _value_________ = obj.is_signed_card;
-    if (_value_________ != 0L)
+    long value9 = obj.is_signed_card;
+    if (value9 != 0L)
     {
       ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value_________, writer);
+      ProtoWriter.WriteInt64(value9, writer);
     }
-    long _value__________ = obj.serial_number;
-    if (_value__________ != 0L)
+    long value10 = obj.serial_number;
+    if (value10 != 0L)
     {
       ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value__________, writer);
+      ProtoWriter.WriteInt64(value10, writer);
     }
-    long _value___________ = obj.exp;
-    if (_value___________ != 0L)
+    long value11 = obj.exp;
+    if (value11 != 0L)
     {
       ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value___________, writer);
+      ProtoWriter.WriteInt64(value11, writer);
     }
-    long _value____________ = obj.level;
-    if (_value____________ != 0L)
+    long value12 = obj.level;
+    if (value12 != 0L)
     {
       ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value____________, writer);
+      ProtoWriter.WriteInt64(value12, writer);
     }
-    long _value_____________ = obj.level_awake;
-    if (_value_____________ != 0L)
+    long value13 = obj.level_awake;
+    if (value13 != 0L)
     {
       ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value_____________, writer);
+      ProtoWriter.WriteInt64(value13, writer);
     }
-    long _value______________ = obj.active_skill_exp;
-    if (_value______________ != 0L)
+    long value14 = obj.active_skill_exp;
+    if (value14 != 0L)
     {
       ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value______________, writer);
+      ProtoWriter.WriteInt64(value14, writer);
     }
-    long _value_______________ = obj.active_skill_level;
-    if (_value_______________ != 0L)
+    long value15 = obj.active_skill_level;
+    if (value15 != 0L)
     {
       ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value_______________, writer);
+      ProtoWriter.WriteInt64(value15, writer);
     }
-    long _value________________ = obj.limitbreak_rank;
-    if (_value________________ != 0L)
+    long value16 = obj.limitbreak_rank;
+    if (value16 != 0L)
     {
       ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value________________, writer);
+      ProtoWriter.WriteInt64(value16, writer);
     }
-    long _value_________________ = obj.awake_priority;
-    if (_value_________________ != 0L)
+    long value17 = obj.awake_priority;
+    if (value17 != 0L)
     {
       ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value_________________, writer);
+      ProtoWriter.WriteInt64(value17, writer);
     }
-    long _value__________________ = obj.kirameki;
-    if (_value__________________ != 0L)
+    long value18 = obj.kirameki;
+    if (value18 != 0L)
     {
       ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value__________________, writer);
+      ProtoWriter.WriteInt64(value18, writer);
     }
-    long _value___________________ = obj.tokimeki;
-    if (_value___________________ != 0L)
+    long value19 = obj.tokimeki;
+    if (value19 != 0L)
     {
       ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value___________________, writer);
+      ProtoWriter.WriteInt64(value19, writer);
     }
-    long _value____________________ = obj.interlude_voice1;
-    if (_value____________________ != 0L)
+    long value20 = obj.interlude_voice1;
+    if (value20 != 0L)
     {
       ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value____________________, writer);
+      ProtoWriter.WriteInt64(value20, writer);
     }
-    long _value_____________________ = obj.interlude_voice2;
-    if (_value_____________________ != 0L)
+    long value21 = obj.interlude_voice2;
+    if (value21 != 0L)
     {
       ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value_____________________, writer);
+      ProtoWriter.WriteInt64(value21, writer);
     }
-    long _value______________________ = obj.interlude_voice3;
-    if (_value______________________ != 0L)
+    long value22 = obj.interlude_voice3;
+    if (value22 != 0L)
     {
       ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value______________________, writer);
+      ProtoWriter.WriteInt64(value22, writer);
     }
-    long _value_______________________ = obj.interlude_voice4;
-    if (_value_______________________ != 0L)
+    long value23 = obj.interlude_voice4;
+    if (value23 != 0L)
     {
       ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value_______________________, writer);
+      ProtoWriter.WriteInt64(value23, writer);
     }
-    long _value________________________ = obj.interlude_voice5;
-    if (_value________________________ != 0L)
+    long value24 = obj.interlude_voice5;
+    if (value24 != 0L)
     {
       ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value________________________, writer);
+      ProtoWriter.WriteInt64(value24, writer);
     }
-    long _value_________________________ = obj.learn_status;
-    if (_value_________________________ != 0L)
+    long value25 = obj.learn_status;
+    if (value25 != 0L)
     {
       ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value_________________________, writer);
+      ProtoWriter.WriteInt64(value25, writer);
     }
     // learn_reward_ids and acquired_growth_reward_seq_ids travel as single strings. Any list
     // structure inside them is not interpreted here.
-    string _value__________________________ = obj.learn_reward_ids;
-    if (_value__________________________ != null)
+    string value26 = obj.learn_reward_ids;
+    if (value26 != null)
     {
-      if (_value__________________________ != "")
+      if (value26 != "")
       {
         ProtoWriter.WriteFieldHeader(26, WireType.String, writer);
-        ProtoWriter.WriteString(_value__________________________, writer);
+        ProtoWriter.WriteString(value26, writer);
       }
     }
-    long _value___________________________ = obj.learn_exp;
-    if (_value___________________________ != 0L)
+    long value27 = obj.learn_exp;
+    if (value27 != 0L)
     {
       ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value___________________________, writer);
+      ProtoWriter.WriteInt64(value27, writer);
     }
-    string _value____________________________ = obj.acquired_growth_reward_seq_ids;
-    if (_value____________________________ != null)
+    string value28 = obj.acquired_growth_reward_seq_ids;
+    if (value28 != null)
     {
-      if (_value____________________________ != "")
+      if (value28 != "")
       {
         ProtoWriter.WriteFieldHeader(28, WireType.String, writer);
-        ProtoWriter.WriteString(_value____________________________, writer);
+        ProtoWriter.WriteString(value28, writer);
       }
     }
-    long _value_____________________________ = obj.protect;
-    if (_value_____________________________ != 0L)
+    long value29 = obj.protect;
+    if (value29 != 0L)
     {
       ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value_____________________________, writer);
+      ProtoWriter.WriteInt64(value29, writer);
     }
-    long _value______________________________ = obj.bgm;
-    if (_value______________________________ != 0L)
+    long value30 = obj.bgm;
+    if (value30 != 0L)
     {
       ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value______________________________, writer);
+      ProtoWriter.WriteInt64(value30, writer);
     }
-    long _value_______________________________ = obj.resource_idx;
-    if (_value_______________________________ != 0L)
+    long value31 = obj.resource_idx;
+    if (value31 != 0L)
     {
       ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
-      ProtoWriter.WriteInt64(_value_______________________________, writer);
+      ProtoWriter.WriteInt64(value31, writer);
     }
     // Unknown fields come last, so a field number this model does not list is written after field
     // 31.
