@@ -14,7 +14,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             // One token serves every case. Each case pairs exactly one StartSubItem with one
             // EndSubItem before it continues.
-            ProtoBuf.SubItemToken stk;
+            ProtoBuf.SubItemToken token;
             switch (num)
             {
                 case 1:
@@ -24,12 +24,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     // StartSubItem limits the reader to this field's length prefix. EndSubItem
                     // must be called with the same token before the next header is read, or the
                     // outer loop would take the nested bytes as its own fields.
-                    stk = ProtoBuf.ProtoReader.StartSubItem(source);
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // The current stored_data is passed in so a repeated field 1 merges into the
                     // instance already read instead of starting over. The result is assigned back
                     // only when the nested read returns non-null.
                     Proto.StoredData __val_stored_data = Read(obj.stored_data, source);
-                    ProtoBuf.ProtoReader.EndSubItem(stk, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     Proto.StoredData stored_data;
                     if ((stored_data = __val_stored_data) != null) obj.stored_data = stored_data;
                     continue;
@@ -49,12 +49,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         int __rpt_list = source.FieldNumber;
                         do
                         {
-                            stk = ProtoBuf.ProtoReader.StartSubItem(source);
+                            token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each entry is read into a fresh instance, never merged with an
                             // earlier one. Duplicate entries stay separate items in the order they
                             // arrive.
                             Pmisc.Shop __val_list = Read((Pmisc.Shop)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(stk, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(__val_list);
                         }
                         while (source.TryReadFieldHeader(__rpt_list));
@@ -87,9 +87,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // WireType.String means length-prefixed. For field 1 the header byte is (1 << 3) | 2 =
             // 0x0A, followed by the nested message's length and then its bytes.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken stk = ProtoBuf.ProtoWriter.StartSubItem(obj.stored_data, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.stored_data, dest);
             Write(obj.stored_data, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(stk, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         long __id_val = obj.id;
         // Zero is never written, so a reader cannot tell zero from absent. When reading into an
@@ -111,14 +111,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            ProtoBuf.SubItemToken stk;
+            ProtoBuf.SubItemToken token;
             switch (num)
             {
                 case 1:
                     if ((object)obj == null) { obj = new Proto.ShopResult(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    stk = ProtoBuf.ProtoReader.StartSubItem(source);
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
                     Proto.StoredData __val_stored_data = Read(obj.stored_data, source);
-                    ProtoBuf.ProtoReader.EndSubItem(stk, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     Proto.StoredData stored_data;
                     if ((stored_data = __val_stored_data) != null) obj.stored_data = stored_data;
                     continue;
@@ -150,18 +150,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if (obj.stored_data != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken stk = ProtoBuf.ProtoWriter.StartSubItem(obj.stored_data, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.stored_data, dest);
             Write(obj.stored_data, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(stk, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // ranking is a single nested message, not a list. Its own fields are written inside the
         // length prefix opened here.
         if (obj.ranking != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken stk = ProtoBuf.ProtoWriter.StartSubItem(obj.ranking, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.ranking, dest);
             Write(obj.ranking, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(stk, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         long __stage_id_val = obj.stage_id;
         if (__stage_id_val != default(long))
@@ -182,24 +182,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            ProtoBuf.SubItemToken stk;
+            ProtoBuf.SubItemToken token;
             switch (num)
             {
                 case 1:
                     if ((object)obj == null) { obj = new Proto.SpecialLessonRanking(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    stk = ProtoBuf.ProtoReader.StartSubItem(source);
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
                     Proto.StoredData __val_stored_data = Read(obj.stored_data, source);
-                    ProtoBuf.ProtoReader.EndSubItem(stk, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     Proto.StoredData stored_data;
                     if ((stored_data = __val_stored_data) != null) obj.stored_data = stored_data;
                     continue;
                 case 2:
                     if ((object)obj == null) { obj = new Proto.SpecialLessonRanking(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    stk = ProtoBuf.ProtoReader.StartSubItem(source);
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // As with stored_data, the existing ranking is passed in so a repeated field 2
                     // merges into it.
                     Proto.RankingData __val_ranking = Read(obj.ranking, source);
-                    ProtoBuf.ProtoReader.EndSubItem(stk, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     Proto.RankingData ranking;
                     if ((ranking = __val_ranking) != null) obj.ranking = ranking;
                     continue;
@@ -253,9 +253,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 // Every element gets its own field 3 header, so the list is never packed. Three
                 // rewards produce three field 3 entries in list order.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken stk = ProtoBuf.ProtoWriter.StartSubItem(SubValue_12[i], dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(SubValue_12[i], dest);
                 Write(SubValue_12[i], dest);
-                ProtoBuf.ProtoWriter.EndSubItem(stk, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -265,7 +265,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            ProtoBuf.SubItemToken stk;
+            ProtoBuf.SubItemToken token;
             switch (num)
             {
                 case 1:
@@ -292,9 +292,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         {
                             // Each reward is opened as its own sub-item; the loop continues only
                             // while the next header is field 3 again.
-                            stk = ProtoBuf.ProtoReader.StartSubItem(source);
+                            token = ProtoBuf.ProtoReader.StartSubItem(source);
                             Proto.Goods __val_rewards = Read((Proto.Goods)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(stk, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(__val_rewards);
                         }
                         while (source.TryReadFieldHeader(__rpt_list));
@@ -319,9 +319,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if (obj.stored_data != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken stk = ProtoBuf.ProtoWriter.StartSubItem(obj.stored_data, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.stored_data, dest);
             Write(obj.stored_data, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(stk, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         long __step_val = obj.step;
         if (__step_val != default(long))
@@ -354,14 +354,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            ProtoBuf.SubItemToken stk;
+            ProtoBuf.SubItemToken token;
             switch (num)
             {
                 case 1:
                     if ((object)obj == null) { obj = new Proto.SpecialLessonStepResult(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    stk = ProtoBuf.ProtoReader.StartSubItem(source);
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
                     Proto.StoredData __val_stored_data = Read(obj.stored_data, source);
-                    ProtoBuf.ProtoReader.EndSubItem(stk, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     Proto.StoredData stored_data;
                     if ((stored_data = __val_stored_data) != null) obj.stored_data = stored_data;
                     continue;
@@ -412,9 +412,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if (obj.stored_data != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken stk = ProtoBuf.ProtoWriter.StartSubItem(obj.stored_data, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.stored_data, dest);
             Write(obj.stored_data, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(stk, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         if (obj.ranking != null)
         {
@@ -424,9 +424,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 // The same field number 2 repeats once per entry. An empty or null ranking list
                 // sends no field 2 at all.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken stk = ProtoBuf.ProtoWriter.StartSubItem(SubValue_2[i], dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(SubValue_2[i], dest);
                 Write(SubValue_2[i], dest);
-                ProtoBuf.ProtoWriter.EndSubItem(stk, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         if (obj.ranking_rewards != null)
@@ -435,9 +435,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             for (int i = 0; i < SubValue_3.Count; i++)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken stk = ProtoBuf.ProtoWriter.StartSubItem(SubValue_3[i], dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(SubValue_3[i], dest);
                 Write(SubValue_3[i], dest);
-                ProtoBuf.ProtoWriter.EndSubItem(stk, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // false is the default and is not written. true goes out as varint 1 under header (4 << 3)
@@ -459,14 +459,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            ProtoBuf.SubItemToken stk;
+            ProtoBuf.SubItemToken token;
             switch (num)
             {
                 case 1:
                     if ((object)obj == null) { obj = new Proto.SpecialLessonTop(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    stk = ProtoBuf.ProtoReader.StartSubItem(source);
+                    token = ProtoBuf.ProtoReader.StartSubItem(source);
                     Proto.StoredData __val_stored_data = Read(obj.stored_data, source);
-                    ProtoBuf.ProtoReader.EndSubItem(stk, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                     Proto.StoredData stored_data;
                     if ((stored_data = __val_stored_data) != null) obj.stored_data = stored_data;
                     continue;
@@ -478,9 +478,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         int __rpt_list = source.FieldNumber;
                         do
                         {
-                            stk = ProtoBuf.ProtoReader.StartSubItem(source);
+                            token = ProtoBuf.ProtoReader.StartSubItem(source);
                             Proto.SpecialLessonTop.RankingEntry __val_ranking = Read((Proto.SpecialLessonTop.RankingEntry)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(stk, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(__val_ranking);
                         }
                         while (source.TryReadFieldHeader(__rpt_list));
@@ -494,11 +494,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         int __rpt_list = source.FieldNumber;
                         do
                         {
-                            stk = ProtoBuf.ProtoReader.StartSubItem(source);
+                            token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Rewards are read with their own nested Read, which in turn reads its
                             // repeated Goods list inside this sub-item's length.
                             Proto.SpecialLessonRankingReward __val_ranking_rewards = Read((Proto.SpecialLessonRankingReward)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(stk, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(__val_ranking_rewards);
                         }
                         while (source.TryReadFieldHeader(__rpt_list));
@@ -599,9 +599,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             for (int i = 0; i < SubValue_15.Count; i++)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken stk = ProtoBuf.ProtoWriter.StartSubItem(SubValue_15[i], dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(SubValue_15[i], dest);
                 Write(SubValue_15[i], dest);
-                ProtoBuf.ProtoWriter.EndSubItem(stk, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -611,7 +611,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            ProtoBuf.SubItemToken stk;
+            ProtoBuf.SubItemToken token;
             switch (num)
             {
                 case 1:
@@ -638,9 +638,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         int __rpt_list = source.FieldNumber;
                         do
                         {
-                            stk = ProtoBuf.ProtoReader.StartSubItem(source);
+                            token = ProtoBuf.ProtoReader.StartSubItem(source);
                             Proto.Goods __val_rewards = Read((Proto.Goods)null, source);
-                            ProtoBuf.ProtoReader.EndSubItem(stk, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(__val_rewards);
                         }
                         while (source.TryReadFieldHeader(__rpt_list));
