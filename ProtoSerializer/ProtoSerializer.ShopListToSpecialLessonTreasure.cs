@@ -46,18 +46,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         // TryReadFieldHeader then consumes the next header only when it carries
                         // this same number. Adjacent entries are read in one pass, and any other
                         // field falls back to the outer loop.
-                        int __rpt_list = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each entry is read into a fresh instance, never merged with an
                             // earlier one. Duplicate entries stay separate items in the order they
                             // arrive.
-                            Pmisc.Shop __val_list = Read((Pmisc.Shop)null, source);
+                            Pmisc.Shop item = Read((Pmisc.Shop)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            list.Add(__val_list);
+                            list.Add(item);
                         }
-                        while (source.TryReadFieldHeader(__rpt_list));
+                        while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 default:
@@ -247,14 +247,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj.rewards != null)
         {
-            List<Proto.Goods> SubValue_12 = obj.rewards;
-            for (int i = 0; i < SubValue_12.Count; i++)
+            List<Proto.Goods> list = obj.rewards;
+            for (int i = 0; i < list.Count; i++)
             {
                 // Every element gets its own field 3 header, so the list is never packed. Three
                 // rewards produce three field 3 entries in list order.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(SubValue_12[i], dest);
-                Write(SubValue_12[i], dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(list[i], dest);
+                Write(list[i], dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -287,7 +287,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         if ((object)obj == null) { obj = new Proto.SpecialLessonRankingReward(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
                         List<Proto.Goods> list = obj.rewards;
                         if (list == null) list = new List<Proto.Goods>();
-                        int __rpt_list = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             // Each reward is opened as its own sub-item; the loop continues only
@@ -297,7 +297,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(__val_rewards);
                         }
-                        while (source.TryReadFieldHeader(__rpt_list));
+                        while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 default:
@@ -418,25 +418,25 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj.ranking != null)
         {
-            List<Proto.SpecialLessonTop.RankingEntry> SubValue_2 = obj.ranking;
-            for (int i = 0; i < SubValue_2.Count; i++)
+            List<Proto.SpecialLessonTop.RankingEntry> list = obj.ranking;
+            for (int i = 0; i < list.Count; i++)
             {
                 // The same field number 2 repeats once per entry. An empty or null ranking list
                 // sends no field 2 at all.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(SubValue_2[i], dest);
-                Write(SubValue_2[i], dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(list[i], dest);
+                Write(list[i], dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         if (obj.ranking_rewards != null)
         {
-            List<Proto.SpecialLessonRankingReward> SubValue_3 = obj.ranking_rewards;
-            for (int i = 0; i < SubValue_3.Count; i++)
+            List<Proto.SpecialLessonRankingReward> list = obj.ranking_rewards;
+            for (int i = 0; i < list.Count; i++)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(SubValue_3[i], dest);
-                Write(SubValue_3[i], dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(list[i], dest);
+                Write(list[i], dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -475,7 +475,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         if ((object)obj == null) { obj = new Proto.SpecialLessonTop(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
                         List<Proto.SpecialLessonTop.RankingEntry> list = obj.ranking;
                         if (list == null) list = new List<Proto.SpecialLessonTop.RankingEntry>();
-                        int __rpt_list = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -483,7 +483,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(__val_ranking);
                         }
-                        while (source.TryReadFieldHeader(__rpt_list));
+                        while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 case 3:
@@ -491,7 +491,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         if ((object)obj == null) { obj = new Proto.SpecialLessonTop(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
                         List<Proto.SpecialLessonRankingReward> list = obj.ranking_rewards;
                         if (list == null) list = new List<Proto.SpecialLessonRankingReward>();
-                        int __rpt_list = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -501,7 +501,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(__val_ranking_rewards);
                         }
-                        while (source.TryReadFieldHeader(__rpt_list));
+                        while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 case 4:
@@ -595,12 +595,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj.rewards != null)
         {
-            List<Proto.Goods> SubValue_15 = obj.rewards;
-            for (int i = 0; i < SubValue_15.Count; i++)
+            List<Proto.Goods> list = obj.rewards;
+            for (int i = 0; i < list.Count; i++)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(SubValue_15[i], dest);
-                Write(SubValue_15[i], dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(list[i], dest);
+                Write(list[i], dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -635,7 +635,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         // the other repeated fields.
                         List<Proto.Goods> list = obj.rewards;
                         if (list == null) list = new List<Proto.Goods>();
-                        int __rpt_list = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -643,7 +643,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(__val_rewards);
                         }
-                        while (source.TryReadFieldHeader(__rpt_list));
+                        while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 default:
