@@ -9,8 +9,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
       // Zero is the default and is not written, so a zero id and a missing id read back the same
       // way.
-      long val__ = instance.id;
-      if (val__ != default(long))
+      long val = instance.id;
+      if (val != default(long))
       {
         // Variant wire type with WriteInt64 uses the plain signed encoding, so a negative value
         // takes the full ten bytes on the wire; for example -1 costs ten bytes, while 300 costs
@@ -18,228 +18,228 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Each numbered block below follows the same rule: write the header and value only when
         // the field differs from its default.
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.sort_id;
-      if (val__ != default(long))
+      long val = instance.sort_id;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      string val__ = instance.product_id;
+      string val = instance.product_id;
       // Both null and empty strings are skipped, so after a round trip an empty product_id comes
       // back unchanged only if the target already holds that value; otherwise it stays at whatever
       // the new instance starts with.
-      if (val__ != null && val__.Length != 0)
+      if (val != null && val.Length != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(val__, dest);
+        ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
 
     {
-      long val__ = instance.type;
-      if (val__ != default(long))
+      long val = instance.type;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.category;
-      if (val__ != default(long))
+      long val = instance.category;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.pay;
-      if (val__ != default(long))
+      long val = instance.pay;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.group_id;
-      if (val__ != default(long))
+      long val = instance.group_id;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.group_seq;
-      if (val__ != default(long))
+      long val = instance.group_seq;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.name_text_id;
-      if (val__ != default(long))
+      long val = instance.name_text_id;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.description_text_id;
-      if (val__ != default(long))
+      long val = instance.description_text_id;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.detail_img_id;
-      if (val__ != default(long))
+      long val = instance.detail_img_id;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.detail_text_id;
-      if (val__ != default(long))
+      long val = instance.detail_text_id;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.img_id;
-      if (val__ != default(long))
+      long val = instance.img_id;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.reward_id;
-      if (val__ != default(long))
+      long val = instance.reward_id;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.price;
-      if (val__ != default(long))
+      long val = instance.price;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.stock;
-      if (val__ != default(long))
+      long val = instance.stock;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.restock_type;
-      if (val__ != default(long))
+      long val = instance.restock_type;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.restock_interval;
-      if (val__ != default(long))
+      long val = instance.restock_interval;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
       // restock_date, open_date, close_date, open_time and close_time are carried as opaque
       // strings; no parsing or validation of their format happens here.
-      string val__ = instance.restock_date;
-      if (val__ != null && val__.Length != 0)
+      string val = instance.restock_date;
+      if (val != null && val.Length != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(val__, dest);
+        ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
 
     {
-      long val__ = instance.is_limit;
-      if (val__ != default(long))
+      long val = instance.is_limit;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      string val__ = instance.open_date;
-      if (val__ != null && val__.Length != 0)
+      string val = instance.open_date;
+      if (val != null && val.Length != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(val__, dest);
+        ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
 
     {
-      string val__ = instance.close_date;
-      if (val__ != null && val__.Length != 0)
+      string val = instance.close_date;
+      if (val != null && val.Length != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(val__, dest);
+        ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
 
     {
-      long val__ = instance.open_week;
-      if (val__ != default(long))
+      long val = instance.open_week;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      string val__ = instance.open_time;
-      if (val__ != null && val__.Length != 0)
+      string val = instance.open_time;
+      if (val != null && val.Length != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(val__, dest);
+        ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
 
     {
-      string val__ = instance.close_time;
-      if (val__ != null && val__.Length != 0)
+      string val = instance.close_time;
+      if (val != null && val.Length != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(val__, dest);
+        ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
 
@@ -277,7 +277,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           {
             // A null read leaves the current value in place, so merging into an existing instance
             // never clears a string that was already set.
-            var s = source.ReadString(); if (s != null) instance.product_id = s;
+            var text = source.ReadString(); if (text != null) instance.product_id = text;
           }
           break;
         case 4:
@@ -343,7 +343,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 19:
           if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Quanonia.Shop(), source);
           {
-            var s = source.ReadString(); if (s != null) instance.restock_date = s;
+            var text = source.ReadString(); if (text != null) instance.restock_date = text;
           }
           break;
         case 20:
@@ -353,13 +353,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 21:
           if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Quanonia.Shop(), source);
           {
-            var s = source.ReadString(); if (s != null) instance.open_date = s;
+            var text = source.ReadString(); if (text != null) instance.open_date = text;
           }
           break;
         case 22:
           if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Quanonia.Shop(), source);
           {
-            var s = source.ReadString(); if (s != null) instance.close_date = s;
+            var text = source.ReadString(); if (text != null) instance.close_date = text;
           }
           break;
         case 23:
@@ -369,13 +369,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 24:
           if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Quanonia.Shop(), source);
           {
-            var s = source.ReadString(); if (s != null) instance.open_time = s;
+            var text = source.ReadString(); if (text != null) instance.open_time = text;
           }
           break;
         case 25:
           if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Quanonia.Shop(), source);
           {
-            var s = source.ReadString(); if (s != null) instance.close_time = s;
+            var text = source.ReadString(); if (text != null) instance.close_time = text;
           }
           break;
         default:
@@ -398,130 +398,130 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if (instance.GetType() != typeof(Quanonia.ShopDearpoint)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.ShopDearpoint), instance.GetType());
 
     {
-      long val__ = instance.id;
-      if (val__ != default(long))
+      long val = instance.id;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.sort_id;
-      if (val__ != default(long))
+      long val = instance.sort_id;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
       // In this record pay is field 3, not field 6 as in Shop; the numbering is per message type
       // and must match the reader below.
-      long val__ = instance.pay;
-      if (val__ != default(long))
+      long val = instance.pay;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      string val__ = instance.name;
-      if (val__ != null && val__.Length != 0)
+      string val = instance.name;
+      if (val != null && val.Length != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(val__, dest);
+        ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
 
     {
-      string val__ = instance.description;
-      if (val__ != null && val__.Length != 0)
+      string val = instance.description;
+      if (val != null && val.Length != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(val__, dest);
+        ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
 
     {
-      string val__ = instance.detail;
-      if (val__ != null && val__.Length != 0)
+      string val = instance.detail;
+      if (val != null && val.Length != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(val__, dest);
+        ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
 
     {
-      long val__ = instance.reward_id;
-      if (val__ != default(long))
+      long val = instance.reward_id;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.price;
-      if (val__ != default(long))
+      long val = instance.price;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.stock;
-      if (val__ != default(long))
+      long val = instance.stock;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.unlock_leaf_price;
-      if (val__ != default(long))
+      long val = instance.unlock_leaf_price;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.unlock_leaf_add_price;
-      if (val__ != default(long))
+      long val = instance.unlock_leaf_add_price;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      long val__ = instance.unlock_max_count;
-      if (val__ != default(long))
+      long val = instance.unlock_max_count;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      string val__ = instance.open_date;
-      if (val__ != null && val__.Length != 0)
+      string val = instance.open_date;
+      if (val != null && val.Length != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(val__, dest);
+        ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
 
     {
-      string val__ = instance.close_date;
-      if (val__ != null && val__.Length != 0)
+      string val = instance.close_date;
+      if (val != null && val.Length != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(val__, dest);
+        ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
 
@@ -559,19 +559,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           {
             // A null string from the reader does not overwrite name, so merging keeps earlier
             // text.
-            var s = source.ReadString(); if (s != null) instance.name = s;
+            var text = source.ReadString(); if (text != null) instance.name = text;
           }
           break;
         case 5:
           if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Quanonia.ShopDearpoint(), source);
           {
-            var s = source.ReadString(); if (s != null) instance.description = s;
+            var text = source.ReadString(); if (text != null) instance.description = text;
           }
           break;
         case 6:
           if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Quanonia.ShopDearpoint(), source);
           {
-            var s = source.ReadString(); if (s != null) instance.detail = s;
+            var text = source.ReadString(); if (text != null) instance.detail = text;
           }
           break;
         case 7:
@@ -601,13 +601,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 13:
           if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Quanonia.ShopDearpoint(), source);
           {
-            var s = source.ReadString(); if (s != null) instance.open_date = s;
+            var text = source.ReadString(); if (text != null) instance.open_date = text;
           }
           break;
         case 14:
           if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Quanonia.ShopDearpoint(), source);
           {
-            var s = source.ReadString(); if (s != null) instance.close_date = s;
+            var text = source.ReadString(); if (text != null) instance.close_date = text;
           }
           break;
         default:
@@ -628,21 +628,21 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if (instance.GetType() != typeof(Quanonia.ShopFragmentGroup)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.ShopFragmentGroup), instance.GetType());
 
     {
-      long val__ = instance.group_id;
-      if (val__ != default(long))
+      long val = instance.group_id;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
       // A num of zero is not written and reads back as zero from a fresh instance.
-      long val__ = instance.num;
-      if (val__ != default(long))
+      long val = instance.num;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
@@ -684,21 +684,21 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if (instance.GetType() != typeof(Quanonia.ShopText)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.ShopText), instance.GetType());
 
     {
-      long val__ = instance.id;
-      if (val__ != default(long))
+      long val = instance.id;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      string val__ = instance.text;
+      string val = instance.text;
       // An empty text is indistinguishable from an absent one once serialized.
-      if (val__ != null && val__.Length != 0)
+      if (val != null && val.Length != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(val__, dest);
+        ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
 
@@ -722,7 +722,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 2:
           if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Quanonia.ShopText(), source);
           {
-            var s = source.ReadString(); if (s != null) instance.text = s;
+            var text = source.ReadString(); if (text != null) instance.text = text;
           }
           break;
         default:
@@ -740,20 +740,20 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if (instance.GetType() != typeof(Quanonia.SkillText)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.SkillText), instance.GetType());
 
     {
-      long val__ = instance.id;
-      if (val__ != default(long))
+      long val = instance.id;
+      if (val != default(long))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt64(val__, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(val, dest);
       }
     }
 
     {
-      string val__ = instance.text;
-      if (val__ != null && val__.Length != 0)
+      string val = instance.text;
+      if (val != null && val.Length != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(val__, dest);
+        ProtoBuf.ProtoWriter.WriteString(val, dest);
       }
     }
 
@@ -777,7 +777,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         case 2:
           if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new Quanonia.SkillText(), source);
           {
-            var s = source.ReadString(); if (s != null) instance.text = s;
+            var text = source.ReadString(); if (text != null) instance.text = text;
           }
           break;
         default:
