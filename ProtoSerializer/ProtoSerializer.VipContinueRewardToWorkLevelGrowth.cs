@@ -10,29 +10,29 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		// The generated writer knows only this exact type, so an instance of any derived type is
 		// rejected rather than written with its extra members silently dropped.
 		if (obj.GetType() != typeof(Quanonia.VipContinueReward)) TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.VipContinueReward), obj.GetType());
-		long x;
-		x = obj.rank;
+		long value;
+		value = obj.rank;
 		// A zero value writes nothing, so on reading, zero and an absent field look the same and
 		// both leave the member at its default.
-		if (x != 0L){
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// Int64 is written as a plain varint, not zigzag, so any negative value takes ten
 			// bytes on the wire.
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.count;
-		if (x != 0L){
+		value = obj.count;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.reward_id;
-		if (x != 0L){
+		value = obj.reward_id;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
@@ -60,11 +60,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
+					long value;
+					value = reader.ReadInt64();
 					// A field that repeats in the stream is assigned again, so the last occurrence
 					// wins.
-					obj.rank = x;
+					obj.rank = value;
 					continue;
 				}
 				case 2 /* count */: {
@@ -73,9 +73,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.count = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.count = value;
 					continue;
 				}
 				case 3 /* reward_id */: {
@@ -84,9 +84,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.reward_id = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.reward_id = value;
 					continue;
 				}
 			}
@@ -116,55 +116,55 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(Quanonia.VrChapter obj, ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(Quanonia.VrChapter)) TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.VrChapter), obj.GetType());
-		long x;
-		string s;
-		x = obj.id;
-		if (x != 0L){
+		long value;
+		string text;
+		value = obj.id;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		s = obj.name;
+		text = obj.name;
 		// Null and empty strings are both left out, so after a round trip neither can be told
 		// apart from a member that was never set.
-		if (s != null) {
-			if (s != "") {
+		if (text != null) {
+			if (text != "") {
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-			ProtoWriter.WriteString(s, writer);
+			ProtoWriter.WriteString(text, writer);
 			}
 			else {
 			}
 		}
-		s = obj.detail;
-		if (s != null) {
-			if (s != "") {
+		text = obj.detail;
+		if (text != null) {
+			if (text != "") {
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-			ProtoWriter.WriteString(s, writer);
+			ProtoWriter.WriteString(text, writer);
 			}
 			else {
 			}
 		}
-		s = obj.member_ids;
-		if (s != null) {
-			if (s != "") {
+		text = obj.member_ids;
+		if (text != null) {
+			if (text != "") {
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-			ProtoWriter.WriteString(s, writer);
+			ProtoWriter.WriteString(text, writer);
 			}
 			else {
 			}
 		}
-		x = obj.resource_id;
-		if (x != 0L){
+		value = obj.resource_id;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.sort_id;
-		if (x != 0L){
+		value = obj.sort_id;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
@@ -185,9 +185,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.id = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.id = value;
 					continue;
 				}
 				case 2 /* name */: {
@@ -196,12 +196,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					string s;
-					s = reader.ReadString();
+					string text;
+					text = reader.ReadString();
 					// A string is assigned only when it is non-null, so the member's existing
 					// value survives otherwise.
-					if (s != null) {
-						obj.name = s;
+					if (text != null) {
+						obj.name = text;
 					}
 					continue;
 				}
@@ -211,10 +211,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					string s;
-					s = reader.ReadString();
-					if (s != null) {
-						obj.detail = s;
+					string text;
+					text = reader.ReadString();
+					if (text != null) {
+						obj.detail = text;
 					}
 					continue;
 				}
@@ -224,10 +224,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					string s;
-					s = reader.ReadString();
-					if (s != null) {
-						obj.member_ids = s;
+					string text;
+					text = reader.ReadString();
+					if (text != null) {
+						obj.member_ids = text;
 					}
 					continue;
 				}
@@ -237,9 +237,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.resource_id = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.resource_id = value;
 					continue;
 				}
 				case 6 /* sort_id */: {
@@ -248,9 +248,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.sort_id = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.sort_id = value;
 					continue;
 				}
 			}
@@ -277,84 +277,84 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 		// The exact-type check runs before any field is written, so a rejected subtype never
 		// produces a partly written message.
 		if (obj.GetType() != typeof(Quanonia.VrContent)) TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.VrContent), obj.GetType());
-		long x;
-		string s;
-		x = obj.id;
-		if (x != 0L){
+		long value;
+		string text;
+		value = obj.id;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.vr_chapter_id;
-		if (x != 0L){
+		value = obj.vr_chapter_id;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		s = obj.name;
-		if (s != null) {
-			if (s != "") {
+		text = obj.name;
+		if (text != null) {
+			if (text != "") {
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-			ProtoWriter.WriteString(s, writer);
+			ProtoWriter.WriteString(text, writer);
 			}
 			else {
 			}
 		}
-		s = obj.time;
-		if (s != null) {
-			if (s != "") {
+		text = obj.time;
+		if (text != null) {
+			if (text != "") {
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-			ProtoWriter.WriteString(s, writer);
+			ProtoWriter.WriteString(text, writer);
 			}
 			else {
 			}
 		}
-		s = obj.size;
-		if (s != null) {
-			if (s != "") {
+		text = obj.size;
+		if (text != null) {
+			if (text != "") {
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-			ProtoWriter.WriteString(s, writer);
+			ProtoWriter.WriteString(text, writer);
 			}
 			else {
 			}
 		}
-		x = obj.item_id;
-		if (x != 0L){
+		value = obj.item_id;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.quantity;
-		if (x != 0L){
+		value = obj.quantity;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.sort_id;
-		if (x != 0L){
+		value = obj.sort_id;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		s = obj.open_date;
-		if (s != null) {
-			if (s != "") {
+		text = obj.open_date;
+		if (text != null) {
+			if (text != "") {
 			ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
-			ProtoWriter.WriteString(s, writer);
+			ProtoWriter.WriteString(text, writer);
 			}
 			else {
 			}
 		}
-		s = obj.close_date;
-		if (s != null) {
-			if (s != "") {
+		text = obj.close_date;
+		if (text != null) {
+			if (text != "") {
 			ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-			ProtoWriter.WriteString(s, writer);
+			ProtoWriter.WriteString(text, writer);
 			}
 			else {
 			}
@@ -376,9 +376,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.id = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.id = value;
 					continue;
 				}
 				case 2 /* vr_chapter_id */: {
@@ -387,9 +387,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.vr_chapter_id = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.vr_chapter_id = value;
 					continue;
 				}
 				case 3 /* name */: {
@@ -398,10 +398,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					string s;
-					s = reader.ReadString();
-					if (s != null) {
-						obj.name = s;
+					string text;
+					text = reader.ReadString();
+					if (text != null) {
+						obj.name = text;
 					}
 					continue;
 				}
@@ -411,10 +411,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					string s;
-					s = reader.ReadString();
-					if (s != null) {
-						obj.time = s;
+					string text;
+					text = reader.ReadString();
+					if (text != null) {
+						obj.time = text;
 					}
 					continue;
 				}
@@ -424,10 +424,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					string s;
-					s = reader.ReadString();
-					if (s != null) {
-						obj.size = s;
+					string text;
+					text = reader.ReadString();
+					if (text != null) {
+						obj.size = text;
 					}
 					continue;
 				}
@@ -437,9 +437,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.item_id = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.item_id = value;
 					continue;
 				}
 				case 7 /* quantity */: {
@@ -448,9 +448,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.quantity = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.quantity = value;
 					continue;
 				}
 				case 8 /* sort_id */: {
@@ -459,9 +459,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.sort_id = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.sort_id = value;
 					continue;
 				}
 				case 9 /* open_date */: {
@@ -470,10 +470,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					string s;
-					s = reader.ReadString();
-					if (s != null) {
-						obj.open_date = s;
+					string text;
+					text = reader.ReadString();
+					if (text != null) {
+						obj.open_date = text;
 					}
 					continue;
 				}
@@ -483,10 +483,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					string s;
-					s = reader.ReadString();
-					if (s != null) {
-						obj.close_date = s;
+					string text;
+					text = reader.ReadString();
+					if (text != null) {
+						obj.close_date = text;
 					}
 					continue;
 				}
@@ -513,161 +513,161 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	{
 		// Any instance whose runtime type is not exactly Work is rejected before writing.
 		if (obj.GetType() != typeof(Quanonia.Work)) TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.Work), obj.GetType());
-		long x;
-		string s;
-		x = obj.id;
-		if (x != 0L){
+		long value;
+		string text;
+		value = obj.id;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.type;
-		if (x != 0L){
+		value = obj.type;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.level;
-		if (x != 0L){
+		value = obj.level;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		s = obj.title;
-		if (s != null) {
-			if (s != "") {
+		text = obj.title;
+		if (text != null) {
+			if (text != "") {
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-			ProtoWriter.WriteString(s, writer);
+			ProtoWriter.WriteString(text, writer);
 			}
 			else {
 			}
 		}
 		// Each numbered condition_type and condition_id pair is written as two separate fields,
 		// and each is skipped on its own when zero.
-		x = obj.condition_type1;
-		if (x != 0L){
+		value = obj.condition_type1;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.condition_id_1;
-		if (x != 0L){
+		value = obj.condition_id_1;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.condition_type2;
-		if (x != 0L){
+		value = obj.condition_type2;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.condition_id_2;
-		if (x != 0L){
+		value = obj.condition_id_2;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.condition_type3;
-		if (x != 0L){
+		value = obj.condition_type3;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.condition_id_3;
-		if (x != 0L){
+		value = obj.condition_id_3;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
 		// Result weights of zero are omitted like any other zero, so a reader cannot tell a zero
 		// weight from one that is missing.
-		x = obj.result_base_weight1;
-		if (x != 0L){
+		value = obj.result_base_weight1;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.result_base_weight2;
-		if (x != 0L){
+		value = obj.result_base_weight2;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.result_base_weight3;
-		if (x != 0L){
+		value = obj.result_base_weight3;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.need_time;
-		if (x != 0L){
+		value = obj.need_time;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.leaf;
-		if (x != 0L){
+		value = obj.leaf;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.shorten_price;
-		if (x != 0L){
+		value = obj.shorten_price;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.reward_id_1;
-		if (x != 0L){
+		value = obj.reward_id_1;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.reward_id_2;
-		if (x != 0L){
+		value = obj.reward_id_2;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.reward_id_3;
-		if (x != 0L){
+		value = obj.reward_id_3;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		s = obj.open_date;
-		if (s != null) {
-			if (s != "") {
+		text = obj.open_date;
+		if (text != null) {
+			if (text != "") {
 			ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, writer);
-			ProtoWriter.WriteString(s, writer);
+			ProtoWriter.WriteString(text, writer);
 			}
 			else {
 			}
 		}
-		s = obj.close_date;
-		if (s != null) {
-			if (s != "") {
+		text = obj.close_date;
+		if (text != null) {
+			if (text != "") {
 			ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.String, writer);
-			ProtoWriter.WriteString(s, writer);
+			ProtoWriter.WriteString(text, writer);
 			}
 			else {
 			}
@@ -689,9 +689,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.id = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.id = value;
 					continue;
 				}
 				case 2 /* type */: {
@@ -700,9 +700,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.type = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.type = value;
 					continue;
 				}
 				case 3 /* level */: {
@@ -711,9 +711,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.level = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.level = value;
 					continue;
 				}
 				case 4 /* title */: {
@@ -722,10 +722,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					string s;
-					s = reader.ReadString();
-					if (s != null) {
-						obj.title = s;
+					string text;
+					text = reader.ReadString();
+					if (text != null) {
+						obj.title = text;
 					}
 					continue;
 				}
@@ -735,9 +735,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.condition_type1 = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.condition_type1 = value;
 					continue;
 				}
 				case 6 /* condition_id_1 */: {
@@ -746,9 +746,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.condition_id_1 = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.condition_id_1 = value;
 					continue;
 				}
 				case 7 /* condition_type2 */: {
@@ -757,9 +757,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.condition_type2 = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.condition_type2 = value;
 					continue;
 				}
 				case 8 /* condition_id_2 */: {
@@ -768,9 +768,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.condition_id_2 = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.condition_id_2 = value;
 					continue;
 				}
 				case 9 /* condition_type3 */: {
@@ -779,9 +779,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.condition_type3 = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.condition_type3 = value;
 					continue;
 				}
 				case 10 /* condition_id_3 */: {
@@ -790,9 +790,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.condition_id_3 = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.condition_id_3 = value;
 					continue;
 				}
 				case 11 /* result_base_weight1 */: {
@@ -801,9 +801,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.result_base_weight1 = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.result_base_weight1 = value;
 					continue;
 				}
 				case 12 /* result_base_weight2 */: {
@@ -812,9 +812,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.result_base_weight2 = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.result_base_weight2 = value;
 					continue;
 				}
 				case 13 /* result_base_weight3 */: {
@@ -823,9 +823,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.result_base_weight3 = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.result_base_weight3 = value;
 					continue;
 				}
 				case 14 /* need_time */: {
@@ -834,9 +834,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.need_time = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.need_time = value;
 					continue;
 				}
 				case 15 /* leaf */: {
@@ -845,9 +845,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.leaf = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.leaf = value;
 					continue;
 				}
 				case 16 /* shorten_price */: {
@@ -856,9 +856,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.shorten_price = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.shorten_price = value;
 					continue;
 				}
 				case 17 /* reward_id_1 */: {
@@ -867,9 +867,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.reward_id_1 = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.reward_id_1 = value;
 					continue;
 				}
 				case 18 /* reward_id_2 */: {
@@ -878,9 +878,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.reward_id_2 = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.reward_id_2 = value;
 					continue;
 				}
 				case 19 /* reward_id_3 */: {
@@ -889,9 +889,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					long x;
-					x = reader.ReadInt64();
-					obj.reward_id_3 = x;
+					long value;
+					value = reader.ReadInt64();
+					obj.reward_id_3 = value;
 					continue;
 				}
 				case 20 /* open_date */: {
@@ -900,10 +900,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					string s;
-					s = reader.ReadString();
-					if (s != null) {
-						obj.open_date = s;
+					string text;
+					text = reader.ReadString();
+					if (text != null) {
+						obj.open_date = text;
 					}
 					continue;
 				}
@@ -913,10 +913,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 						ProtoReader.NoteObject(newObj, reader);
 						obj = newObj;
 					}
-					string s;
-					s = reader.ReadString();
-					if (s != null) {
-						obj.close_date = s;
+					string text;
+					text = reader.ReadString();
+					if (text != null) {
+						obj.close_date = text;
 					}
 					continue;
 				}
@@ -943,86 +943,86 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(Quanonia.WorkLevelGrowth obj, ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(Quanonia.WorkLevelGrowth)) TypeModel.ThrowUnexpectedSubtype(typeof(Quanonia.WorkLevelGrowth), obj.GetType());
-		long x;
-		string s;
-		x = obj.level;
-		if (x != 0L){
+		long value;
+		string text;
+		value = obj.level;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.exp;
-		if (x != 0L){
+		value = obj.exp;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.limit_lineup;
-		if (x != 0L){
+		value = obj.limit_lineup;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.limit_multi;
-		if (x != 0L){
+		value = obj.limit_multi;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.limit_daily;
-		if (x != 0L){
+		value = obj.limit_daily;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
 		// target_types is the only string field in this record; null and empty both write nothing.
-		s = obj.target_types;
-		if (s != null) {
-			if (s != "") {
+		text = obj.target_types;
+		if (text != null) {
+			if (text != "") {
 			ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
-			ProtoWriter.WriteString(s, writer);
+			ProtoWriter.WriteString(text, writer);
 			}
 			else {
 			}
 		}
 		// The five level weights use field numbers 7 to 11, one field for each weight.
-		x = obj.weight_level1;
-		if (x != 0L){
+		value = obj.weight_level1;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.weight_level2;
-		if (x != 0L){
+		value = obj.weight_level2;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.weight_level3;
-		if (x != 0L){
+		value = obj.weight_level3;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.weight_level4;
-		if (x != 0L){
+		value = obj.weight_level4;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
-		x = obj.weight_level5;
-		if (x != 0L){
+		value = obj.weight_level5;
+		if (value != 0L){
 			ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(x, writer);
+			ProtoWriter.WriteInt64(value, writer);
 		}
 		else {
 		}
