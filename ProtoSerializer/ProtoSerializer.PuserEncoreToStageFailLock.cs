@@ -26,8 +26,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                     }
                     // A field number that appears twice overwrites the earlier value, so the last
                     // occurrence wins.
-                    long x = reader.ReadInt64();
-                    instance.uid = x;
+                    long value = reader.ReadInt64();
+                    instance.uid = value;
                     break;
                 }
                 case 2: {
@@ -35,8 +35,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.Encore();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.encore_id = x;
+                    long value = reader.ReadInt64();
+                    instance.encore_id = value;
                     break;
                 }
                 case 3: {
@@ -44,8 +44,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.Encore();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.feature_id = x;
+                    long value = reader.ReadInt64();
+                    instance.feature_id = value;
                     break;
                 }
                 case 4: {
@@ -53,8 +53,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.Encore();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.status = x;
+                    long value = reader.ReadInt64();
+                    instance.status = value;
                     break;
                 }
                 case 5: {
@@ -62,8 +62,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.Encore();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.score = x;
+                    long value = reader.ReadInt64();
+                    instance.score = value;
                     break;
                 }
                 case 6: {
@@ -71,8 +71,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.Encore();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.rank = x;
+                    long value = reader.ReadInt64();
+                    instance.rank = value;
                     break;
                 }
                 // Unknown field numbers are stored as extension data on the instance rather than
@@ -156,8 +156,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.AppointmentSurprise();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.uid = x;
+                    long value = reader.ReadInt64();
+                    instance.uid = value;
                     break;
                 }
                 case 2: {
@@ -165,8 +165,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.AppointmentSurprise();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.status = x;
+                    long value = reader.ReadInt64();
+                    instance.status = value;
                     break;
                 }
                 case 3: {
@@ -174,10 +174,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.AppointmentSurprise();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    string x = reader.ReadString();
+                    string value = reader.ReadString();
                     // A null result from ReadString leaves the current value in place instead of
                     // clearing it.
-                    if (x != null) instance.last_surprise_at = x;
+                    if (value != null) instance.last_surprise_at = value;
                     break;
                 }
                 case 4: {
@@ -185,8 +185,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.AppointmentSurprise();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    string x = reader.ReadString();
-                    if (x != null) instance.last_lot_at = x;
+                    string value = reader.ReadString();
+                    if (value != null) instance.last_lot_at = value;
                     break;
                 }
                 case 5: {
@@ -194,8 +194,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.AppointmentSurprise();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.miss_cnt = x;
+                    long value = reader.ReadInt64();
+                    instance.miss_cnt = value;
                     break;
                 }
                 default: {
@@ -343,8 +343,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.ChapterExpire();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.uid = x;
+                    long value = reader.ReadInt64();
+                    instance.uid = value;
                     break;
                 }
                 case 2: {
@@ -352,8 +352,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.ChapterExpire();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.chapter_id = x;
+                    long value = reader.ReadInt64();
+                    instance.chapter_id = value;
                     break;
                 }
                 case 3: {
@@ -361,8 +361,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.ChapterExpire();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    string x = reader.ReadString();
-                    if (x != null) instance.expires_at = x;
+                    string value = reader.ReadString();
+                    if (value != null) instance.expires_at = value;
                     break;
                 }
                 default: {
@@ -433,8 +433,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Pmisc.ShopDearpointStock();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.uid = x;
+                    long value = reader.ReadInt64();
+                    instance.uid = value;
                     break;
                 }
                 case 2: {
@@ -442,8 +442,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Pmisc.ShopDearpointStock();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.shop_dearpoint_id = x;
+                    long value = reader.ReadInt64();
+                    instance.shop_dearpoint_id = value;
                     break;
                 }
                 case 3: {
@@ -451,8 +451,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Pmisc.ShopDearpointStock();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.purchase_num = x;
+                    long value = reader.ReadInt64();
+                    instance.purchase_num = value;
                     break;
                 }
                 case 4: {
@@ -460,8 +460,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Pmisc.ShopDearpointStock();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.unlocked_count = x;
+                    long value = reader.ReadInt64();
+                    instance.unlocked_count = value;
                     break;
                 }
                 case 5: {
@@ -469,8 +469,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Pmisc.ShopDearpointStock();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    string x = reader.ReadString();
-                    if (x != null) instance.updated_at = x;
+                    string value = reader.ReadString();
+                    if (value != null) instance.updated_at = value;
                     break;
                 }
                 default: {
@@ -528,8 +528,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.HomeMessage();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.uid = x;
+                    long value = reader.ReadInt64();
+                    instance.uid = value;
                     break;
                 }
                 case 2: {
@@ -537,8 +537,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.HomeMessage();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.home_message_id = x;
+                    long value = reader.ReadInt64();
+                    instance.home_message_id = value;
                     break;
                 }
                 case 3: {
@@ -546,8 +546,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.HomeMessage();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.resource_id = x;
+                    long value = reader.ReadInt64();
+                    instance.resource_id = value;
                     break;
                 }
                 default: {
@@ -610,8 +610,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Pmisc.ChallengeGroup();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.uid = x;
+                    long value = reader.ReadInt64();
+                    instance.uid = value;
                     break;
                 }
                 case 2: {
@@ -619,8 +619,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Pmisc.ChallengeGroup();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.group_id = x;
+                    long value = reader.ReadInt64();
+                    instance.group_id = value;
                     break;
                 }
                 case 3: {
@@ -628,8 +628,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Pmisc.ChallengeGroup();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.status = x;
+                    long value = reader.ReadInt64();
+                    instance.status = value;
                     break;
                 }
                 case 4: {
@@ -637,8 +637,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Pmisc.ChallengeGroup();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    string x = reader.ReadString();
-                    if (x != null) instance.updated_at = x;
+                    string value = reader.ReadString();
+                    if (value != null) instance.updated_at = value;
                     break;
                 }
                 default: {
@@ -692,8 +692,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Pmisc.VrContent();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.uid = x;
+                    long value = reader.ReadInt64();
+                    instance.uid = value;
                     break;
                 }
                 case 2: {
@@ -701,8 +701,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Pmisc.VrContent();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.vr_content_id = x;
+                    long value = reader.ReadInt64();
+                    instance.vr_content_id = value;
                     break;
                 }
                 default: {
@@ -778,8 +778,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.StageSkip();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.uid = x;
+                    long value = reader.ReadInt64();
+                    instance.uid = value;
                     break;
                 }
                 case 2: {
@@ -787,8 +787,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.StageSkip();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.stage_id = x;
+                    long value = reader.ReadInt64();
+                    instance.stage_id = value;
                     break;
                 }
                 case 3: {
@@ -796,8 +796,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.StageSkip();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.skip_cnt = x;
+                    long value = reader.ReadInt64();
+                    instance.skip_cnt = value;
                     break;
                 }
                 case 4: {
@@ -805,8 +805,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.StageSkip();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    string x = reader.ReadString();
-                    if (x != null) instance.skipped_at = x;
+                    string value = reader.ReadString();
+                    if (value != null) instance.skipped_at = value;
                     break;
                 }
                 case 5: {
@@ -814,8 +814,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.StageSkip();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    long x = reader.ReadInt64();
-                    instance.reset_cnt = x;
+                    long value = reader.ReadInt64();
+                    instance.reset_cnt = value;
                     break;
                 }
                 case 6: {
@@ -823,8 +823,8 @@ public sealed partial class ProtoSerializer : TypeModel {
                         instance = new global::Puser.StageSkip();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    string x = reader.ReadString();
-                    if (x != null) instance.reset_at = x;
+                    string value = reader.ReadString();
+                    if (value != null) instance.reset_at = value;
                     break;
                 }
                 default: {
