@@ -432,12 +432,12 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(obj, source);
                     }
                     
-                    var t = source.ReadString();
+                    var text = source.ReadString();
                     // Assignment is skipped on a null result, so the member's existing value
                     // stands. A present but empty string is still assigned.
-                    if (t != null)
+                    if (text != null)
                     {
-                        obj.limitbreak_target_ids = t;
+                        obj.limitbreak_target_ids = text;
                     }
                     continue;
                 }
@@ -548,10 +548,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(obj, source);
                     }
                     
-                    var t = source.ReadString();
-                    if (t != null)
+                    var text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.interlude_voice_no1 = t;
+                        obj.interlude_voice_no1 = text;
                     }
                     continue;
                 }
@@ -562,10 +562,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(obj, source);
                     }
                     
-                    var t = source.ReadString();
-                    if (t != null)
+                    var text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.interlude_voice_no2 = t;
+                        obj.interlude_voice_no2 = text;
                     }
                     continue;
                 }
@@ -576,10 +576,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(obj, source);
                     }
                     
-                    var t = source.ReadString();
-                    if (t != null)
+                    var text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.interlude_voice_no3 = t;
+                        obj.interlude_voice_no3 = text;
                     }
                     continue;
                 }
@@ -590,10 +590,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(obj, source);
                     }
                     
-                    var t = source.ReadString();
-                    if (t != null)
+                    var text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.interlude_voice_no4 = t;
+                        obj.interlude_voice_no4 = text;
                     }
                     continue;
                 }
@@ -604,10 +604,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(obj, source);
                     }
                     
-                    var t = source.ReadString();
-                    if (t != null)
+                    var text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.interlude_voice_no5 = t;
+                        obj.interlude_voice_no5 = text;
                     }
                     continue;
                 }
@@ -618,10 +618,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(obj, source);
                     }
                     
-                    var t = source.ReadString();
-                    if (t != null)
+                    var text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.interlude_voice_no6 = t;
+                        obj.interlude_voice_no6 = text;
                     }
                     continue;
                 }
@@ -632,10 +632,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(obj, source);
                     }
                     
-                    var t = source.ReadString();
-                    if (t != null)
+                    var text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.interlude_voice_no7 = t;
+                        obj.interlude_voice_no7 = text;
                     }
                     continue;
                 }
@@ -666,10 +666,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(obj, source);
                     }
                     
-                    var t = source.ReadString();
-                    if (t != null)
+                    var text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.description = t;
+                        obj.description = text;
                     }
                     continue;
                 }
@@ -690,10 +690,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(obj, source);
                     }
                     
-                    var t = source.ReadString();
-                    if (t != null)
+                    var text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.open_date = t;
+                        obj.open_date = text;
                     }
                     continue;
                 }
@@ -724,10 +724,10 @@ public sealed partial class ProtoSerializer : TypeModel
                         ProtoReader.NoteObject(obj, source);
                     }
                     
-                    var t = source.ReadString();
-                    if (t != null)
+                    var text = source.ReadString();
+                    if (text != null)
                     {
-                        obj.exchange_start_date = t;
+                        obj.exchange_start_date = text;
                     }
                     continue;
                 }
