@@ -22,9 +22,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 // builds the object. NoteObject must run before the members are filled.
                 if ((instance == null))
                 {
-                    object x1 = new Quanonia.PlayerTitleBanner();
-                    ProtoBuf.ProtoReader.NoteObject(x1, source);
-                    instance = ((Quanonia.PlayerTitleBanner)x1);
+                    object created = new Quanonia.PlayerTitleBanner();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleBanner)created);
                 }
                 long num1;
                 num1 = source.ReadInt64();
@@ -33,9 +33,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 2:
                 if ((instance == null))
                 {
-                    object x2 = new Quanonia.PlayerTitleBanner();
-                    ProtoBuf.ProtoReader.NoteObject(x2, source);
-                    instance = ((Quanonia.PlayerTitleBanner)x2);
+                    object created = new Quanonia.PlayerTitleBanner();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleBanner)created);
                 }
                 string cs1;
                 cs1 = source.ReadString();
@@ -48,9 +48,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 3:
                 if ((instance == null))
                 {
-                    object x3 = new Quanonia.PlayerTitleBanner();
-                    ProtoBuf.ProtoReader.NoteObject(x3, source);
-                    instance = ((Quanonia.PlayerTitleBanner)x3);
+                    object created = new Quanonia.PlayerTitleBanner();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleBanner)created);
                 }
                 string cs2;
                 cs2 = source.ReadString();
@@ -62,9 +62,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 4:
                 if ((instance == null))
                 {
-                    object x4 = new Quanonia.PlayerTitleBanner();
-                    ProtoBuf.ProtoReader.NoteObject(x4, source);
-                    instance = ((Quanonia.PlayerTitleBanner)x4);
+                    object created = new Quanonia.PlayerTitleBanner();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleBanner)created);
                 }
                 string cs3;
                 cs3 = source.ReadString();
@@ -76,9 +76,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 5:
                 if ((instance == null))
                 {
-                    object x5 = new Quanonia.PlayerTitleBanner();
-                    ProtoBuf.ProtoReader.NoteObject(x5, source);
-                    instance = ((Quanonia.PlayerTitleBanner)x5);
+                    object created = new Quanonia.PlayerTitleBanner();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleBanner)created);
                 }
                 string cs4;
                 cs4 = source.ReadString();
@@ -90,9 +90,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 6:
                 if ((instance == null))
                 {
-                    object x6 = new Quanonia.PlayerTitleBanner();
-                    ProtoBuf.ProtoReader.NoteObject(x6, source);
-                    instance = ((Quanonia.PlayerTitleBanner)x6);
+                    object created = new Quanonia.PlayerTitleBanner();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleBanner)created);
                 }
                 long num2;
                 num2 = source.ReadInt64();
@@ -101,9 +101,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 7:
                 if ((instance == null))
                 {
-                    object x7 = new Quanonia.PlayerTitleBanner();
-                    ProtoBuf.ProtoReader.NoteObject(x7, source);
-                    instance = ((Quanonia.PlayerTitleBanner)x7);
+                    object created = new Quanonia.PlayerTitleBanner();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleBanner)created);
                 }
                 long num3;
                 num3 = source.ReadInt64();
@@ -112,9 +112,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 8:
                 if ((instance == null))
                 {
-                    object x8 = new Quanonia.PlayerTitleBanner();
-                    ProtoBuf.ProtoReader.NoteObject(x8, source);
-                    instance = ((Quanonia.PlayerTitleBanner)x8);
+                    object created = new Quanonia.PlayerTitleBanner();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleBanner)created);
                 }
                 long num4;
                 num4 = source.ReadInt64();
@@ -123,9 +123,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 9:
                 if ((instance == null))
                 {
-                    object x9 = new Quanonia.PlayerTitleBanner();
-                    ProtoBuf.ProtoReader.NoteObject(x9, source);
-                    instance = ((Quanonia.PlayerTitleBanner)x9);
+                    object created = new Quanonia.PlayerTitleBanner();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleBanner)created);
                 }
                 long num5;
                 num5 = source.ReadInt64();
@@ -134,9 +134,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 10:
                 if ((instance == null))
                 {
-                    object x10 = new Quanonia.PlayerTitleBanner();
-                    ProtoBuf.ProtoReader.NoteObject(x10, source);
-                    instance = ((Quanonia.PlayerTitleBanner)x10);
+                    object created = new Quanonia.PlayerTitleBanner();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleBanner)created);
                 }
                 long num6;
                 num6 = source.ReadInt64();
@@ -146,9 +146,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             default:
                 if ((instance == null))
                 {
-                    object x11 = new Quanonia.PlayerTitleBanner();
-                    ProtoBuf.ProtoReader.NoteObject(x11, source);
-                    instance = ((Quanonia.PlayerTitleBanner)x11);
+                    object created = new Quanonia.PlayerTitleBanner();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleBanner)created);
                 }
                 source.AppendExtensionData(instance);
                 continue;
@@ -158,9 +158,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // passed in.
         if ((instance == null))
         {
-            object x12 = new Quanonia.PlayerTitleBanner();
-            ProtoBuf.ProtoReader.NoteObject(x12, source);
-            instance = ((Quanonia.PlayerTitleBanner)x12);
+            object created = new Quanonia.PlayerTitleBanner();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = ((Quanonia.PlayerTitleBanner)created);
         }
         return instance;
     }
@@ -243,9 +243,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 // any member is set, so reference tracking can resolve it.
                 if ((instance == null))
                 {
-                    object x1 = new Quanonia.PlayerTitleCategory();
-                    ProtoBuf.ProtoReader.NoteObject(x1, source);
-                    instance = ((Quanonia.PlayerTitleCategory)x1);
+                    object created = new Quanonia.PlayerTitleCategory();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleCategory)created);
                 }
                 long num1;
                 num1 = source.ReadInt64();
@@ -254,9 +254,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 2:
                 if ((instance == null))
                 {
-                    object x2 = new Quanonia.PlayerTitleCategory();
-                    ProtoBuf.ProtoReader.NoteObject(x2, source);
-                    instance = ((Quanonia.PlayerTitleCategory)x2);
+                    object created = new Quanonia.PlayerTitleCategory();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleCategory)created);
                 }
                 string cs1;
                 cs1 = source.ReadString();
@@ -270,9 +270,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 3:
                 if ((instance == null))
                 {
-                    object x3 = new Quanonia.PlayerTitleCategory();
-                    ProtoBuf.ProtoReader.NoteObject(x3, source);
-                    instance = ((Quanonia.PlayerTitleCategory)x3);
+                    object created = new Quanonia.PlayerTitleCategory();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleCategory)created);
                 }
                 long num2;
                 num2 = source.ReadInt64();
@@ -281,9 +281,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 4:
                 if ((instance == null))
                 {
-                    object x4 = new Quanonia.PlayerTitleCategory();
-                    ProtoBuf.ProtoReader.NoteObject(x4, source);
-                    instance = ((Quanonia.PlayerTitleCategory)x4);
+                    object created = new Quanonia.PlayerTitleCategory();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleCategory)created);
                 }
                 long num3;
                 num3 = source.ReadInt64();
@@ -294,9 +294,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             default:
                 if ((instance == null))
                 {
-                    object x5 = new Quanonia.PlayerTitleCategory();
-                    ProtoBuf.ProtoReader.NoteObject(x5, source);
-                    instance = ((Quanonia.PlayerTitleCategory)x5);
+                    object created = new Quanonia.PlayerTitleCategory();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleCategory)created);
                 }
                 source.AppendExtensionData(instance);
                 continue;
@@ -306,9 +306,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // callers never get null back.
         if ((instance == null))
         {
-            object x6 = new Quanonia.PlayerTitleCategory();
-            ProtoBuf.ProtoReader.NoteObject(x6, source);
-            instance = ((Quanonia.PlayerTitleCategory)x6);
+            object created = new Quanonia.PlayerTitleCategory();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = ((Quanonia.PlayerTitleCategory)created);
         }
         return instance;
     }
@@ -360,9 +360,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 1:
                 if ((instance == null))
                 {
-                    object x1 = new Quanonia.PlayerTitleSpecial();
-                    ProtoBuf.ProtoReader.NoteObject(x1, source);
-                    instance = ((Quanonia.PlayerTitleSpecial)x1);
+                    object created = new Quanonia.PlayerTitleSpecial();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleSpecial)created);
                 }
                 long num1;
                 num1 = source.ReadInt64();
@@ -371,9 +371,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 2:
                 if ((instance == null))
                 {
-                    object x2 = new Quanonia.PlayerTitleSpecial();
-                    ProtoBuf.ProtoReader.NoteObject(x2, source);
-                    instance = ((Quanonia.PlayerTitleSpecial)x2);
+                    object created = new Quanonia.PlayerTitleSpecial();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleSpecial)created);
                 }
                 string cs1;
                 cs1 = source.ReadString();
@@ -385,9 +385,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             default:
                 if ((instance == null))
                 {
-                    object x3 = new Quanonia.PlayerTitleSpecial();
-                    ProtoBuf.ProtoReader.NoteObject(x3, source);
-                    instance = ((Quanonia.PlayerTitleSpecial)x3);
+                    object created = new Quanonia.PlayerTitleSpecial();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleSpecial)created);
                 }
                 source.AppendExtensionData(instance);
                 continue;
@@ -396,9 +396,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // An empty stream produces a default PlayerTitleSpecial rather than null.
         if ((instance == null))
         {
-            object x4 = new Quanonia.PlayerTitleSpecial();
-            ProtoBuf.ProtoReader.NoteObject(x4, source);
-            instance = ((Quanonia.PlayerTitleSpecial)x4);
+            object created = new Quanonia.PlayerTitleSpecial();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = ((Quanonia.PlayerTitleSpecial)created);
         }
         return instance;
     }
@@ -447,9 +447,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 1:
                 if ((instance == null))
                 {
-                    object x1 = new Quanonia.PlayerTitleText();
-                    ProtoBuf.ProtoReader.NoteObject(x1, source);
-                    instance = ((Quanonia.PlayerTitleText)x1);
+                    object created = new Quanonia.PlayerTitleText();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleText)created);
                 }
                 long num1;
                 num1 = source.ReadInt64();
@@ -458,9 +458,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 2:
                 if ((instance == null))
                 {
-                    object x2 = new Quanonia.PlayerTitleText();
-                    ProtoBuf.ProtoReader.NoteObject(x2, source);
-                    instance = ((Quanonia.PlayerTitleText)x2);
+                    object created = new Quanonia.PlayerTitleText();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleText)created);
                 }
                 string cs1;
                 cs1 = source.ReadString();
@@ -473,9 +473,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             default:
                 if ((instance == null))
                 {
-                    object x3 = new Quanonia.PlayerTitleText();
-                    ProtoBuf.ProtoReader.NoteObject(x3, source);
-                    instance = ((Quanonia.PlayerTitleText)x3);
+                    object created = new Quanonia.PlayerTitleText();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.PlayerTitleText)created);
                 }
                 source.AppendExtensionData(instance);
                 continue;
@@ -483,9 +483,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         if ((instance == null))
         {
-            object x4 = new Quanonia.PlayerTitleText();
-            ProtoBuf.ProtoReader.NoteObject(x4, source);
-            instance = ((Quanonia.PlayerTitleText)x4);
+            object created = new Quanonia.PlayerTitleText();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = ((Quanonia.PlayerTitleText)created);
         }
         return instance;
     }
@@ -558,9 +558,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 1:
                 if ((instance == null))
                 {
-                    object x1 = new Quanonia.Pool();
-                    ProtoBuf.ProtoReader.NoteObject(x1, source);
-                    instance = ((Quanonia.Pool)x1);
+                    object created = new Quanonia.Pool();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.Pool)created);
                 }
                 long num1;
                 num1 = source.ReadInt64();
@@ -569,9 +569,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 2:
                 if ((instance == null))
                 {
-                    object x2 = new Quanonia.Pool();
-                    ProtoBuf.ProtoReader.NoteObject(x2, source);
-                    instance = ((Quanonia.Pool)x2);
+                    object created = new Quanonia.Pool();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.Pool)created);
                 }
                 long num2;
                 num2 = source.ReadInt64();
@@ -580,9 +580,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 3:
                 if ((instance == null))
                 {
-                    object x3 = new Quanonia.Pool();
-                    ProtoBuf.ProtoReader.NoteObject(x3, source);
-                    instance = ((Quanonia.Pool)x3);
+                    object created = new Quanonia.Pool();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.Pool)created);
                 }
                 long num3;
                 num3 = source.ReadInt64();
@@ -591,9 +591,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 4:
                 if ((instance == null))
                 {
-                    object x4 = new Quanonia.Pool();
-                    ProtoBuf.ProtoReader.NoteObject(x4, source);
-                    instance = ((Quanonia.Pool)x4);
+                    object created = new Quanonia.Pool();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.Pool)created);
                 }
                 string cs1;
                 cs1 = source.ReadString();
@@ -605,9 +605,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             case 5:
                 if ((instance == null))
                 {
-                    object x5 = new Quanonia.Pool();
-                    ProtoBuf.ProtoReader.NoteObject(x5, source);
-                    instance = ((Quanonia.Pool)x5);
+                    object created = new Quanonia.Pool();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.Pool)created);
                 }
                 string cs2;
                 cs2 = source.ReadString();
@@ -620,9 +620,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             default:
                 if ((instance == null))
                 {
-                    object x6 = new Quanonia.Pool();
-                    ProtoBuf.ProtoReader.NoteObject(x6, source);
-                    instance = ((Quanonia.Pool)x6);
+                    object created = new Quanonia.Pool();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = ((Quanonia.Pool)created);
                 }
                 source.AppendExtensionData(instance);
                 continue;
@@ -631,9 +631,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // No fields at all still gives a registered, default Pool.
         if ((instance == null))
         {
-            object x7 = new Quanonia.Pool();
-            ProtoBuf.ProtoReader.NoteObject(x7, source);
-            instance = ((Quanonia.Pool)x7);
+            object created = new Quanonia.Pool();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = ((Quanonia.Pool)created);
         }
         return instance;
     }
