@@ -1,29 +1,17 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using i = System.Int32;
-using l = System.Int64;
-using s = System.Int16;
-using y = System.SByte;
-using u = System.UInt32;
-using w = System.UInt64;
-using b = System.UInt16;
-using z = System.Byte;
-using f = System.Single;
-using d = System.Double;
-using st = System.String;
-using el = System.Collections.IList;
 /// <summary>
 /// This is auto-generated code. Do not modify!
 /// </summary>
 public sealed partial class ProtoSerializer : TypeModel {
-    private static void Write(Quanonia.StageBoostCampaign key, ProtoWriter dest) {
+    private static void Write(Quanonia.StageBoostCampaign value, ProtoWriter dest) {
         // Only the exact type is accepted. A subclass would be written without its extra members,
         // so it is rejected through ThrowUnexpectedSubtype before any byte is written.
-        if(key.GetType()!=typeof(Quanonia.StageBoostCampaign))ThrowUnexpectedSubtype(typeof(Quanonia.StageBoostCampaign), key.GetType());
+        if(value.GetType()!=typeof(Quanonia.StageBoostCampaign))ThrowUnexpectedSubtype(typeof(Quanonia.StageBoostCampaign), value.GetType());
         // id
         {
-            l l2 = key.id;
+            long l2 = value.id;
             // Zero is the default and is not written. On read a missing field keeps the value it
             // has on the instance, which is 0 for a new one. If an existing instance is passed to
             // Read, a non-zero id there survives a stream that left the id out.
@@ -36,7 +24,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // stage_type
         {
-            l l2 = key.stage_type;
+            long l2 = value.stage_type;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -44,7 +32,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // stage_id
         {
-            l l2 = key.stage_id;
+            long l2 = value.stage_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -52,7 +40,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // type
         {
-            l l2 = key.type;
+            long l2 = value.type;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -60,7 +48,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // title
         {
-            string s2 = key.title;
+            string s2 = value.title;
             // Null and "" are treated alike and neither is written. Both read back as the
             // instance's current value, so "" and null cannot be told apart after a round trip.
             if (s2 != null && s2 != "")
@@ -71,7 +59,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // effect_label
         {
-            string s2 = key.effect_label;
+            string s2 = value.effect_label;
             if (s2 != null && s2 != "")
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
@@ -80,7 +68,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // effect_value
         {
-            d d2 = key.effect_value;
+            double d2 = value.effect_value;
             // Only exact zero is skipped. The double is always 8 bytes on the wire, Fixed64, so
             // 1.5 costs a 1-byte header plus 8 bytes. A negative zero compares equal to 0 and is
             // not written, so it reads back as +0.
@@ -95,7 +83,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             // open_date and close_date are carried as plain strings with no parsing or checks
             // here, so their format is whatever the caller stored.
-            string s2 = key.open_date;
+            string s2 = value.open_date;
             if (s2 != null && s2 != "")
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
@@ -104,7 +92,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // close_date
         {
-            string s2 = key.close_date;
+            string s2 = value.close_date;
             if (s2 != null && s2 != "")
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
@@ -113,7 +101,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // Extension data goes last, after the known fields, so unknown fields captured during Read
         // are written back unchanged.
-        ProtoWriter.AppendExtensionData(key, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Field numbers 1 to 9 must stay in step with the numbers used in Write above. Renumbering one
@@ -133,7 +121,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.id = n1;
                 break;
             }
@@ -142,7 +130,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.stage_type = n1;
                 break;
             }
@@ -151,7 +139,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.stage_id = n1;
                 break;
             }
@@ -160,7 +148,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.type = n1;
                 break;
             }
@@ -169,7 +157,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 // A null string leaves the field at whatever the instance already holds. A
                 // zero-length string read from the wire is assigned as "".
                 if(n1!=null) {
@@ -182,7 +170,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 if(n1!=null) {
                     value.effect_label = n1;
                 }
@@ -194,7 +182,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     ProtoReader.NoteObject(value, source);
                 }
                 // ReadDouble expects the Fixed64 wire type that Write uses for field 7.
-                d n1 = source.ReadDouble();
+                double n1 = source.ReadDouble();
                 value.effect_value = n1;
                 break;
             }
@@ -203,7 +191,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 if(n1!=null) {
                     value.open_date = n1;
                 }
@@ -214,7 +202,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageBoostCampaign();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 if(n1!=null) {
                     value.close_date = n1;
                 }
@@ -241,12 +229,12 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         return value;
     }
-    private static void Write(Quanonia.StagePlayCondition key, ProtoWriter dest) {
+    private static void Write(Quanonia.StagePlayCondition value, ProtoWriter dest) {
         // Only the exact StagePlayCondition type is written. Subclasses are rejected.
-        if(key.GetType()!=typeof(Quanonia.StagePlayCondition))ThrowUnexpectedSubtype(typeof(Quanonia.StagePlayCondition), key.GetType());
+        if(value.GetType()!=typeof(Quanonia.StagePlayCondition))ThrowUnexpectedSubtype(typeof(Quanonia.StagePlayCondition), value.GetType());
         // id
         {
-            l l2 = key.id;
+            long l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -254,7 +242,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // type
         {
-            l l2 = key.type;
+            long l2 = value.type;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -262,14 +250,14 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // condition
         {
-            string s2 = key.condition;
+            string s2 = value.condition;
             if (s2 != null && s2 != "")
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 ProtoWriter.WriteString(s2, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(key, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Fields 1 to 3 mirror Write. Any other number is kept as extension data.
@@ -282,7 +270,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StagePlayCondition();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.id = n1;
                 break;
             }
@@ -291,7 +279,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StagePlayCondition();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.type = n1;
                 break;
             }
@@ -300,7 +288,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StagePlayCondition();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 if(n1!=null) {
                     value.condition = n1;
                 }
@@ -325,11 +313,11 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Only the exact StageUnlockReceipe type is written. The type name is used as spelled here and
     /// must match the declared type.
     /// </summary>
-    private static void Write(Quanonia.StageUnlockReceipe key, ProtoWriter dest) {
-        if(key.GetType()!=typeof(Quanonia.StageUnlockReceipe))ThrowUnexpectedSubtype(typeof(Quanonia.StageUnlockReceipe), key.GetType());
+    private static void Write(Quanonia.StageUnlockReceipe value, ProtoWriter dest) {
+        if(value.GetType()!=typeof(Quanonia.StageUnlockReceipe))ThrowUnexpectedSubtype(typeof(Quanonia.StageUnlockReceipe), value.GetType());
         // id
         {
-            l l2 = key.id;
+            long l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -337,7 +325,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // master_type
         {
-            l l2 = key.master_type;
+            long l2 = value.master_type;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -345,7 +333,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // leaf
         {
-            l l2 = key.leaf;
+            long l2 = value.leaf;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -356,7 +344,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             // material1 to material3 and value1 to value3 are independent fields, numbered 4 to 9.
             // A zero in any of them is omitted, so a zero in one of them on its own does not shift
             // the others.
-            l l2 = key.material1;
+            long l2 = value.material1;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -364,7 +352,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // material2
         {
-            l l2 = key.material2;
+            long l2 = value.material2;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -372,7 +360,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // material3
         {
-            l l2 = key.material3;
+            long l2 = value.material3;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -380,7 +368,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // value1
         {
-            l l2 = key.value1;
+            long l2 = value.value1;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -388,7 +376,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // value2
         {
-            l l2 = key.value2;
+            long l2 = value.value2;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -396,13 +384,13 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // value3
         {
-            l l2 = key.value3;
+            long l2 = value.value3;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(key, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Fields 1 to 9 mirror Write for StageUnlockReceipe. Fields left out of the stream keep the
@@ -416,7 +404,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.id = n1;
                 break;
             }
@@ -425,7 +413,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.master_type = n1;
                 break;
             }
@@ -434,7 +422,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.leaf = n1;
                 break;
             }
@@ -443,7 +431,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.material1 = n1;
                 break;
             }
@@ -452,7 +440,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.material2 = n1;
                 break;
             }
@@ -461,7 +449,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.material3 = n1;
                 break;
             }
@@ -470,7 +458,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.value1 = n1;
                 break;
             }
@@ -479,7 +467,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.value2 = n1;
                 break;
             }
@@ -488,7 +476,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StageUnlockReceipe();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.value3 = n1;
                 break;
             }
@@ -511,11 +499,11 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Only the exact Stamp type is written. Field numbers 1 to 4 must match the cases in the Read
     /// below.
     /// </summary>
-    private static void Write(Quanonia.Stamp key, ProtoWriter dest) {
-        if(key.GetType()!=typeof(Quanonia.Stamp))ThrowUnexpectedSubtype(typeof(Quanonia.Stamp), key.GetType());
+    private static void Write(Quanonia.Stamp value, ProtoWriter dest) {
+        if(value.GetType()!=typeof(Quanonia.Stamp))ThrowUnexpectedSubtype(typeof(Quanonia.Stamp), value.GetType());
         // id
         {
-            l l2 = key.id;
+            long l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -523,7 +511,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // stamp_pack_id
         {
-            l l2 = key.stamp_pack_id;
+            long l2 = value.stamp_pack_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -531,7 +519,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // name
         {
-            string s2 = key.name;
+            string s2 = value.name;
             if (s2 != null && s2 != "")
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
@@ -540,13 +528,13 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // resource_id
         {
-            l l2 = key.resource_id;
+            long l2 = value.resource_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(key, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Stamp fields 1 to 4 mirror Write. The name string is applied only when it is not null.
@@ -559,7 +547,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.Stamp();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.id = n1;
                 break;
             }
@@ -568,7 +556,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.Stamp();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.stamp_pack_id = n1;
                 break;
             }
@@ -577,7 +565,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.Stamp();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 if(n1!=null) {
                     value.name = n1;
                 }
@@ -588,7 +576,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.Stamp();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.resource_id = n1;
                 break;
             }
@@ -611,11 +599,11 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Only the exact StampCategory type is written. Here name is field 2 and resource_id is field
     /// 3, which differs from Stamp, where name is 3 and resource_id is 4.
     /// </summary>
-    private static void Write(Quanonia.StampCategory key, ProtoWriter dest) {
-        if(key.GetType()!=typeof(Quanonia.StampCategory))ThrowUnexpectedSubtype(typeof(Quanonia.StampCategory), key.GetType());
+    private static void Write(Quanonia.StampCategory value, ProtoWriter dest) {
+        if(value.GetType()!=typeof(Quanonia.StampCategory))ThrowUnexpectedSubtype(typeof(Quanonia.StampCategory), value.GetType());
         // id
         {
-            l l2 = key.id;
+            long l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -623,7 +611,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // name
         {
-            string s2 = key.name;
+            string s2 = value.name;
             if (s2 != null && s2 != "")
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -632,13 +620,13 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // resource_id
         {
-            l l2 = key.resource_id;
+            long l2 = value.resource_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(key, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// The field numbers follow StampCategory's own Write, not Stamp's layout.
@@ -651,7 +639,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampCategory();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.id = n1;
                 break;
             }
@@ -660,7 +648,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampCategory();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 if(n1!=null) {
                     value.name = n1;
                 }
@@ -671,7 +659,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampCategory();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.resource_id = n1;
                 break;
             }
@@ -693,11 +681,11 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// <summary>
     /// Only the exact StampPack type is written. Fields 1 to 6 must match the Read below.
     /// </summary>
-    private static void Write(Quanonia.StampPack key, ProtoWriter dest) {
-        if(key.GetType()!=typeof(Quanonia.StampPack))ThrowUnexpectedSubtype(typeof(Quanonia.StampPack), key.GetType());
+    private static void Write(Quanonia.StampPack value, ProtoWriter dest) {
+        if(value.GetType()!=typeof(Quanonia.StampPack))ThrowUnexpectedSubtype(typeof(Quanonia.StampPack), value.GetType());
         // id
         {
-            l l2 = key.id;
+            long l2 = value.id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -705,7 +693,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // name
         {
-            string s2 = key.name;
+            string s2 = value.name;
             if (s2 != null && s2 != "")
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -714,7 +702,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // member_id
         {
-            l l2 = key.member_id;
+            long l2 = value.member_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -722,7 +710,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // resource_id
         {
-            l l2 = key.resource_id;
+            long l2 = value.resource_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -730,7 +718,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // stamp_category_id
         {
-            l l2 = key.stamp_category_id;
+            long l2 = value.stamp_category_id;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
@@ -740,13 +728,13 @@ public sealed partial class ProtoSerializer : TypeModel {
         {
             // has_default is an Int64 like the other numeric fields, so any non-zero value is
             // written as is. A 0 is omitted and reads back as the instance's current value.
-            l l2 = key.has_default;
+            long l2 = value.has_default;
             if(l2!=0) {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(l2, dest);
             }
         }
-        ProtoWriter.AppendExtensionData(key, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// StampPack fields 1 to 6 mirror Write. Unknown numbers are kept as extension data.
@@ -759,7 +747,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampPack();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.id = n1;
                 break;
             }
@@ -768,7 +756,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampPack();
                     ProtoReader.NoteObject(value, source);
                 }
-                st n1 = source.ReadString();
+                string n1 = source.ReadString();
                 if(n1!=null) {
                     value.name = n1;
                 }
@@ -779,7 +767,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampPack();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.member_id = n1;
                 break;
             }
@@ -788,7 +776,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampPack();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.resource_id = n1;
                 break;
             }
@@ -797,7 +785,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampPack();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.stamp_category_id = n1;
                 break;
             }
@@ -806,7 +794,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     value=new Quanonia.StampPack();
                     ProtoReader.NoteObject(value, source);
                 }
-                l n1 = source.ReadInt64();
+                long n1 = source.ReadInt64();
                 value.has_default = n1;
                 break;
             }
