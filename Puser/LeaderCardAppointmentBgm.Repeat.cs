@@ -257,13 +257,12 @@ namespace Puser {
             set { _wait_min = value; }
         }
         /// <summary>
-        /// The backing field has no initialiser, so a new instance holds null even though the
-        /// declared default is "".
+        /// The backing field starts at the declared default "".
         /// </summary>
-        private string _start_date;
+        private string _start_date = "";
         /// <summary>
         /// The writer leaves out both null and "". An appointment written with start_date = ""
-        /// therefore reads back into a new instance with start_date still null.
+        /// therefore reads back into a new instance with start_date "".
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"start_date", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
@@ -312,9 +311,9 @@ namespace Puser {
         }
         /// <summary>
         /// Same null and empty rule as the other string fields. Both values are left off the wire,
-        /// and a fresh instance starts at null.
+        /// and a fresh instance starts at "".
         /// </summary>
-        private string _last_surprise_at;
+        private string _last_surprise_at = "";
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"last_surprise_at", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string last_surprise_at
@@ -322,7 +321,7 @@ namespace Puser {
             get { return _last_surprise_at; }
             set { _last_surprise_at = value; }
         }
-        private string _last_lot_at;
+        private string _last_lot_at = "";
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"last_lot_at", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string last_lot_at

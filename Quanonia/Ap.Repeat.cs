@@ -14,9 +14,9 @@ namespace Quanonia
     }
     /// <summary>
     /// An empty name matches DefaultValue("") and is left out. The reader then sees the field's
-    /// initial null, not "".
+    /// initial "".
     /// </summary>
-    private string _name = default(string);
+    private string _name = "";
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string name
@@ -25,9 +25,9 @@ namespace Quanonia
       set { _name = value; }
     }
     /// <summary>
-    /// Same rule as name: both "" and null read back as null, so callers should test for either.
+    /// Same rule as name: both "" and null read back as "".
     /// </summary>
-    private string _product_id = default(string);
+    private string _product_id = "";
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"product_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string product_id

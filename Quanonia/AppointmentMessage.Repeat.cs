@@ -45,10 +45,9 @@ namespace Quanonia
       set { _level = value; }
     }
     /// <summary>
-    /// Both "" and null are left out of the output, and either one reads back as null. Display code
-    /// should handle null.
+    /// Both "" and null are left out of the output, and either one reads back as "".
     /// </summary>
-    private string _message = default(string);
+    private string _message = "";
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string message

@@ -31,9 +31,9 @@ namespace Quanonia
     }
     /// <summary>
     /// The message is written only when it is non-null and non-empty. Otherwise it reads back as
-    /// null.
+    /// "".
     /// </summary>
-    private string _message = default(string);
+    private string _message = "";
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string message

@@ -7,9 +7,9 @@ namespace Quanonia.All
   {
     /// <summary>
     /// DefaultValue("") means an empty key is not written, and a null key is never written. On
-    /// reading, both come back as the field's initial null.
+    /// reading, both come back as the field's initial "".
     /// </summary>
-    private string _key = default(string);
+    private string _key = "";
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"key", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string key
